@@ -491,7 +491,7 @@ namespace MelviVik
         }
 
     
-        private void btn_teldevel_shop_Click(object sender, EventArgs e)
+        private void btn_baice_shop_Click(object sender, EventArgs e)
         {
             // This opens the store form with argument 2, while the other store button uses 1.
             Frm_kcStore f = new Frm_kcStore(2);

@@ -164,7 +164,7 @@ namespace MelviVik
         private Button btn_pp_kc_member;
         private Button btn_life;
         private BackgroundWorker backgroundWorker_del;
-        private Button btn_teldevel_shop;
+        private Button btn_baice_shop;
         private Button mMkt_act_add;
 
         private ws_token.asb_token myt = new ws_token.asb_token();

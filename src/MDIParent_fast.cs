@@ -257,18 +257,18 @@ namespace MelviVik
             // The fields are joined with '^': a leading 0, the app id, the branch number, and
             // today's date as yyyy-MM-dd. For example, branch 12 gives "0^…^12^" followed by the
             // date.
-            myt.ex_staitc_pk("0^APP_ID_PLACEHOLDER^" + solmeren_class.CStatic.uBranch.ToString() + "^" + DateTime.Now.ToString("yyyy-MM-dd"));
+            myt.ex_staitc_pk("0^APP_ID_PLACEHOLDER^" + abc_class.CStatic.uBranch.ToString() + "^" + DateTime.Now.ToString("yyyy-MM-dd"));
 
             string vt = "MelviVik";
             // Only uClass 0, 1 and 2 add an edition name. Any other value leaves vt as "MelviVik"
             // alone.
-            if (solmeren_class.CStatic.uClass == 0) vt+=" 免费版";
-            if (solmeren_class.CStatic.uClass == 1) vt += " 创业版";
-            if (solmeren_class.CStatic.uClass == 2) vt += " 企业版";
+            if (abc_class.CStatic.uClass == 0) vt+=" 免费版";
+            if (abc_class.CStatic.uClass == 1) vt += " 创业版";
+            if (abc_class.CStatic.uClass == 2) vt += " 企业版";
 
             // For example, uClass 1 shows "MelviVik 创业版 " + vartitle + "     授权：" + Companytitle +
             // "    " + uTitle.
-            this.label7.Text = vt + " "+ solmeren_class.CStatic.vartitle + "     授权：" + solmeren_class.CStatic.Companytitle + "    " + solmeren_class.CStatic.uTitle;
+            this.label7.Text = vt + " "+ abc_class.CStatic.vartitle + "     授权：" + abc_class.CStatic.Companytitle + "    " + abc_class.CStatic.uTitle;
 
             // _qx must run after the CStatic user fields are in place, because every Enabled state
             // comes from uQx and uClass.
@@ -395,7 +395,7 @@ namespace MelviVik
             mTools_dianping.Enabled = false;
 
             // Bit 1 covers the settings tab: branch, card types, contract types and staff.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 1) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 1) == true)
             {
                 mset_branch.Enabled = true;
                 mset_cardclass.Enabled = true;
@@ -404,7 +404,7 @@ namespace MelviVik
                 mset_worker_list.Enabled = true;
             }
             // Bit 2 opens the whole marketing tab.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 2) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 2) == true)
             {
                 mMkt_class.Enabled = true;
                 mMkt_act_add.Enabled = true;
@@ -418,20 +418,20 @@ namespace MelviVik
                 mMkt_shequ_count.Enabled = true;
             }
             // Bit 3 grants list import on its own, without the rest of marketing.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 3) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 3) == true)
             {
                 mMkt_import.Enabled = true;
             }
             // Bit 4 covers list assignment and transfer, plus the two sales-process buttons on the
             // advisor tab.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 4) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 4) == true)
             {
                 mSaler_fen.Enabled = true;
                 mSaler_move.Enabled = true;
                 mCount_C_bpm.Enabled = true;
                 mCount_C_xunpan.Enabled = true;
             }
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 6) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 6) == true)
             {
                 mClass_kc.Enabled = true;
                 mClass_time.Enabled = true;
@@ -440,7 +440,7 @@ namespace MelviVik
                 mClass_wechat.Enabled = true;
                 mClass_over.Enabled = true;
             }
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 8) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 8) == true)
             {
                 mContract_dj_add.Enabled = true;
                 mContract_dj_list.Enabled = true;
@@ -448,7 +448,7 @@ namespace MelviVik
                 mContract_list.Enabled = true;
             }
             // Bit 9 covers the sign-in, activity-join and member-lookup tools.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 9) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 9) == true)
             {
                 mTools_lessons_list.Enabled = true;
                 mTools_actjoin.Enabled = true;
@@ -456,7 +456,7 @@ namespace MelviVik
             }
             // Bit 10 opens every statistics button except mCount_C_bpm and mCount_C_xunpan, which
             // come from bit 4.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 10) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 10) == true)
             {
                 mCount_A_all.Enabled = true;
                 mCount_A_data.Enabled = true;
@@ -478,7 +478,7 @@ namespace MelviVik
             }
            
             // Bit 18 covers the online-course tab and the service store button on the tools tab.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 18) == true)
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 18) == true)
             {
                 btn_pp_kc_mkt.Enabled = true;
                 btn_pp_kc_member.Enabled = true;
@@ -492,7 +492,7 @@ namespace MelviVik
             // mCount_C_kpi, mCount_D_kpi, mCount_D_kpi_a and mCount_D_kpi_b as bit 10 set them,
             // and leaves the settings, advisor, teaching, contract and online-course buttons
             // unchanged.
-            if (solmeren_class.CStatic.uClass == 0)//免费版
+            if (abc_class.CStatic.uClass == 0)//免费版
             {
                 mMkt_class.Enabled = false;
                 mMkt_act_add.Enabled = false;

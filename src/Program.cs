@@ -65,8 +65,7 @@ namespace MelviVik
                 else
                     return;
             }
-            // Only the values 0, 1, 2, 3, 5 and 6 choose a sign-in form; any other value,
-            // including 4, shows nothing and exits.
+            // Only the values 0 to 6 choose a sign-in form; any other value shows nothing and exits.
             if (ii == 1)
             {
                 Frm_login_gs F_a = new Frm_login_gs();
@@ -130,10 +129,25 @@ namespace MelviVik
 
             }
 
+            if (ii == 4)
+            {
+                Frm_login_base F_a = new Frm_login_base();
+                CStatic.uLogin = F_a.ShowDialog() == DialogResult.OK;
+                if (CStatic.uLogin)
+                {
+                    if (CStatic.iTheme == 1)
+                        Application.Run(new Frm_main());
+                    if (CStatic.iTheme >= 2)
+                        Application.Run(new MDIParent_def());
+                }
+                else
+                    return;
+            }
+
             if (ii == 6)
             {
                 Frm_login_JALTETO F_a = new Frm_login_JALTETO();
-                F_a.ShowDialog();
+                CStatic.uLogin = F_a.ShowDialog() == DialogResult.OK;
                 if (CStatic.uLogin)
                 {
                     if (CStatic.iTheme == 1)

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using MelviVik.solmeren_class;
+using MelviVik.abc_class;
 
 
 namespace MelviVik.d_cc
@@ -17,7 +17,7 @@ namespace MelviVik.d_cc
     {
         ws_cc.asb_cc mycc = new ws_cc.asb_cc();
         ws_base.asb_base mybase = new ws_base.asb_base();
-        solmeren_class.myClass mc = new solmeren_class.myClass();
+        abc_class.myClass mc = new abc_class.myClass();
 
         private int x_mid = 0;
 

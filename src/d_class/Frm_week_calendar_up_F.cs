@@ -1,4 +1,4 @@
-using MelviVik.solmeren_class;
+using MelviVik.abc_class;
 using MelviVik.ws_calendarB;
 using ComponentFactory.Krypton.Toolkit;
 using System;
@@ -19,7 +19,7 @@ namespace MelviVik.d_class
 
 		private DateTime x_date = DateTime.Now;
 
-		private MelviVik.solmeren_class.myClass mc = new MelviVik.solmeren_class.myClass();
+		private MelviVik.abc_class.myClass mc = new MelviVik.abc_class.myClass();
 
 		private MelviVik.ws_calendarB.asb_calendarB myca = new MelviVik.ws_calendarB.asb_calendarB();
 

@@ -1,4 +1,4 @@
-using MelviVik.solmeren_class;
+using MelviVik.abc_class;
 using System;
 using System.Windows.Forms;
 using System.Data;
@@ -26,7 +26,7 @@ namespace MelviVik.d_mkt
             }
             catch { }
            
-            string s_value = solmeren_class.CStatic.GetStr( s_key.Text.ToString());
+            string s_value = abc_class.CStatic.GetStr( s_key.Text.ToString());
             string s_b = s_ds.Value.ToString("yyyy-MM-dd");
             string s_e = s_de.Value.ToString("yyyy-MM-dd");
             // The request is "start^end^keyword" with dates as yyyy-MM-dd, for example
@@ -35,7 +35,7 @@ namespace MelviVik.d_mkt
             int _page = 1;
             try
             {
-                _page = solmeren_class.CStatic.GetInt(index_page.SelectedValue);
+                _page = abc_class.CStatic.GetInt(index_page.SelectedValue);
             }
             catch { }
             // GetInt gives 0 when nothing is selected, such as before the page list exists, so the
@@ -45,7 +45,7 @@ namespace MelviVik.d_mkt
                 _page = 1;
             }
 
-            string s_ables = wsmkt.Import_list(solmeren_class.CStatic.uToken, s_jsoncontent, _page.ToString());
+            string s_ables = wsmkt.Import_list(abc_class.CStatic.uToken, s_jsoncontent, _page.ToString());
             // A response of 10 characters or fewer is treated as no data. The grid was already
             // cleared, so it stays empty and label10 keeps its previous count.
             if (s_ables.Length > 10)
@@ -66,18 +66,18 @@ namespace MelviVik.d_mkt
                     catch { }
                     try
                     {
-                        solmeren_class.CStatic.GetInt(str_tmp[1]);
+                        abc_class.CStatic.GetInt(str_tmp[1]);
                     }
                     catch { }
                     try
                     {
-                        _pagenumb = solmeren_class.CStatic.GetInt(str_tmp[2]);
+                        _pagenumb = abc_class.CStatic.GetInt(str_tmp[2]);
                     }
                     catch { }
 
                     try
                     {
-                        _listnums = solmeren_class.CStatic.GetInt(str_tmp[3]);
+                        _listnums = abc_class.CStatic.GetInt(str_tmp[3]);
                     }
                     catch { }
 
@@ -184,7 +184,7 @@ namespace MelviVik.d_mkt
 
         private void button3_Click(object sender, EventArgs e)
         {
-            solmeren_class.CStatic.SaveAs(DGV);
+            abc_class.CStatic.SaveAs(DGV);
         }
 
         private void btn_go_Click(object sender, EventArgs e)

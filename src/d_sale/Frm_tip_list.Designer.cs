@@ -29,7 +29,7 @@ namespace MelviVik.d_sale
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.uC_top1 = new MelviVik.solmeren_class.UC_top();
+            this.uC_top1 = new MelviVik.abc_class.UC_top();
             this.panel1 = new System.Windows.Forms.Panel();
             this.kryptonPanel1 = new ComponentFactory.Krypton.Toolkit.KryptonPanel();
             this.s_status100 = new ComponentFactory.Krypton.Toolkit.KryptonRadioButton();
@@ -467,7 +467,7 @@ namespace MelviVik.d_sale
 
         #endregion
 
-        private solmeren_class.UC_top uC_top1;
+        private abc_class.UC_top uC_top1;
         private System.Windows.Forms.Panel panel1;
         private ComponentFactory.Krypton.Toolkit.KryptonPanel kryptonPanel1;
         private ComponentFactory.Krypton.Toolkit.KryptonRadioButton s_status100;

@@ -27,7 +27,7 @@ namespace MelviVik.d_sale
         {
             // Themes 2 and up get a fixed position and size. Lower themes are centred vertically
             // at x = 330.
-            if (solmeren_class.CStatic.iTheme >= 2)
+            if (abc_class.CStatic.iTheme >= 2)
             {
                 this.Width = Screen.PrimaryScreen.Bounds.Width - 120;
                 this.Height = Screen.PrimaryScreen.Bounds.Height - 220;
@@ -48,7 +48,7 @@ namespace MelviVik.d_sale
 
             // Works on a copy, so adding the "全部" row (id 0) leaves the shared consultant table
             // unchanged.
-            DataTable dtt = solmeren_class.CStatic.gbt_worker.Copy();
+            DataTable dtt = abc_class.CStatic.gbt_worker.Copy();
             dtt.Rows.Add("0", "全部");
             s_service.DataSource = dtt.Copy();
             s_service.ValueMember = "id";
@@ -56,14 +56,14 @@ namespace MelviVik.d_sale
 
             // Permission 4 lets the user pick any consultant, starting with all of them. Everyone
             // else is fixed to their own id.
-            if (solmeren_class.CStatic._GetUQx(solmeren_class.CStatic.uQx, 4))
+            if (abc_class.CStatic._GetUQx(abc_class.CStatic.uQx, 4))
             {
                 s_service.SelectedValue = "0";
                 s_service.Enabled = true;
             }
             else
             {
-                s_service.SelectedValue = solmeren_class.CStatic.uId;
+                s_service.SelectedValue = abc_class.CStatic.uId;
                 s_service.Enabled = false;
             }
         }
@@ -91,15 +91,15 @@ namespace MelviVik.d_sale
             int u_id = 0;
             try
             {
-                u_id = solmeren_class.CStatic.GetInt(s_service.SelectedValue.ToString());
+                u_id = abc_class.CStatic.GetInt(s_service.SelectedValue.ToString());
             }
             catch
             {
 
             }
 
-            string s_name1 = solmeren_class.CStatic.GetStr(s_name.Text.ToString());
-            string s_tel1 = solmeren_class.CStatic.GetStr(s_tel.Text.ToString());
+            string s_name1 = abc_class.CStatic.GetStr(s_name.Text.ToString());
+            string s_tel1 = abc_class.CStatic.GetStr(s_tel.Text.ToString());
 
             // 100 is sent when neither "未处理" (0) nor "已处理" (1) is checked, which means the "全部"
             // option is selected.
@@ -148,7 +148,7 @@ namespace MelviVik.d_sale
             int inow = 1;
             try
             {
-                inow = solmeren_class.CStatic.GetInt(index_page.SelectedValue);
+                inow = abc_class.CStatic.GetInt(index_page.SelectedValue);
             }
             catch
             {
@@ -161,7 +161,7 @@ namespace MelviVik.d_sale
                 inow = 1;
             }
 
-            string backstring = mysale.tip_list(solmeren_class.CStatic.uToken, p_string, inow);
+            string backstring = mysale.tip_list(abc_class.CStatic.uToken, p_string, inow);
             // A reply of 10 characters or fewer counts as no result. The grid then stays empty
             // because its columns were already cleared.
             if (backstring.Length > 10)
@@ -185,7 +185,7 @@ namespace MelviVik.d_sale
                     }
                     try
                     {
-                        solmeren_class.CStatic.GetInt(s1[1]);
+                        abc_class.CStatic.GetInt(s1[1]);
                     }
                     catch
                     {
@@ -193,7 +193,7 @@ namespace MelviVik.d_sale
                     }
                     try
                     {
-                        s_pagehave = solmeren_class.CStatic.GetInt(s1[2]);
+                        s_pagehave = abc_class.CStatic.GetInt(s1[2]);
                     }
                     catch
                     {
@@ -201,7 +201,7 @@ namespace MelviVik.d_sale
                     }
                     try
                     {
-                        s_allrow = solmeren_class.CStatic.GetInt(s1[3]);
+                        s_allrow = abc_class.CStatic.GetInt(s1[3]);
                     }
                     catch
                     {
@@ -349,7 +349,7 @@ namespace MelviVik.d_sale
 
             try
             {
-                solmeren_class.CStatic.SaveAs(DGV);
+                abc_class.CStatic.SaveAs(DGV);
             }
             catch
             {
@@ -365,7 +365,7 @@ namespace MelviVik.d_sale
         private void index_pageright_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int rr = solmeren_class.CStatic.GetInt(index_page.SelectedValue);
+            int rr = abc_class.CStatic.GetInt(index_page.SelectedValue);
             rr = rr + 1;
             try
             {
@@ -379,7 +379,7 @@ namespace MelviVik.d_sale
             int test = 0;
             try
             {
-                test = solmeren_class.CStatic.GetInt(index_page.SelectedValue);
+                test = abc_class.CStatic.GetInt(index_page.SelectedValue);
             }
             catch
             {
@@ -397,7 +397,7 @@ namespace MelviVik.d_sale
         private void index_pageleft_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int rr = solmeren_class.CStatic.GetInt(index_page.SelectedValue);
+            int rr = abc_class.CStatic.GetInt(index_page.SelectedValue);
             rr = rr - 1;
             // Clamped so that going back from page 1 stays on page 1.
             if (rr < 1)
@@ -415,14 +415,14 @@ namespace MelviVik.d_sale
             int mid = 0;
             try
             {
-                s_id = solmeren_class.CStatic.GetInt(DGV.CurrentRow.Cells["id"].Value.ToString());
+                s_id = abc_class.CStatic.GetInt(DGV.CurrentRow.Cells["id"].Value.ToString());
             }
             catch
             {
             }
             try
             {
-                mid = solmeren_class.CStatic.GetInt(DGV.CurrentRow.Cells["mid"].Value.ToString());
+                mid = abc_class.CStatic.GetInt(DGV.CurrentRow.Cells["mid"].Value.ToString());
             }
             catch
             {

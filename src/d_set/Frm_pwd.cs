@@ -7,7 +7,7 @@ namespace MelviVik.d_set
 {
     public partial class Frm_pwd : Form
     {
-        MelviVik.solmeren_class.myClass mc = new solmeren_class.myClass();
+        MelviVik.abc_class.myClass mc = new abc_class.myClass();
         public Frm_pwd()
         {
             InitializeComponent();
@@ -16,10 +16,10 @@ namespace MelviVik.d_set
         #region 窗体显示后
         private void Frm_pwd_Load(object sender, EventArgs e)
         {
-            ui_title.Text = MelviVik.solmeren_class.CStatic.uTitle;
-            ui_username.Text = MelviVik.solmeren_class.CStatic.uName;
+            ui_title.Text = MelviVik.abc_class.CStatic.uTitle;
+            ui_username.Text = MelviVik.abc_class.CStatic.uName;
 
-            if (MelviVik.solmeren_class.CStatic.iTheme < 2)
+            if (MelviVik.abc_class.CStatic.iTheme < 2)
             {
                 int screenHeight = Screen.PrimaryScreen.Bounds.Height / 2 - this.Height / 2;
                 this.Location = new Point(330, screenHeight);
@@ -30,9 +30,9 @@ namespace MelviVik.d_set
         #region 修改密码
         private void kryptonButton1_Click(object sender, EventArgs e)
         {
-            string pwd = MelviVik.solmeren_class.CStatic.GetStr(ui_pwdold.Text.ToString());
-            string pwd1 = MelviVik.solmeren_class.CStatic.GetStr(ui_pwd1.Text.ToString());
-            string pwd2 = MelviVik.solmeren_class.CStatic.GetStr(ui_pwd2.Text.ToString());
+            string pwd = MelviVik.abc_class.CStatic.GetStr(ui_pwdold.Text.ToString());
+            string pwd1 = MelviVik.abc_class.CStatic.GetStr(ui_pwd1.Text.ToString());
+            string pwd2 = MelviVik.abc_class.CStatic.GetStr(ui_pwd2.Text.ToString());
 
             if (pwd.Length < 1)
             {
@@ -55,7 +55,7 @@ namespace MelviVik.d_set
                 return;
             }
 
-            string mySql = "update as_teacher set pwd='" + pwd1.Replace("'", "''") + "' where ibranch=" + MelviVik.solmeren_class.CStatic.uBranch.ToString() + " and id=" + MelviVik.solmeren_class.CStatic.uId.ToString() + " and pwd='" + pwd.Replace("'", "''") + "'";
+            string mySql = "update as_teacher set pwd='" + pwd1.Replace("'", "''") + "' where ibranch=" + MelviVik.abc_class.CStatic.uBranch.ToString() + " and id=" + MelviVik.abc_class.CStatic.uId.ToString() + " and pwd='" + pwd.Replace("'", "''") + "'";
             
             if(mc.Execute(mySql)>0)
             {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing;
 using ComponentFactory.Krypton.Toolkit;
-using MelviVik.solmeren_class;
+using MelviVik.abc_class;
 
 namespace MelviVik.d_set
 {

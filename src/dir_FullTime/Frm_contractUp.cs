@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using MelviVik.solmeren_class;
+using MelviVik.abc_class;
 
 namespace MelviVik.dir_FullTime
 {

@@ -1,0 +1,85 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using MelviVik.abc_class;
+using MelviVik.d_countE;
+using MelviVik.d_finance;
+using MelviVik.d_mkt;
+using MelviVik.d_sale;
+using MelviVik.d_set;
+using MelviVik.dir_Member;
+
+namespace MelviVik
+{
+    // Theme 4 "企业版": one window that shows the module pages in a filling panel.
+    public class Frm_main_ase : Form
+    {
+        private FlowLayoutPanel panel_menu = new FlowLayoutPanel();
+        private Panel panel_fill = new Panel();
+        private Button mSaler;
+        private Button mContract;
+        private Button mCount;
+        private Button mMkt_import_count;
+        private Button mClass_student_os;
+        private Button mClass_over;
+        private Button mClass_class;
+
+        public Frm_main_ase()
+        {
+            Name = "Frm_main_ase";
+            Text = "MelviVik 企业版 " + CStatic.vartitle + " " + CStatic.Companytitle + " " + CStatic.uTitle;
+            Size = new Size(1280, 800);
+            panel_fill.Dock = DockStyle.Fill;
+            panel_menu.Dock = DockStyle.Left;
+            panel_menu.Width = 130;
+            panel_menu.FlowDirection = FlowDirection.TopDown;
+            Controls.Add(panel_fill);
+            Controls.Add(panel_menu);
+            mSaler = AddPage("顾问", () => new UCSale_index());
+            mContract = AddPage("合约财务", () => new UCFinance_index());
+            mCount = AddPage("数据统计", () => new UCCount_index());
+            mMkt_import_count = AddPage("名单分析", () => new UCMKT_import_list());
+            mClass_student_os = AddPage("学员中心", () => new UCMem_os());
+            mClass_over = AddPage("过期学员", () => new UCMem_old());
+            mClass_class = AddPage("班级列表", () => new UCSet_class());
+            Load += new EventHandler(Frm_main_ase_Load);
+        }
+
+        private Button AddPage(string text, Func<Control> page)
+        {
+            Button b = new Button();
+            b.Text = text;
+            b.Size = new Size(120, 40);
+            b.Click += (s, e) =>
+            {
+                panel_fill.Controls.Clear();
+                Control c = page();
+                c.Dock = DockStyle.Fill;
+                panel_fill.Controls.Add(c);
+            };
+            panel_menu.Controls.Add(b);
+            return b;
+        }
+
+        private void Frm_main_ase_Load(object sender, EventArgs e)
+        {
+            new Frm_getdata_xml().Show();
+            _qx();
+        }
+
+        // The same rights and free-edition limits as the other main windows apply to the matching menu entries.
+        private void _qx()
+        {
+            mContract.Enabled = CStatic._GetUQx(CStatic.uQx, 8);
+            mCount.Enabled = CStatic._GetUQx(CStatic.uQx, 10);
+            mMkt_import_count.Enabled = CStatic._GetUQx(CStatic.uQx, 2);
+            mClass_over.Enabled = CStatic._GetUQx(CStatic.uQx, 6);
+            mClass_class.Enabled = CStatic._GetUQx(CStatic.uQx, 6);
+            if (CStatic.uClass == 0)
+            {
+                mCount.Enabled = false;
+                mMkt_import_count.Enabled = false;
+            }
+        }
+    }
+}

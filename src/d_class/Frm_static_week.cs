@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace MelviVik.d_class
+{
+    public class Frm_static_week : Form
+    {
+        public Frm_static_week()
+        {
+            Name = "Frm_static_week";
+            Text = "固定课/排课表";
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace MelviVik.d_countD
+{
+    public class Frm_teacher_kpi : Form
+    {
+        public Frm_teacher_kpi()
+        {
+            Name = "Frm_teacher_kpi";
+            Text = "老师绩效";
+        }
+    }
+}

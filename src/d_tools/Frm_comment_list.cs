@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace MelviVik.d_tools
+{
+    public class Frm_comment_list : Form
+    {
+        public Frm_comment_list()
+        {
+            Name = "Frm_comment_list";
+            Text = "工作点评消息表";
+        }
+    }
+}

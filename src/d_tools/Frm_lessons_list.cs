@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace MelviVik.d_tools
+{
+    public class Frm_lessons_list : Form
+    {
+        public Frm_lessons_list()
+        {
+            Name = "Frm_lessons_list";
+            Text = "签到表";
+        }
+    }
+}

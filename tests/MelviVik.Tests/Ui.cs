@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MelviVik.Tests
+{
+    // Drives the first commit's screens as a user would: fills private controls, raises handlers,
+    // and closes each MessageBox the code shows, keeping its text.
+    static class Ui
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static List<string> Run(Action action)
+        {
+            List<string> texts = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
+                    f.Close();
+                }
+            };
+            t.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return texts;
+        }
+
+        public static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, Any).GetValue(o);
+        }
+
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, Any).SetValue(o, value);
+        }
+
+        public static object Call(object o, string method, params object[] args)
+        {
+            return o.GetType().GetMethod(method, Any).Invoke(o, args);
+        }
+
+        public static List<string> Click(object o, string handler)
+        {
+            return Run(() => Call(o, handler, null, EventArgs.Empty));
+        }
+    }
+}
