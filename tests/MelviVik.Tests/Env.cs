@@ -51,6 +51,15 @@ namespace MelviVik.Tests
             return f;
         }
 
+        // Fills the CStatic.gbt_* lookup tables through the program's own start-up download (Frm_getdata_xml).
+        public static void LoadBase()
+        {
+            using (d_set.Frm_getdata_xml f = new d_set.Frm_getdata_xml())
+            {
+                Ui.Call(f, "_getinfo");
+            }
+        }
+
         // Signs in a new user of a new branch; the session is in CStatic, as after the program's own sign-in.
         public static string SignedIn(string qx = "-9,1,2,3,4,6,8,9,10,11,13,14,15,16,17,18,19,22,25,26")
         {
