@@ -106,6 +106,7 @@ CREATE TABLE as_contract (
   iprice        DECIMAL(12,2) NOT NULL DEFAULT 0,
   iprice_reg    DECIMAL(12,2) NOT NULL DEFAULT 0,
   iprice_coupon DECIMAL(12,2) NOT NULL DEFAULT 0,
+  iprice_invoice DECIMAL(12,2) NOT NULL DEFAULT 0,
   iprice_pay    DECIMAL(12,2) NOT NULL DEFAULT 0,
   ipaytype      INT           NOT NULL DEFAULT 0,
   iks           DECIMAL(10,2) NOT NULL DEFAULT 0,
@@ -124,6 +125,7 @@ CREATE TABLE as_contract (
   over_date     DATE          NULL DEFAULT NULL,
   idel          INT           NOT NULL DEFAULT 0,
   delcont       VARCHAR(255)  NOT NULL DEFAULT '',
+  addtime       DATETIME      NULL DEFAULT CURRENT_TIMESTAMP,
   KEY ix_contract_branch (ibranch),
   KEY ix_contract_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

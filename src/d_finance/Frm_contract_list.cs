@@ -8,6 +8,10 @@ namespace MelviVik.d_finance
         {
             Name = "Frm_contract_list";
             Text = "合约列表";
+            UCFinance_contract_list uc = new UCFinance_contract_list();
+            ClientSize = uc.Size;
+            uc.Dock = DockStyle.Fill;
+            Controls.Add(uc);
         }
     }
 }

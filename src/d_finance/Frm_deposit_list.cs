@@ -7,7 +7,11 @@ namespace MelviVik.d_finance
         public Frm_deposit_list()
         {
             Name = "Frm_deposit_list";
-            Text = "订金管理";
+            Text = "订金列表";
+            UCFinance_deposit_list uc = new UCFinance_deposit_list();
+            ClientSize = uc.Size;
+            uc.Dock = DockStyle.Fill;
+            Controls.Add(uc);
         }
     }
 }
