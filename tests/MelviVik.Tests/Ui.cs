@@ -15,7 +15,7 @@ namespace MelviVik.Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        public static List<string> Run(Action action)
+        public static List<string> Run(Action action, DialogResult answer = DialogResult.Cancel)
         {
             List<string> texts = new List<string>();
             Timer t = new Timer { Interval = 50 };
@@ -24,7 +24,7 @@ namespace MelviVik.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     texts.Add((string)f.GetType().GetField("msgbox_text", Any).GetValue(f));
-                    f.Close();
+                    f.DialogResult = answer;
                 }
             };
             t.Start();
@@ -54,9 +54,10 @@ namespace MelviVik.Tests
             return o.GetType().GetMethod(method, Any).Invoke(o, args);
         }
 
-        public static List<string> Click(object o, string handler)
+        // Raises a handler; each MessageBox it shows is answered with the given button.
+        public static List<string> Click(object o, string handler, DialogResult answer = DialogResult.Cancel)
         {
-            return Run(() => Call(o, handler, null, EventArgs.Empty));
+            return Run(() => Call(o, handler, null, EventArgs.Empty), answer);
         }
     }
 }
