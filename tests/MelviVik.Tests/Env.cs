@@ -31,12 +31,18 @@ namespace MelviVik.Tests
             return Db.Scalar(sql, args);
         }
 
+        // Runs an insert and returns the new row's id (read on the same connection).
+        public static int Insert(string sql, params object[] args)
+        {
+            return Convert.ToInt32(Db.Scalar(sql + "; select LAST_INSERT_ID()", args));
+        }
+
         // A new branch with one working user holding the given rights; returns its login name.
         public static string NewUser(string qx = "-9,1,2,3,4,6,8,9,10,11,13,14,15,16,17,18,19,22,25,26")
         {
             string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Exec("insert into as_branch (title) values (@p0)", "中心" + name);
-            Exec("insert into as_teacher (ibranch, title, username, pwd, iteacher, isaler, iworking, qx) values (LAST_INSERT_ID(), @p0, @p1, 'pw123456', 1, 1, 1, @p2)", name, "老师" + name, qx);
+            int branch = Insert("insert into as_branch (title) values (@p0)", "中心" + name);
+            Exec("insert into as_teacher (ibranch, title, username, pwd, iteacher, isaler, iworking, qx) values (@p0, @p1, @p2, 'pw123456', 1, 1, 1, @p3)", branch, name, "老师" + name, qx);
             return name;
         }
 
