@@ -12,75 +12,40 @@ namespace MelviVik.Tests
 {
     public class FinanceTests
     {
-        // A signed-in branch with base data, one card class, one contract class and one pay type.
+        // A signed-in branch with one course in its base data, one card class, one contract class and one pay type.
         int cardclass, cclass, paytype;
 
         void Setup(string qx = "-9,1,2,3,4,6,8,9,10,11,13,14,15,16,17,18,19,22,25,26")
         {
             Env.SignedIn(qx);
+            Env.Exec("insert into as_kc (ibranch, title) values (@p0, '亲子课')", CStatic.uBranch);
             Env.LoadBase();
-            Env.Exec("insert into as_cardclass (title, ibranch) values ('年卡', @p0)", CStatic.uBranch);
-            cardclass = Id("as_cardclass");
-            Env.Exec("insert into as_contract_class (title, ibranch) values ('早教课', @p0)", CStatic.uBranch);
-            cclass = Id("as_contract_class");
-            Env.Exec("insert into as_paytype (title) values ('现金')");
-            paytype = Convert.ToInt32(Env.Scalar("select max(id) from as_paytype"));
-        }
-
-        static int Id(string table)
-        {
-            return Convert.ToInt32(Env.Scalar("select max(id) from " + table + " where ibranch=@p0", CStatic.uBranch));
+            cardclass = Env.Insert("insert into as_cardclass (title, ibranch) values ('年卡', @p0)", CStatic.uBranch);
+            cclass = Env.Insert("insert into as_contract_class (title, ibranch) values ('早教课', @p0)", CStatic.uBranch);
+            paytype = Env.Insert("insert into as_paytype (title) values ('现金')");
         }
 
         int Member(string name, string tel, int cls = -1)
         {
-            Env.Exec("insert into as_member (ibranch, babyname, tel, card_m, cardclass, iservice) values (@p0, @p1, @p2, @p3, @p4, @p5)",
+            return Env.Insert("insert into as_member (ibranch, babyname, tel, card_m, cardclass, iservice) values (@p0, @p1, @p2, @p3, @p4, @p5)",
                 CStatic.uBranch, name, tel, "C" + tel, cls < 0 ? cardclass : cls, CStatic.uId);
-            return Id("as_member");
         }
 
         int Deposit(int mid, int price, int bUse = 0, int idel = 0)
         {
-            Env.Exec("insert into as_deposit (ibranch, mid, iprice, paytype, title, bUse, idel) values (@p0, @p1, @p2, @p3, '订金', @p4, @p5)",
+            return Env.Insert("insert into as_deposit (ibranch, mid, iprice, paytype, title, bUse, idel) values (@p0, @p1, @p2, @p3, '订金', @p4, @p5)",
                 CStatic.uBranch, mid, price, paytype, bUse, idel);
-            return Id("as_deposit");
         }
 
         int Contract(int mid, string title)
         {
-            Env.Exec("insert into as_contract (ibranch, mid, title, iclass, iprice, iks, iks_old, ds, de, isaler) values (@p0, @p1, @p2, @p3, 4800, 48, 8, @p4, @p5, @p6)",
+            return Env.Insert("insert into as_contract (ibranch, mid, title, iclass, iprice, iks, iks_old, ds, de, isaler) values (@p0, @p1, @p2, @p3, 4800, 48, 8, @p4, @p5, @p6)",
                 CStatic.uBranch, mid, title, cclass, DateTime.Today.AddDays(-1), DateTime.Today.AddYears(1), CStatic.uId);
-            return Id("as_contract");
         }
 
         static void Set(int id, string col, object v)
         {
             Env.Exec("update as_contract set " + col + "=@p1 where id=@p0", id, v);
-        }
-
-        // Answers Yes to every message box the action shows and returns their texts.
-        static List<string> Yes(Action action)
-        {
-            List<string> texts = new List<string>();
-            Timer t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
-                    f.DialogResult = DialogResult.Yes;
-                }
-            };
-            t.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                t.Dispose();
-            }
-            return texts;
         }
 
         static T C<T>(object o, string name)
@@ -107,7 +72,8 @@ namespace MelviVik.Tests
                 C<KryptonComboBox>(f, "ui_paytype").SelectedValue = paytype;
                 C<Control>(f, "ui_price").Text = "500";
                 C<Control>(f, "ui_cont").Text = "春季订金";
-                Assert.Equal(new[] { "操作完毕,是否关闭此窗口？" }, Ui.Click(f, "button1_Click"));
+                Assert.Equal(new[] { "操作完毕,是否关闭此窗口？" }, Ui.Click(f, "button1_Click", DialogResult.Yes));
+                Assert.True(f.IsDisposed);
             }
             DataRow r = Env.Query("select * from as_deposit where ibranch=@p0", CStatic.uBranch).Rows[0];
             Assert.Equal(new object[] { mid, 500m, "春季订金", 0, paytype, CStatic.uId, 0 },
@@ -141,6 +107,7 @@ namespace MelviVik.Tests
             Deposit(a, 100);
             Deposit(a, 200, bUse: 1);
             Deposit(b, 300, idel: 1);
+            Env.Exec("update as_member set iservice=0 where id=@p0", b);
             int old = Deposit(b, 400);
             Env.Exec("update as_deposit set addtime=@p1 where id=@p0", old, DateTime.Today.AddMonths(-3));
             using (Frm_deposit_list f = new Frm_deposit_list())
@@ -166,6 +133,15 @@ namespace MelviVik.Tests
                 C<KryptonTextBox>(uc, "s_name").Text = "乙";
                 Ui.Click(uc, "button1_Click");
                 Assert.Equal(new[] { "乙宝" }, Col(g, "a"));
+                C<KryptonTextBox>(uc, "s_name").Text = "";
+                C<KryptonTextBox>(uc, "s_tel").Text = "0001";
+                Ui.Click(uc, "button1_Click");
+                Assert.Equal(new[] { "200.00", "100.00" }, Col(g, "c1"));
+                C<KryptonTextBox>(uc, "s_tel").Text = "";
+                C<KryptonComboBox>(uc, "s_service").SelectedValue = (long)CStatic.uId;
+                Ui.Click(uc, "button1_Click");
+                Assert.Equal(new[] { "甲宝", "甲宝" }, Col(g, "a"));
+                Assert.Equal(CStatic.uName, Col(g, "d")[0]);
             }
         }
 
@@ -267,7 +243,15 @@ namespace MelviVik.Tests
                 Assert.Contains("会员卡号：C13500000001", text);
                 Assert.DoesNotContain("{", text);
                 Assert.True(C<KryptonGroupBox>(f, "show_zhifu").Visible);
+                // USB打印 prints to the default printer: CUPS's PDF printer stands in for the receipt printer.
+                string dir = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+                int before = System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir).Length : 0;
                 Assert.Equal(new[] { "是否关闭窗口？" }, Ui.Click(f, "kryptonButton2_Click"));
+                for (int i = 0; i < 100 && (!System.IO.Directory.Exists(dir) || System.IO.Directory.GetFiles(dir).Length == before); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                }
+                Assert.Equal(before + 1, System.IO.Directory.GetFiles(dir).Length);
             }
         }
 
@@ -293,6 +277,10 @@ namespace MelviVik.Tests
             Set(w, "tui_date", DateTime.Today);
             Set(w, "tui_iprice", 900);
             Set(w, "addtime", DateTime.Today.AddMonths(-2));
+            Set(w, "ivalid_time", 1);
+            Set(w, "isaler", 0);
+            int other = Env.Insert("insert into as_contract_class (title, ibranch) values ('托班', @p0)", CStatic.uBranch);
+            Set(w, "iclass", other);
             using (Frm_contract_list f = new Frm_contract_list())
             {
                 UCFinance_contract_list uc = OpenList(f);
@@ -330,6 +318,20 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "W2" }, Col(g, "e"));
                 Assert.Equal(new[] { "900.00" }, Col(g, "y"));
                 Assert.True(g.Columns["y"].Visible);
+                C<KryptonCheckBox>(uc, "s_itui").Checked = false;
+                C<KryptonComboBox>(uc, "s_ivalid_time").SelectedValue = 1;
+                Ui.Click(uc, "btn_select_Click");
+                Assert.Equal(new[] { "W2" }, Col(g, "e"));
+                C<KryptonComboBox>(uc, "s_ivalid_time").SelectedValue = 100;
+                C<KryptonComboBox>(uc, "s_saler").SelectedValue = (long)CStatic.uId;
+                Ui.Click(uc, "btn_select_Click");
+                Assert.Equal(new[] { "V1" }, Col(g, "e"));
+                C<KryptonComboBox>(uc, "s_saler").SelectedValue = 0L;
+                C<KryptonComboBox>(uc, "s_class").SelectedValue = other;
+                C<KryptonTextBox>(uc, "s_name").Text = "庚";
+                Ui.Click(uc, "btn_select_Click");
+                Assert.Equal(new[] { "W2" }, Col(g, "e"));
+                Assert.Equal(new[] { "托班" }, Col(g, "b"));
             }
         }
 
@@ -391,6 +393,8 @@ namespace MelviVik.Tests
             {
                 Assert.Equal("癸宝", C<Label>(f, "lbl_babyname").Text);
                 Assert.Equal("无", C<Label>(f, "lbl_dingjin").Text);
+                Assert.Equal("通课", C<KryptonComboBox>(f, "ui_kclist").Text);
+                Assert.Equal(cclass, C<KryptonComboBox>(f, "ui_class").SelectedValue);
                 C<TextBox>(f, "ui_title").Text = "E1-改";
                 C<TextBox>(f, "ui_price").Text = "6000";
                 C<TextBox>(f, "ui_Calendar_contract").Text = "60";
@@ -421,7 +425,7 @@ namespace MelviVik.Tests
             {
                 Assert.Equal(new[] { "您确认要删除操作？" }, Ui.Click(f, "btn_del_Click"));
                 Assert.Equal(0, Env.Scalar("select idel from as_contract where id=@p0", id));
-                Assert.Equal(new[] { "您确认要删除操作？", "操作成功！" }, Yes(() => Ui.Call(f, "btn_del_Click", null, EventArgs.Empty)));
+                Assert.Equal(new[] { "您确认要删除操作？", "操作成功！" }, Ui.Click(f, "btn_del_Click", DialogResult.Yes));
             }
             Assert.Equal(1, Env.Scalar("select idel from as_contract where id=@p0", id));
             using (Frm_contract_up f = OpenContract(id))
@@ -429,7 +433,7 @@ namespace MelviVik.Tests
                 Assert.True(C<Label>(f, "lbl_delcont").Visible);
                 Assert.StartsWith("老师", C<Label>(f, "lbl_delcont").Text);
                 Assert.False(C<KryptonButton>(f, "btn_prt").Enabled);
-                Assert.Equal(new[] { "您确认要删除操作？", "发生错误！" }, Yes(() => Ui.Call(f, "btn_del_Click", null, EventArgs.Empty)));
+                Assert.Equal(new[] { "您确认要删除操作？", "发生错误！" }, Ui.Click(f, "btn_del_Click", DialogResult.Yes));
             }
         }
 
@@ -490,6 +494,14 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "I1" }, Col(C<DataGridView>(p.Controls[0], "DGV"), "e"));
                 Ui.Click(uc, "mContract_dj_list_Click");
                 Assert.IsType<UCFinance_deposit_list>(p.Controls[0]);
+                Ui.Click(uc, "btn_finance_add_Click");
+                Ui.Click(uc, "mContract_dj_add_Click");
+                Form[] opened = Application.OpenForms.Cast<Form>().Where(x => x is Frm_contract_add || x is Frm_deposit_add).ToArray();
+                Assert.Equal(2, opened.Length);
+                foreach (Form x in opened)
+                {
+                    x.Close();
+                }
             }
             Setup("-9,1");
             using (Form host = new Form())
