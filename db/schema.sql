@@ -334,3 +334,71 @@ CREATE TABLE as_lessons (
   KEY ix_les_cal (ibranch, icalendar),
   KEY ix_les_mid (ibranch, mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_ft_class (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  title       VARCHAR(50)  NOT NULL DEFAULT '',
+  idel        INT          NOT NULL DEFAULT 0,
+  KEY ix_ftclass_branch (ibranch)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_ft_contract (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  ift_class   INT          NOT NULL DEFAULT 1,
+  iclass      INT          NOT NULL DEFAULT 0,
+  isale       INT          NOT NULL DEFAULT 0,
+  dsaletime   DATETIME     NULL     DEFAULT NULL,
+  iprice      INT          NOT NULL DEFAULT 0,
+  dStart      DATETIME     NULL     DEFAULT NULL,
+  dEnd        DATETIME     NULL     DEFAULT NULL,
+  title       VARCHAR(50)  NOT NULL DEFAULT '',
+  scont       VARCHAR(500) NOT NULL DEFAULT '',
+  scont_end   VARCHAR(500) NOT NULL DEFAULT '',
+  iEnd        INT          NOT NULL DEFAULT 0,
+  itui        INT          NOT NULL DEFAULT 0,
+  tui_time    DATETIME     NULL     DEFAULT NULL,
+  tui_iprice  INT          NOT NULL DEFAULT 0,
+  iyanqi      INT          NOT NULL DEFAULT 0,
+  dyanqi      DATETIME     NULL     DEFAULT NULL,
+  idel        INT          NOT NULL DEFAULT 0,
+  KEY ix_ftcon_branch (ibranch, iclass)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_ft_sign (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  iclass      INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  idate       DATE         NOT NULL,
+  isign       INT          NOT NULL DEFAULT 1,
+  iadmin      INT          NOT NULL DEFAULT 0,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  UNIQUE KEY ux_ftsign (ibranch, mid, idate)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_ft_qingjia (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  ds          DATE         NOT NULL,
+  de          DATE         NOT NULL,
+  cont        VARCHAR(500) NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_ftqj_mid (ibranch, mid)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_ft_doctor (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  idate       DATE         NOT NULL,
+  tel         VARCHAR(30)  NOT NULL DEFAULT '',
+  name        VARCHAR(50)  NOT NULL DEFAULT '',
+  cont        VARCHAR(1000) NOT NULL DEFAULT '',
+  iadmin      INT          NOT NULL DEFAULT 0,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_ftdoc_mid (ibranch, mid)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

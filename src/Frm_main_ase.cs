@@ -7,6 +7,7 @@ using MelviVik.d_finance;
 using MelviVik.d_mkt;
 using MelviVik.d_sale;
 using MelviVik.d_set;
+using MelviVik.dir_FullTime;
 using MelviVik.dir_Member;
 
 namespace MelviVik
@@ -23,6 +24,8 @@ namespace MelviVik
         private Button mClass_student_os;
         private Button mClass_over;
         private Button mClass_class;
+        private ComboBox ui_ftclass = new ComboBox();
+        private DateTimePicker ui_ftdate = new DateTimePicker();
 
         public Frm_main_ase()
         {
@@ -42,6 +45,15 @@ namespace MelviVik
             mClass_student_os = AddPage("学员中心", () => new UCMem_os());
             mClass_over = AddPage("过期学员", () => new UCMem_old());
             mClass_class = AddPage("班级列表", () => new UCSet_class());
+            ui_ftclass.DropDownStyle = ComboBoxStyle.DropDownList;
+            ui_ftclass.Width = 120;
+            ui_ftdate.Width = 120;
+            ui_ftdate.Format = DateTimePickerFormat.Short;
+            Button btn_ft = new Button();
+            btn_ft.Text = "托班签到";
+            btn_ft.Size = new Size(120, 40);
+            btn_ft.Click += new EventHandler(btn_ft_Click);
+            panel_menu.Controls.AddRange(new Control[] { ui_ftclass, ui_ftdate, btn_ft });
             Load += new EventHandler(Frm_main_ase_Load);
         }
 
@@ -64,7 +76,21 @@ namespace MelviVik
         private void Frm_main_ase_Load(object sender, EventArgs e)
         {
             new Frm_getdata_xml().Show();
+            string s = new w_ft_a.asb_ft_a().ftcontract_class(CStatic.uToken);
+            if (s.Length > 2)
+            {
+                ui_ftclass.DataSource = CStatic.StrToTable(s);
+                ui_ftclass.DisplayMember = "title";
+                ui_ftclass.ValueMember = "id";
+            }
             _qx();
+        }
+
+        // The daycare class roster of the chosen class and day.
+        private void btn_ft_Click(object sender, EventArgs e)
+        {
+            if (ui_ftclass.SelectedValue != null)
+                new Frm_calendar_memlist(CStatic.GetInt(ui_ftclass.SelectedValue), ui_ftclass.Text, "", ui_ftdate.Value).Show();
         }
 
         // The same rights and free-edition limits as the other main windows apply to the matching menu entries.

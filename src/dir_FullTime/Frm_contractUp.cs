@@ -147,7 +147,7 @@ namespace MelviVik.dir_FullTime
                         ui_iyanqi.Checked = true;
                         ui_dyanqi.Visible = true;
                         try {
-                            ui_dyanqi.Value =DateTime.Parse( dt.Rows[0]["iyanqi"].ToString());
+                            ui_dyanqi.Value =DateTime.Parse( dt.Rows[0]["dyanqi"].ToString());
                         } catch
                         { }
                     } else
