@@ -93,6 +93,31 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public PaletteComboBoxJustComboStates StateActive { get; } = new PaletteComboBoxJustComboStates();
 
+        // Like the .NET data view, a value finds its item by text when the types differ (e.g. "5" in a number column);
+        // Mono's ComboBox compares with Equals only.
+        public new object SelectedValue
+        {
+            get
+            {
+                return base.SelectedValue;
+            }
+            set
+            {
+                base.SelectedValue = value;
+                if (SelectedIndex < 0 && value != null && ValueMember != "")
+                {
+                    for (int i = 0; i < Items.Count; i++)
+                    {
+                        if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == value.ToString())
+                        {
+                            SelectedIndex = i;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
         public void BeginInit()
         {
         }
