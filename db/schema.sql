@@ -18,6 +18,9 @@ CREATE TABLE as_member (
   card_n      VARCHAR(50)  NOT NULL DEFAULT '',
   cardclass   INT          NOT NULL DEFAULT 0,
   iservice    INT          NOT NULL DEFAULT 0,
+  iimport     INT          NOT NULL DEFAULT 0,
+  iold        INT          NOT NULL DEFAULT 0,
+  iblack      INT          NOT NULL DEFAULT 0,
   KEY ix_member_branch (ibranch),
   KEY ix_member_tel (tel)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -224,6 +227,7 @@ CREATE TABLE as_act (
   wx_pic1     VARCHAR(100) NOT NULL DEFAULT '',
   wx_pic2     VARCHAR(100) NOT NULL DEFAULT '',
   wx_pic3     VARCHAR(100) NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_act_branch (ibranch)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
@@ -275,6 +279,7 @@ CREATE TABLE as_member_import (
   id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ibranch     INT          NOT NULL DEFAULT 0,
   title       VARCHAR(100) NOT NULL DEFAULT '',
+  sfrom       VARCHAR(100) NOT NULL DEFAULT '',
   importtime  DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_imp_branch_time (ibranch, importtime)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

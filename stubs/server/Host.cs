@@ -2,6 +2,7 @@
 // SOAP: POST /{Class}.asmx runs public (static) method NAME of class MelviVikServer.{Class}, named like the client's
 // proxy (asb_sale.cs holds asb_sale), with the body's child elements converted by position (string, int, float, byte[]).
 // PHP: GET /IFas_xxx.php?act=N&token=&s=&page= runs IFas_xxx.act_N(string token, string s, int page). Replies are strings.
+// GET /upimages_abc/{branch}/{file} returns an image stored by abc_mb.UploadFile.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -75,6 +76,11 @@ namespace MelviVikServer
                 {
                     b = Encoding.UTF8.GetBytes(Php(path.Substring(0, path.Length - 4), ctx.Request.RawUrl));
                     res.ContentType = "text/plain; charset=utf-8";
+                }
+                else if (path.StartsWith("upimages_abc/") && File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path)))
+                {
+                    b = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path));
+                    res.ContentType = "image/jpeg";
                 }
                 else
                 {
