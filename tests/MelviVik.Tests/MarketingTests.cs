@@ -14,15 +14,6 @@ namespace MelviVik.Tests
     // Marketing screens, opened directly (behind the free-edition limit of the main windows).
     public class MarketingTests
     {
-        // Env.NewUser can leave the user in branch 0 (LAST_INSERT_ID on another pooled connection): move it to its own branch.
-        static void SignedIn(string qx = "-9,1,2,8")
-        {
-            string name = Env.NewUser(qx);
-            Env.Exec("update as_teacher set ibranch=(select id from as_branch where title=concat('中心', @p0)) where title=@p0", name);
-            Env.SignIn(name, "pw123456").Dispose();
-            Assert.True(CStatic.uLogin);
-        }
-
         static int Act(string title, int fromDays, int toDays, string pic = "")
         {
             Env.Exec("insert into as_act (ibranch, title, ds, de, wx_pic1) values (@p0, @p1, @p2, @p3, @p4)",
@@ -63,7 +54,7 @@ namespace MelviVik.Tests
         [Fact]
         public void AddActivityStoresItWithItsPicture()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             Env.Exec("insert into as_act_class (title, ibranch) values ('讲座', @p0)", CStatic.uBranch);
             int shown = Act("旧直通车", 0, 5);
             Env.Exec("update as_act set ibus=1 where id=@p0", shown);
@@ -92,7 +83,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ActivityListFiltersByValidityAndTitle()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             Act("春季体验", -10, 10);
             Act("冬季体验", -60, -30);
             using (Frm_act_list f = new Frm_act_list())
@@ -114,7 +105,7 @@ namespace MelviVik.Tests
         [Fact]
         public void EditActivityShowsItsPictureAndSaves()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             string pic = Upload();
             int id = Act("秋季活动", 0, 30, pic);
             using (Frm_act_up f = new Frm_act_up(id))
@@ -136,7 +127,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ActivityAnalysisCountsReceptions()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             int id = Act("开放日", 0, 10);
             string sql = "insert into as_reception (ibranch, iact, iStatus, ipayclass, iprice) values (@p0, @p1, @p2, @p3, @p4)";
             Env.Exec(sql, CStatic.uBranch, id, 1, 1, 200);
@@ -155,7 +146,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ChannelAnalysisCountsMembersByStatus()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             Member("传单", "", 1, 0, 0);
             Member("传单", "", 0, 0, 0);
             Member("传单", "", 0, 0, 0);
@@ -182,7 +173,7 @@ namespace MelviVik.Tests
         [Fact]
         public void CommunityAnalysisCountsMembersByStatus()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             Member("", "阳光小区", 1, 0, 0);
             Member("", "阳光小区", 0, 0, 0);
             Member("", "月亮湾", 1, 2, 0);
@@ -198,7 +189,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ImportedListAnalysisCountsBatchMembersInTheDateRange()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             string sql = "insert into as_member_import (ibranch, title, sfrom, importtime) values (@p0, @p1, @p2, @p3)";
             Env.Exec(sql, CStatic.uBranch, "五月名单", "展会", DateTime.Now.AddDays(-10));
             object batch = Env.Scalar("select max(id) from as_member_import where ibranch=@p0", CStatic.uBranch);
@@ -227,7 +218,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ActivityTitleIsRequired()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,2,8");
             using (Frm_act_add f = new Frm_act_add())
             {
                 Load(f);
@@ -247,7 +238,7 @@ namespace MelviVik.Tests
         [Fact]
         public void EditingAnActivityNeedsRightTwo()
         {
-            SignedIn("-9,1,8");
+            Env.SignedIn("-9,1,8");
             using (Frm_act_up f = new Frm_act_up(Act("讲座", 0, 10)))
             {
                 Load(f);
