@@ -39,16 +39,6 @@ namespace MelviVik.Tests
             return texts;
         }
 
-        // Signs in a new user of a branch of its own (Env.NewUser puts every user in branch 0: LAST_INSERT_ID() on a new connection).
-        static void SignedIn()
-        {
-            string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            object branch = Env.Scalar("insert into as_branch (title) values (@p0); select last_insert_id()", name);
-            Env.Exec("insert into as_teacher (ibranch, title, username, pwd, iworking, qx) values (@p0, @p1, @p1, 'pw123456', 1, '-9,1,6')", branch, name);
-            Env.SignIn(name, "pw123456").Dispose();
-            Assert.True(CStatic.uLogin);
-        }
-
         static void ClickRow(Form f, string button, int row)
         {
             DataGridView g = Ui.Get<DataGridView>(f, "DGV");
@@ -64,7 +54,7 @@ namespace MelviVik.Tests
         [Fact]
         public void PasswordIsChanged()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             using (Frm_pwd f = new Frm_pwd())
             {
                 f.Show();
@@ -79,7 +69,7 @@ namespace MelviVik.Tests
         [Fact]
         public void PasswordChecksOldAndNew()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             using (Frm_pwd f = new Frm_pwd())
             {
                 f.Show();
@@ -101,7 +91,7 @@ namespace MelviVik.Tests
         [Fact]
         public void RoomIsAddedRenamedAndHidden()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             using (Frm_room_list f = new Frm_room_list())
             {
                 f.Show();
@@ -128,7 +118,7 @@ namespace MelviVik.Tests
         [Fact]
         public void CourseIsListedAddedAndEdited()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             Env.Exec("insert into as_kc (ibranch, title) values (@p0, '别校课程')", CStatic.uBranch + 1000000);
             using (Frm_kc_list f = new Frm_kc_list())
             {
@@ -153,7 +143,7 @@ namespace MelviVik.Tests
         [Fact]
         public void EmptyNamesAreRefused()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             int room = Convert.ToInt32(Env.Scalar("insert into as_room (ibranch, title) values (@p0, '教室'); select last_insert_id()", CStatic.uBranch));
             Func<Form, string, List<string>> save = (f, handler) =>
             {
@@ -174,7 +164,7 @@ namespace MelviVik.Tests
         [Fact]
         public void StaffDetailsRightsAndPasswordAreSet()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             Env.Exec("insert into as_teacher (ibranch, title, username, pwd, qx) values (@p0, 'zhang', '张', 'old123', '-9,4,1005')", CStatic.uBranch);
             using (Frm_teacher_list f = new Frm_teacher_list())
             {
@@ -215,7 +205,7 @@ namespace MelviVik.Tests
         [Fact]
         public void StaffEditChecksNameAndPhone()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             Func<int, string, List<string>> save = (id, tel) =>
             {
                 using (Frm_teacher_up f = new Frm_teacher_up(id))
@@ -235,7 +225,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ClassIsAddedAndEdited()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             using (Frm_class_list f = new Frm_class_list())
             {
                 f.Show();
@@ -268,7 +258,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ClassPageCountsLessonsAndPages()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,6");
             for (int i = 1; i <= 20; i++)
                 Env.Exec("insert into as_class (ibranch, title, iMaxnum) values (@p0, @p1, 10)", CStatic.uBranch, "班" + i);
             int cls = Convert.ToInt32(Env.Scalar("select min(id) from as_class where ibranch=@p0", CStatic.uBranch));
