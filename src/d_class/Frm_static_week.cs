@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace MelviVik.d_class
@@ -8,6 +9,8 @@ namespace MelviVik.d_class
         {
             Name = "Frm_static_week";
             Text = "固定课/排课表";
+            ClientSize = new Size(1069, 607);
+            Controls.Add(new d_calendar.UCCalendar_static { Dock = DockStyle.Fill });
         }
     }
 }

@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
+using MelviVik.abc_class;
+using MelviVik.d_calendar;
+using MelviVik.d_class;
+using Xunit;
+
+namespace MelviVik.Tests
+{
+    public class TimetableTests
+    {
+        // Signs in and stores a class, two courses, a time slot and two rooms, loaded into CStatic.gbt_*:
+        // { class, course, course2, time, room, room2, teacher (the user) }.
+        static long[] Base()
+        {
+            Env.SignedIn();
+            int b = CStatic.uBranch;
+            long[] x =
+            {
+                Id("insert into as_class (ibranch, title, iMaxnum) values (@p0, '小班', 10)", b),
+                Id("insert into as_kc (ibranch, title) values (@p0, '音乐')", b),
+                Id("insert into as_kc (ibranch, title) values (@p0, '美术')", b),
+                Id("insert into as_time (ibranch, title, orderid) values (@p0, '09:00-10:00', 1)", b),
+                Id("insert into as_room (ibranch, title) values (@p0, 'A室')", b),
+                Id("insert into as_room (ibranch, title) values (@p0, 'B室')", b),
+                CStatic.uId,
+            };
+            Env.LoadBase();
+            return x;
+        }
+
+        static long Id(string insert, params object[] args)
+        {
+            return Convert.ToInt64(Env.Scalar(insert + "; select last_insert_id()", args));
+        }
+
+        // A fixed slot on weekday 2 (class, time, room, course, teacher from Base) and a dated lesson of it on date.
+        static long Slot(long[] x)
+        {
+            return Id("insert into as_static_calendar (ibranch,iweek,itime,iclass,iroom,ikc,iteacher_m,iks) values (@p0,2,@p1,@p2,@p3,@p4,@p5,1)",
+                CStatic.uBranch, x[3], x[0], x[4], x[1], x[6]);
+        }
+
+        static long Lesson(long[] x, DateTime date)
+        {
+            return Id("insert into as_calendar (ibranch,idate,iweek,itime,iclass,iroom,ikc,iteacher_m,iks) values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,1)",
+                CStatic.uBranch, date, (int)date.DayOfWeek, x[3], x[0], x[4], x[1], x[6]);
+        }
+
+        static KryptonComboBox Combo(Form f, string name)
+        {
+            return Ui.Get<KryptonComboBox>(f, name);
+        }
+
+        static void Pick(Form f, params object[] pairs)
+        {
+            for (int i = 0; i < pairs.Length; i += 2)
+                Combo(f, (string)pairs[i]).SelectedValue = pairs[i + 1];
+        }
+
+        // Runs action, answering each modal window with Yes; returns the message box texts and other windows' titles.
+        static List<string> Yes(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer t = new Timer { Interval = 50 })
+            {
+                t.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToList())
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        texts.Add(text == null ? f.Text : (string)text.GetValue(f));
+                        f.DialogResult = DialogResult.Yes;
+                    }
+                };
+                t.Start();
+                action();
+            }
+            return texts;
+        }
+
+        static DataRow Row(string sql, params object[] args)
+        {
+            return Env.Query(sql, args).Rows.Cast<DataRow>().Single();
+        }
+
+        [Fact]
+        public void TimetableWindowsOpenTheirAddDialogs()
+        {
+            using (Frm_static_week w = new Frm_static_week())
+            {
+                UCCalendar_static uc = w.Controls.OfType<UCCalendar_static>().Single();
+                Assert.Equal(DockStyle.Fill, uc.Dock);
+                Ui.Call(uc, "btn_add_Click", null, EventArgs.Empty);
+                Application.OpenForms.OfType<Frm_static_calendar_add>().Single().Dispose();
+            }
+            using (Frm_week w = new Frm_week())
+            {
+                UCCalendar_week uc = w.Controls.OfType<UCCalendar_week>().Single();
+                Assert.Equal(DockStyle.Fill, uc.Dock);
+                Assert.Equal(new[] { "临时班级排课添加" }, Yes(() => Ui.Call(uc, "btn_add_Click", null, EventArgs.Empty)));
+            }
+        }
+
+        [Fact]
+        public void FixedLessonIsAdded()
+        {
+            long[] x = Base();
+            using (Frm_static_calendar_add f = new Frm_static_calendar_add())
+            {
+                Ui.Call(f, "Frm_static_calendar_add_Load", null, EventArgs.Empty);
+                Pick(f, "ui_iweek", 3, "ui_class", x[0], "ui_kc", x[1], "ui_time", x[3], "ui_room", x[4], "ui_teacher_m", x[6]);
+                Ui.Get<KryptonTextBox>(f, "ui_iks").Text = "1.5";
+                Ui.Get<KryptonCheckBox>(f, "ui_test").Checked = true;
+                Assert.Equal(new[] { "新排课添加完毕！" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            DataRow r = Row("select * from as_static_calendar where iclass=@p0", x[0]);
+            Assert.Equal(new object[] { CStatic.uBranch, 3, x[1], x[3], x[4], x[6], 0L, 1.5m, 1, 0, 0 },
+                new[] { r["ibranch"], r["iweek"], r["ikc"], r["itime"], r["iroom"], r["iteacher_m"], r["iteacher_s"], r["iks"], r["itest"], r["irece"], r["idel"] });
+        }
+
+        [Fact]
+        public void LessonDialogsNeedClassCourseAndTime()
+        {
+            long[] x = Base();
+            foreach (Form f in new Form[] { new Frm_static_calendar_add(), new Frm_week_calendar_app() })
+            {
+                using (f)
+                {
+                    Ui.Call(f, f.GetType().Name + "_Load", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "请确认班级！" }, Ui.Click(f, "kryptonButton1_Click"));
+                    Pick(f, "ui_class", x[0]);
+                    Assert.Equal(new[] { "请确认课程！" }, Ui.Click(f, "kryptonButton1_Click"));
+                    Pick(f, "ui_kc", x[1]);
+                    Assert.Equal(new[] { "请确认上课时间！" }, Ui.Click(f, "kryptonButton1_Click"));
+                }
+            }
+            Assert.Equal(0L, Env.Scalar("select (select count(*) from as_static_calendar where iclass=@p0) + (select count(*) from as_calendar where iclass=@p0)", x[0]));
+            using (Frm_static_calendar_up f = new Frm_static_calendar_up((int)Slot(x)))
+            {
+                Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
+                Pick(f, "ui_kc", 0L);
+                Assert.Equal(new[] { "请确认课程！" }, Ui.Click(f, "btn_up_Click"));
+            }
+        }
+
+        [Fact]
+        public void FixedLessonIsEdited()
+        {
+            long[] x = Base();
+            long id = Slot(x);
+            using (Frm_static_calendar_up f = new Frm_static_calendar_up((int)id))
+            {
+                Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
+                Assert.Equal(new object[] { 2, x[0], x[1], x[4], x[6] },
+                    new[] { "ui_iweek", "ui_class", "ui_kc", "ui_room", "ui_teacher_m" }.Select(n => Combo(f, n).SelectedValue));
+                Pick(f, "ui_kc", x[2], "ui_room", x[5]);
+                Ui.Get<KryptonTextBox>(f, "ui_iks").Text = "2";
+                Assert.Equal(new[] { "操作成功！" }, Ui.Click(f, "btn_up_Click"));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            DataRow r = Row("select * from as_static_calendar where id=@p0", id);
+            Assert.Equal(new object[] { x[0], x[3], x[2], x[5], x[6], 2m },
+                new[] { r["iclass"], r["itime"], r["ikc"], r["iroom"], r["iteacher_m"], r["iks"] });
+        }
+
+        [Fact]
+        public void FixedLessonIsDeletedFromTheNextDay()
+        {
+            long[] x = Base();
+            long id = Slot(x);
+            using (Frm_static_calendar_up f = new Frm_static_calendar_up((int)id))
+            {
+                Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "您确认要删除操作？", "操作成功！" }, Yes(() => Ui.Call(f, "btn_del_Click", null, EventArgs.Empty)));
+            }
+            Assert.Equal(1, Env.Scalar("select idel from as_static_calendar where id=@p0", id));
+        }
+
+        [Fact]
+        public void OneOffLessonIsAdded()
+        {
+            long[] x = Base();
+            using (Frm_week_calendar_app f = new Frm_week_calendar_app())
+            {
+                Ui.Call(f, "Frm_week_calendar_app_Load", null, EventArgs.Empty);
+                Ui.Get<KryptonDateTimePicker>(f, "ui_idate").Value = new DateTime(2031, 3, 4);
+                Pick(f, "ui_class", x[0], "ui_kc", x[1], "ui_time", x[3], "ui_room", x[4], "ui_teacher_m", x[6]);
+                Assert.Equal(new[] { "新排课添加完毕！" }, Ui.Click(f, "kryptonButton1_Click"));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            DataRow r = Row("select * from as_calendar where iclass=@p0", x[0]);
+            Assert.Equal(new object[] { CStatic.uBranch, new DateTime(2031, 3, 4), 2, x[1], x[3], x[4], x[6], 1m, 0, DBNull.Value },
+                new[] { r["ibranch"], r["idate"], r["iweek"], r["ikc"], r["itime"], r["iroom"], r["iteacher_m"], r["iks"], r["iover"], r["istatic"] });
+        }
+
+        [Fact]
+        public void DatedLessonShowsItsBookingsAndMovesRoom()
+        {
+            long[] x = Base();
+            long id = Lesson(x, new DateTime(2031, 3, 4));
+            long mid = Id("insert into as_member (ibranch, babyname, tel, babybirth) values (@p0, '小明', '13800000000', @p1)", CStatic.uBranch, DateTime.Today.AddYears(-3).AddMonths(-2));
+            Env.Exec("insert into as_lessons (ibranch, icalendar, mid, isign, iks, signtime) values (@p0, @p1, @p2, 1, 1, '2031-03-04 09:05:00')", CStatic.uBranch, id, mid);
+            using (Frm_week_calendar_up f = new Frm_week_calendar_up((int)id))
+            {
+                Ui.Call(f, "Frm_week_calendar_up_Load", null, EventArgs.Empty);
+                DataGridViewRow g = Ui.Get<KryptonDataGridView>(f, "DGV").Rows[0];
+                Assert.Equal(new object[] { mid, "正常", "小明", "3岁2月", "13800000000", "签到", "2031-03-04 09:05" },
+                    new[] { "mid", "a", "b", "b1", "d", "e", "i" }.Select(c => g.Cells[c].Value));
+                Pick(f, "ui_room", x[5]);
+                Ui.Get<CheckBox>(f, "ui_iover").Checked = true;
+                Assert.Equal(new[] { "操作成功！" }, Ui.Click(f, "btn_up_Click"));
+            }
+            DataRow r = Row("select * from as_calendar where id=@p0", id);
+            Assert.Equal(new object[] { x[5], x[1], x[6], 1 }, new[] { r["iroom"], r["ikc"], r["iteacher_m"], r["iover"] });
+        }
+
+        [Fact]
+        public void DatedLessonIsDeletedWithItsBookings()
+        {
+            long[] x = Base();
+            long id = Lesson(x, new DateTime(2031, 3, 4));
+            Env.Exec("insert into as_lessons (ibranch, icalendar, mid) values (@p0, @p1, 1)", CStatic.uBranch, id);
+            using (Frm_week_calendar_up f = new Frm_week_calendar_up((int)id))
+            {
+                Ui.Call(f, "Frm_week_calendar_up_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "您确认要删除操作？", "操作成功！" }, Yes(() => Ui.Call(f, "btn_del_Click", null, EventArgs.Empty)));
+                Assert.Equal(new[] { "发生错误！" }, Ui.Click(f, "btn_up_Click"));
+            }
+            Assert.Equal(0L, Env.Scalar("select (select count(*) from as_calendar where id=@p0) + (select count(*) from as_lessons where icalendar=@p0)", id));
+        }
+
+        [Fact]
+        public void FutureFixedLessonIsConfirmedAndNotGeneratedAgain()
+        {
+            long[] x = Base();
+            long sid = Slot(x);
+            DateTime day = new DateTime(2031, 3, 4);
+            long mid = Id("insert into as_member (ibranch, babyname) values (@p0, '小红')", CStatic.uBranch);
+            Env.Exec("insert into as_static_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, sid, mid);
+            using (Frm_week_calendar_up_F f = new Frm_week_calendar_up_F((int)sid, day))
+            {
+                Ui.Call(f, "Frm_week_calendar_up_F_Load", null, EventArgs.Empty);
+                Pick(f, "ui_room", x[5]);
+                Assert.Equal(new[] { "操作成功！" }, Ui.Click(f, "btn_up_Click"));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            new ws_token.asb_token().ex_staitc_pk("0^33617161^" + CStatic.uBranch + "^2031-03-04");
+            DataRow r = Row("select * from as_calendar where istatic=@p0", sid);
+            Assert.Equal(new object[] { day, 2, x[0], x[3], x[1], x[5], x[6] },
+                new[] { r["idate"], r["iweek"], r["iclass"], r["itime"], r["ikc"], r["iroom"], r["iteacher_m"] });
+            Assert.Equal(mid, Convert.ToInt64(Env.Scalar("select mid from as_lessons where icalendar=@p0", r["id"])));
+        }
+    }
+}
