@@ -71,7 +71,7 @@ namespace MelviVik.d_calendar {
 			c = HttpUtility.UrlEncode(c, Encoding.GetEncoding("utf-8"));
 
 			// Clear the current page before loading the new one.
-			webBrowser1.Document.OpenNew(true);
+			webBrowser1.Document?.OpenNew(true);
 			webBrowser1.Url = new Uri(abc_class.CStatic.sURL + "/abc_b/Static_Week.aspx?k=" + k + "&a=" + a + "&b=" + b + "&n=" + n + "&t=" + t + "&class=" + c);
 		}
 
@@ -354,7 +354,7 @@ namespace MelviVik.d_calendar {
 			t = HttpUtility.UrlEncode(t, Encoding.GetEncoding("utf-8"));
 			c = HttpUtility.UrlEncode(c, Encoding.GetEncoding("utf-8"));
 
-			webBrowser1.Document.OpenNew(true);
+			webBrowser1.Document?.OpenNew(true);
 			webBrowser1.Url = new Uri(abc_class.CStatic.sURL + "/abc_b/Week.aspx?k=" + k + "&d=" + h + "&a=" + a + "&b=" + b + "&n=" + n + "&t=" + t + "&class=" + c);
 		}
 

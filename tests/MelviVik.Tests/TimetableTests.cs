@@ -90,12 +90,13 @@ namespace MelviVik.Tests
         }
 
         [Fact]
-        public void TimetableWindowsOpenTheirAddDialogs()
+        public void TimetableWindowsFetchAndOpenTheirAddDialogs()
         {
             using (Frm_static_week w = new Frm_static_week())
             {
                 UCCalendar_static uc = w.Controls.OfType<UCCalendar_static>().Single();
                 Assert.Equal(DockStyle.Fill, uc.Dock);
+                Ui.Call(uc, "btn_select_Click", null, EventArgs.Empty);
                 Ui.Call(uc, "btn_add_Click", null, EventArgs.Empty);
                 Application.OpenForms.OfType<Frm_static_calendar_add>().Single().Dispose();
             }
@@ -103,6 +104,7 @@ namespace MelviVik.Tests
             {
                 UCCalendar_week uc = w.Controls.OfType<UCCalendar_week>().Single();
                 Assert.Equal(DockStyle.Fill, uc.Dock);
+                Ui.Call(uc, "btn_select_Click", null, EventArgs.Empty);
                 Assert.Equal(new[] { "临时班级排课添加" }, Yes(() => Ui.Call(uc, "btn_add_Click", null, EventArgs.Empty)));
             }
         }
