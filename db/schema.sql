@@ -1,7 +1,5 @@
 -- MelviVik database (MariaDB 10.11, utf8mb4). Loaded into the already selected database by db/setup.sh.
 -- Tables named in the client's SQL, plus the server stand-in's own tables (as_branch, as_session, as_version).
--- as_static_calendar/as_calendar hold class, time, room, course and teacher ids as BIGINT: the edit dialogs select them
--- in combos bound to the downloaded lookup tables, whose ids are Int64, and Mono matches SelectedValue by exact type.
 -- as_calendar.istatic links a dated lesson to the as_static_calendar row it was generated from (NULL otherwise).
 
 CREATE TABLE as_member (
@@ -167,13 +165,13 @@ CREATE TABLE as_static_calendar (
   id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ibranch     INT          NOT NULL DEFAULT 0,
   iweek       INT          NOT NULL DEFAULT 0,
-  itime       BIGINT       NOT NULL DEFAULT 0,
-  iclass      BIGINT       NOT NULL DEFAULT 0,
-  iroom       BIGINT       NOT NULL DEFAULT 0,
-  ikc         BIGINT       NOT NULL DEFAULT 0,
-  iteacher_m  BIGINT       NOT NULL DEFAULT 0,
-  iteacher_s  BIGINT       NOT NULL DEFAULT 0,
-  iteacher_w  BIGINT       NOT NULL DEFAULT 0,
+  itime       INT          NOT NULL DEFAULT 0,
+  iclass      INT          NOT NULL DEFAULT 0,
+  iroom       INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  iteacher_m  INT          NOT NULL DEFAULT 0,
+  iteacher_s  INT          NOT NULL DEFAULT 0,
+  iteacher_w  INT          NOT NULL DEFAULT 0,
   iks         DECIMAL(10,2) NOT NULL DEFAULT 0,
   itest       INT          NOT NULL DEFAULT 0,
   irece       INT          NOT NULL DEFAULT 0,
@@ -187,13 +185,13 @@ CREATE TABLE as_calendar (
   ibranch     INT          NOT NULL DEFAULT 0,
   idate       DATE         NULL     DEFAULT NULL,
   iweek       INT          NOT NULL DEFAULT 0,
-  itime       BIGINT       NOT NULL DEFAULT 0,
-  iclass      BIGINT       NOT NULL DEFAULT 0,
-  iroom       BIGINT       NOT NULL DEFAULT 0,
-  ikc         BIGINT       NOT NULL DEFAULT 0,
-  iteacher_m  BIGINT       NOT NULL DEFAULT 0,
-  iteacher_s  BIGINT       NOT NULL DEFAULT 0,
-  iteacher_w  BIGINT       NOT NULL DEFAULT 0,
+  itime       INT          NOT NULL DEFAULT 0,
+  iclass      INT          NOT NULL DEFAULT 0,
+  iroom       INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  iteacher_m  INT          NOT NULL DEFAULT 0,
+  iteacher_s  INT          NOT NULL DEFAULT 0,
+  iteacher_w  INT          NOT NULL DEFAULT 0,
   iks         DECIMAL(10,2) NOT NULL DEFAULT 0,
   itest       INT          NOT NULL DEFAULT 0,
   irece       INT          NOT NULL DEFAULT 0,

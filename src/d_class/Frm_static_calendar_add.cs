@@ -41,7 +41,10 @@ namespace MelviVik.d_class
             ui_iweek.DataSource = dt;
             ui_iweek.DisplayMember = "title";
             ui_iweek.ValueMember = "id";
-            ui_iweek.SelectedValue = abc_class.CStatic.WeekDay_int(DateTime.Now);
+            // SelectedValue is given a string while the ID column holds ints, so the match relies
+            // on the combo box comparing values after conversion; if none matches, the first row
+            // (Monday) may stay selected.
+            ui_iweek.SelectedValue = abc_class.CStatic.WeekDay_int(DateTime.Now).ToString();
 
             try
             {

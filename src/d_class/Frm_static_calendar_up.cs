@@ -176,7 +176,7 @@ namespace MelviVik.d_class
 			{
 				// This replaces the today-based weekday chosen earlier with the slot's stored
 				// weekday.
-				ui_iweek.SelectedValue = iweek;
+				ui_iweek.SelectedValue = iweek.ToString();
 			}
 			catch { }
 			try

@@ -104,7 +104,7 @@ namespace ComponentFactory.Krypton.Toolkit
             set
             {
                 base.SelectedValue = value;
-                if (SelectedIndex < 0 && value != null && ValueMember != "")
+                if (value != null && ValueMember != "" && Convert.ToString(base.SelectedValue) != value.ToString())
                 {
                     for (int i = 0; i < Items.Count; i++)
                     {

@@ -16,11 +16,11 @@ namespace MelviVik.Tests
     {
         // Signs in and stores a class, two courses, a time slot and two rooms, loaded into CStatic.gbt_*:
         // { class, course, course2, time, room, room2, teacher (the user) }.
-        static long[] Base()
+        static int[] Base()
         {
             Env.SignedIn();
             int b = CStatic.uBranch;
-            long[] x =
+            int[] x =
             {
                 Id("insert into as_class (ibranch, title, iMaxnum) values (@p0, '小班', 10)", b),
                 Id("insert into as_kc (ibranch, title) values (@p0, '音乐')", b),
@@ -34,19 +34,19 @@ namespace MelviVik.Tests
             return x;
         }
 
-        static long Id(string insert, params object[] args)
+        static int Id(string insert, params object[] args)
         {
-            return Convert.ToInt64(Env.Scalar(insert + "; select last_insert_id()", args));
+            return Convert.ToInt32(Env.Scalar(insert + "; select last_insert_id()", args));
         }
 
         // A fixed slot on weekday 2 (class, time, room, course, teacher from Base) and a dated lesson of it on date.
-        static long Slot(long[] x)
+        static int Slot(int[] x)
         {
             return Id("insert into as_static_calendar (ibranch,iweek,itime,iclass,iroom,ikc,iteacher_m,iks) values (@p0,2,@p1,@p2,@p3,@p4,@p5,1)",
                 CStatic.uBranch, x[3], x[0], x[4], x[1], x[6]);
         }
 
-        static long Lesson(long[] x, DateTime date)
+        static int Lesson(int[] x, DateTime date)
         {
             return Id("insert into as_calendar (ibranch,idate,iweek,itime,iclass,iroom,ikc,iteacher_m,iks) values (@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,1)",
                 CStatic.uBranch, date, (int)date.DayOfWeek, x[3], x[0], x[4], x[1], x[6]);
@@ -112,7 +112,7 @@ namespace MelviVik.Tests
         [Fact]
         public void FixedLessonIsAdded()
         {
-            long[] x = Base();
+            int[] x = Base();
             using (Frm_static_calendar_add f = new Frm_static_calendar_add())
             {
                 Ui.Call(f, "Frm_static_calendar_add_Load", null, EventArgs.Empty);
@@ -122,14 +122,14 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "新排课添加完毕！" }, Ui.Click(f, "kryptonButton1_Click"));
             }
             DataRow r = Row("select * from as_static_calendar where iclass=@p0", x[0]);
-            Assert.Equal(new object[] { CStatic.uBranch, 3, x[1], x[3], x[4], x[6], 0L, 1.5m, 1, 0, 0 },
+            Assert.Equal(new object[] { CStatic.uBranch, 3, x[1], x[3], x[4], x[6], 0, 1.5m, 1, 0, 0 },
                 new[] { r["ibranch"], r["iweek"], r["ikc"], r["itime"], r["iroom"], r["iteacher_m"], r["iteacher_s"], r["iks"], r["itest"], r["irece"], r["idel"] });
         }
 
         [Fact]
         public void LessonDialogsNeedClassCourseAndTime()
         {
-            long[] x = Base();
+            int[] x = Base();
             foreach (Form f in new Form[] { new Frm_static_calendar_add(), new Frm_week_calendar_app() })
             {
                 using (f)
@@ -142,11 +142,11 @@ namespace MelviVik.Tests
                     Assert.Equal(new[] { "请确认上课时间！" }, Ui.Click(f, "kryptonButton1_Click"));
                 }
             }
-            Assert.Equal(0L, Env.Scalar("select (select count(*) from as_static_calendar where iclass=@p0) + (select count(*) from as_calendar where iclass=@p0)", x[0]));
+            Assert.Equal(0, Convert.ToInt32(Env.Scalar("select (select count(*) from as_static_calendar where iclass=@p0) + (select count(*) from as_calendar where iclass=@p0)", x[0])));
             using (Frm_static_calendar_up f = new Frm_static_calendar_up((int)Slot(x)))
             {
                 Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
-                Pick(f, "ui_kc", 0L);
+                Pick(f, "ui_kc", 0);
                 Assert.Equal(new[] { "请确认课程！" }, Ui.Click(f, "btn_up_Click"));
             }
         }
@@ -154,13 +154,13 @@ namespace MelviVik.Tests
         [Fact]
         public void FixedLessonIsEdited()
         {
-            long[] x = Base();
-            long id = Slot(x);
+            int[] x = Base();
+            int id = Slot(x);
             using (Frm_static_calendar_up f = new Frm_static_calendar_up((int)id))
             {
                 Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
-                Assert.Equal(new object[] { 2, x[0], x[1], x[4], x[6] },
-                    new[] { "ui_iweek", "ui_class", "ui_kc", "ui_room", "ui_teacher_m" }.Select(n => Combo(f, n).SelectedValue));
+                Assert.Equal(new[] { 2, x[0], x[1], x[4], x[6] },
+                    new[] { "ui_iweek", "ui_class", "ui_kc", "ui_room", "ui_teacher_m" }.Select(n => Convert.ToInt32(Combo(f, n).SelectedValue)));
                 Pick(f, "ui_kc", x[2], "ui_room", x[5]);
                 Ui.Get<KryptonTextBox>(f, "ui_iks").Text = "2";
                 Assert.Equal(new[] { "操作成功！" }, Ui.Click(f, "btn_up_Click"));
@@ -174,8 +174,8 @@ namespace MelviVik.Tests
         [Fact]
         public void FixedLessonIsDeletedFromTheNextDay()
         {
-            long[] x = Base();
-            long id = Slot(x);
+            int[] x = Base();
+            int id = Slot(x);
             using (Frm_static_calendar_up f = new Frm_static_calendar_up((int)id))
             {
                 Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
@@ -187,7 +187,7 @@ namespace MelviVik.Tests
         [Fact]
         public void OneOffLessonIsAdded()
         {
-            long[] x = Base();
+            int[] x = Base();
             using (Frm_week_calendar_app f = new Frm_week_calendar_app())
             {
                 Ui.Call(f, "Frm_week_calendar_app_Load", null, EventArgs.Empty);
@@ -204,15 +204,15 @@ namespace MelviVik.Tests
         [Fact]
         public void DatedLessonShowsItsBookingsAndMovesRoom()
         {
-            long[] x = Base();
-            long id = Lesson(x, new DateTime(2031, 3, 4));
-            long mid = Id("insert into as_member (ibranch, babyname, tel, babybirth) values (@p0, '小明', '13800000000', @p1)", CStatic.uBranch, DateTime.Today.AddYears(-3).AddMonths(-2));
+            int[] x = Base();
+            int id = Lesson(x, new DateTime(2031, 3, 4));
+            int mid = Id("insert into as_member (ibranch, babyname, tel, babybirth) values (@p0, '小明', '13800000000', @p1)", CStatic.uBranch, DateTime.Today.AddYears(-3).AddMonths(-2));
             Env.Exec("insert into as_lessons (ibranch, icalendar, mid, isign, iks, signtime) values (@p0, @p1, @p2, 1, 1, '2031-03-04 09:05:00')", CStatic.uBranch, id, mid);
             using (Frm_week_calendar_up f = new Frm_week_calendar_up((int)id))
             {
                 Ui.Call(f, "Frm_week_calendar_up_Load", null, EventArgs.Empty);
                 DataGridViewRow g = Ui.Get<KryptonDataGridView>(f, "DGV").Rows[0];
-                Assert.Equal(new object[] { mid, "正常", "小明", "3岁2月", "13800000000", "签到", "2031-03-04 09:05" },
+                Assert.Equal(new object[] { (long)mid, "正常", "小明", "3岁2月", "13800000000", "签到", "2031-03-04 09:05" },
                     new[] { "mid", "a", "b", "b1", "d", "e", "i" }.Select(c => g.Cells[c].Value));
                 Pick(f, "ui_room", x[5]);
                 Ui.Get<CheckBox>(f, "ui_iover").Checked = true;
@@ -225,8 +225,8 @@ namespace MelviVik.Tests
         [Fact]
         public void DatedLessonIsDeletedWithItsBookings()
         {
-            long[] x = Base();
-            long id = Lesson(x, new DateTime(2031, 3, 4));
+            int[] x = Base();
+            int id = Lesson(x, new DateTime(2031, 3, 4));
             Env.Exec("insert into as_lessons (ibranch, icalendar, mid) values (@p0, @p1, 1)", CStatic.uBranch, id);
             using (Frm_week_calendar_up f = new Frm_week_calendar_up((int)id))
             {
@@ -234,16 +234,16 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "您确认要删除操作？", "操作成功！" }, Yes(() => Ui.Call(f, "btn_del_Click", null, EventArgs.Empty)));
                 Assert.Equal(new[] { "发生错误！" }, Ui.Click(f, "btn_up_Click"));
             }
-            Assert.Equal(0L, Env.Scalar("select (select count(*) from as_calendar where id=@p0) + (select count(*) from as_lessons where icalendar=@p0)", id));
+            Assert.Equal(0, Convert.ToInt32(Env.Scalar("select (select count(*) from as_calendar where id=@p0) + (select count(*) from as_lessons where icalendar=@p0)", id)));
         }
 
         [Fact]
         public void FutureFixedLessonIsConfirmedAndNotGeneratedAgain()
         {
-            long[] x = Base();
-            long sid = Slot(x);
+            int[] x = Base();
+            int sid = Slot(x);
             DateTime day = new DateTime(2031, 3, 4);
-            long mid = Id("insert into as_member (ibranch, babyname) values (@p0, '小红')", CStatic.uBranch);
+            int mid = Id("insert into as_member (ibranch, babyname) values (@p0, '小红')", CStatic.uBranch);
             Env.Exec("insert into as_static_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, sid, mid);
             using (Frm_week_calendar_up_F f = new Frm_week_calendar_up_F((int)sid, day))
             {
@@ -256,7 +256,7 @@ namespace MelviVik.Tests
             DataRow r = Row("select * from as_calendar where istatic=@p0", sid);
             Assert.Equal(new object[] { day, 2, x[0], x[3], x[1], x[5], x[6] },
                 new[] { r["idate"], r["iweek"], r["iclass"], r["itime"], r["ikc"], r["iroom"], r["iteacher_m"] });
-            Assert.Equal(mid, Convert.ToInt64(Env.Scalar("select mid from as_lessons where icalendar=@p0", r["id"])));
+            Assert.Equal(mid, Convert.ToInt32(Env.Scalar("select mid from as_lessons where icalendar=@p0", r["id"])));
         }
     }
 }
