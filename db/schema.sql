@@ -407,3 +407,60 @@ CREATE TABLE as_ft_doctor (
   addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_ftdoc_mid (ibranch, mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_pp_kc (                       -- online courses of the store (price in points, licences and months per purchase)
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  title       VARCHAR(100) NOT NULL DEFAULT '',
+  ijf         INT          NOT NULL DEFAULT 0,
+  inum        INT          NOT NULL DEFAULT 0,
+  imonth      INT          NOT NULL DEFAULT 12
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_pp_kc_own (                   -- online courses a branch bought
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  inum        INT          NOT NULL DEFAULT 0,
+  edate       DATE         NULL     DEFAULT NULL,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_ppown_branch (ibranch, ikc)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_pp_license (                  -- a student's licence for an owned online course
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  icontract   INT          NOT NULL DEFAULT 0,
+  iks         DECIMAL(10,2) NOT NULL DEFAULT 0,
+  isaler      INT          NOT NULL DEFAULT 0,
+  cont        VARCHAR(500) NOT NULL DEFAULT '',
+  sdate       DATE         NULL     DEFAULT NULL,
+  edate       DATE         NULL     DEFAULT NULL,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_pplic_branch (ibranch, ikc)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_branch_pv (                   -- points ledger: itype 0 daily use, 1 contribution (earned); 2 online course, 3 project (spent)
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  itype       INT          NOT NULL DEFAULT 0,
+  ipv         INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_pv_branch (ibranch, itype)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_branch_ref (                  -- a friend's institution referred by a branch (介绍朋友信息报备)
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  iadmin      INT          NOT NULL DEFAULT 0,
+  company     VARCHAR(100) NOT NULL DEFAULT '',
+  tel         VARCHAR(30)  NOT NULL DEFAULT '',
+  name        VARCHAR(50)  NOT NULL DEFAULT '',
+  cont        VARCHAR(1000) NOT NULL DEFAULT '',
+  fname       VARCHAR(50)  NOT NULL DEFAULT '',
+  ftel        VARCHAR(30)  NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_ref_branch (ibranch)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

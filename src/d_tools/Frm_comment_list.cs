@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace MelviVik.d_tools
@@ -8,6 +9,8 @@ namespace MelviVik.d_tools
         {
             Name = "Frm_comment_list";
             Text = "工作点评消息表";
+            ClientSize = new Size(1265, 822);
+            Controls.Add(new UCTools_comment_list { Dock = DockStyle.Fill });
         }
     }
 }
