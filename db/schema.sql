@@ -1,5 +1,6 @@
 -- MelviVik database (MariaDB 10.11, utf8mb4). Loaded into the already selected database by db/setup.sh.
 -- Tables named in the client's SQL, plus the server stand-in's own tables (as_branch, as_session, as_version).
+-- as_member ineed/iimportant/ibus: survey flag 有需求, 重要 (1), 招生直通车 lead (1); iold: 0 in study, 1 expired normally, 2 expired for another reason, at old_time.
 -- as_calendar.istatic links a dated lesson to the as_static_calendar row it was generated from (NULL otherwise).
 
 CREATE TABLE as_member (
@@ -18,6 +19,14 @@ CREATE TABLE as_member (
   card_n      VARCHAR(50)  NOT NULL DEFAULT '',
   cardclass   INT          NOT NULL DEFAULT 0,
   iservice    INT          NOT NULL DEFAULT 0,
+  irich       INT          NOT NULL DEFAULT 0,
+  itaidu      INT          NOT NULL DEFAULT 0,
+  ijuece      INT          NOT NULL DEFAULT 0,
+  ineed       INT          NOT NULL DEFAULT 0,
+  iimportant  INT          NOT NULL DEFAULT 0,
+  ibus        INT          NOT NULL DEFAULT 0,
+  iold        INT          NOT NULL DEFAULT 0,
+  old_time    DATETIME     NULL     DEFAULT NULL,
   KEY ix_member_branch (ibranch),
   KEY ix_member_tel (tel)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

@@ -93,6 +93,30 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public PaletteComboBoxJustComboStates StateActive { get; } = new PaletteComboBoxJustComboStates();
 
+        // Finds the item by value converted to the ValueMember's type, as on .NET (Mono only matches the same type: "1" never finds 1).
+        public new object SelectedValue
+        {
+            get
+            {
+                return base.SelectedValue;
+            }
+            set
+            {
+                PropertyDescriptor p = DataManager == null || value == null ? null : DataManager.GetItemProperties().Find(ValueMember, true);
+                if (p != null && !p.PropertyType.IsInstanceOfType(value))
+                {
+                    try
+                    {
+                        value = Convert.ChangeType(value, p.PropertyType, System.Globalization.CultureInfo.InvariantCulture);
+                    }
+                    catch
+                    {
+                    }
+                }
+                base.SelectedValue = value;
+            }
+        }
+
         public void BeginInit()
         {
         }
