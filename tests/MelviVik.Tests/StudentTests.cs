@@ -156,16 +156,37 @@ namespace MelviVik.Tests
         }
 
         [Fact]
-        public void ExportNeedsASearchFirst()
+        public void StudentCentreExportsTheGridAfterASearch()
         {
             SignedIn();
             Env.LoadBase();
+            string n = "导" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Student(n);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), n + ".csv");
+            // Types the file name into the save dialog and presses its Save button.
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.GetType().Name == "DialogForm").ToList())
+                {
+                    object dlg = Ui.Get<object>(d, "owner");
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg)).Text = file;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg)).PerformClick();
+                }
+            };
             using (Frm_student_os f = new Frm_student_os())
             {
                 Ui.Call(f, "Frm_student_os_Load", null, EventArgs.Empty);
                 Assert.True(Ui.Get<Button>(f, "button3").Enabled);
                 Assert.Equal(new[] { "请先进行搜索，然后再导出结果！" }, Ui.Click(f, "button3_Click"));
+                Search(f, n);
+                t.Start();
+                Assert.Equal(new[] { "导出成功！" }, Ui.Click(f, "button3_Click"));
+                t.Dispose();
             }
+            Assert.Contains("\"姓名\"", System.IO.File.ReadAllText(file));
+            Assert.Contains(n, System.IO.File.ReadAllText(file));
+            System.IO.File.Delete(file);
         }
 
         [Fact]
@@ -343,6 +364,23 @@ namespace MelviVik.Tests
                 Assert.Contains("课程：音乐", slip);
                 Assert.Contains("本次消课：1 课时", slip);
             }
+        }
+
+        // Needs a printer: Debian's CUPS with its PDF printer (cups-pdf) as the default stands in for the USB receipt printer.
+        [Fact]
+        public void SlipPrintsToTheDefaultPrinter()
+        {
+            SignedIn();
+            string dir = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            int before = System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir).Length : 0;
+            using (Frm_card_sign_print f = new Frm_card_sign_print("示范中心", "小明", "1", "0_" + Lesson(0, 1)))
+            {
+                Ui.Call(f, "Frm_card_sign_print_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "是否关闭窗口？" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            for (int i = 0; i < 100 && (!System.IO.Directory.Exists(dir) || System.IO.Directory.GetFiles(dir).Length == before); i++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Equal(before + 1, System.IO.Directory.GetFiles(dir).Length);
         }
     }
 }
