@@ -1,5 +1,8 @@
 -- MelviVik database (MariaDB 10.11, utf8mb4). Loaded into the already selected database by db/setup.sh.
 -- Tables named in the client's SQL, plus the server stand-in's own tables (as_branch, as_session, as_version).
+-- as_member irich/itaidu/ijuece/ifriend: survey flags 消费力/态度/决策力/朋友圈 (1 = yes); addtime of members and contracts = date added/signed.
+-- as_member ineed 有需求, iimportant 重要, ivalid 0 = 无效潜客, ibpm sales stage reached (1 调查 .. 4 洽谈), ibus 招生直通车 lead,
+-- iimport as_member_import batch, dservice time assigned to the consultant iservice. as_reception.isource 0 普通 1 盟客宝 2 商圈活动.
 -- as_calendar.istatic links a dated lesson to the as_static_calendar row it was generated from (NULL otherwise).
 
 CREATE TABLE as_member (
@@ -18,6 +21,18 @@ CREATE TABLE as_member (
   card_n      VARCHAR(50)  NOT NULL DEFAULT '',
   cardclass   INT          NOT NULL DEFAULT 0,
   iservice    INT          NOT NULL DEFAULT 0,
+  irich       INT          NOT NULL DEFAULT 0,
+  itaidu      INT          NOT NULL DEFAULT 0,
+  ijuece      INT          NOT NULL DEFAULT 0,
+  ifriend     INT          NOT NULL DEFAULT 0,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  ineed       INT          NOT NULL DEFAULT 0,
+  iimportant  INT          NOT NULL DEFAULT 0,
+  ivalid      INT          NOT NULL DEFAULT 1,
+  ibpm        INT          NOT NULL DEFAULT 0,
+  ibus        INT          NOT NULL DEFAULT 0,
+  iimport     INT          NOT NULL DEFAULT 0,
+  dservice    DATETIME     NULL     DEFAULT NULL,
   KEY ix_member_branch (ibranch),
   KEY ix_member_tel (tel)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -243,6 +258,7 @@ CREATE TABLE as_reception (
   ipayclass   INT          NOT NULL DEFAULT 0,
   iprice      DECIMAL(12,2) NOT NULL DEFAULT 0,
   icontract   INT          NOT NULL DEFAULT 0,
+  isource     INT          NOT NULL DEFAULT 0,
   KEY ix_rec_branch (ibranch),
   KEY ix_rec_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -259,6 +275,10 @@ CREATE TABLE as_topic (
   itreat      INT          NOT NULL DEFAULT 0,
   treat_title VARCHAR(1000) NOT NULL DEFAULT '',
   treat_time  DATETIME     NULL     DEFAULT NULL,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  iadmin      INT          NOT NULL DEFAULT 0,
+  title       VARCHAR(1000) NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_topic_mid (mid, itreat)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
@@ -333,4 +353,19 @@ CREATE TABLE as_lessons (
   addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_les_cal (ibranch, icalendar),
   KEY ix_les_mid (ibranch, mid)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_tip (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  iadmin      INT          NOT NULL DEFAULT 0,
+  title       VARCHAR(500) NOT NULL DEFAULT '',
+  tiptime     DATETIME     NULL     DEFAULT NULL,
+  istatus     INT          NOT NULL DEFAULT 0,
+  treat_title VARCHAR(500) NOT NULL DEFAULT '',
+  treat_time  DATETIME     NULL     DEFAULT NULL,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_tip_branch (ibranch, tiptime),
+  KEY ix_tip_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

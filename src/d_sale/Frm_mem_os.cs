@@ -1546,7 +1546,7 @@ namespace MelviVik.d_sale
                 });
                 this.s_Mktimport.DataSource = dataTable;
                 this.s_Mktimport.ValueMember = "id";
-                this.s_Mktimport.DisplayMember = "a";
+                this.s_Mktimport.DisplayMember = "title";
                 this.s_Mktimport.SelectedValue = "0";
             }
             catch

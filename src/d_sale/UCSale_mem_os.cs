@@ -249,7 +249,7 @@ namespace MelviVik.d_sale
                 tab.Rows.Add("0", "全部");
                 s_Mktimport.DataSource = tab;
                 s_Mktimport.ValueMember = "id";
-                s_Mktimport.DisplayMember = "a";
+                s_Mktimport.DisplayMember = "title";
                 s_Mktimport.SelectedValue = "0";
             }
             catch

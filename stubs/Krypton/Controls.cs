@@ -1,6 +1,7 @@
 // Stand-in for the Krypton toolkit (ComponentFactory.Krypton.Toolkit), which no package registry here serves.
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
@@ -93,6 +94,27 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public PaletteComboBoxJustComboStates StateActive { get; } = new PaletteComboBoxJustComboStates();
 
+        // As on .NET (Mono compares without converting): the value is matched as the list's value type, e.g. "0" finds id 0.
+        public new object SelectedValue
+        {
+            get
+            {
+                return base.SelectedValue;
+            }
+            set
+            {
+                object first = value == null || Items.Count == 0 || ValueMember == "" ? null : FilterItemOnProperty(Items[0], ValueMember);
+                try
+                {
+                    base.SelectedValue = first == null || first is DBNull ? value : Convert.ChangeType(value, first.GetType(), CultureInfo.InvariantCulture);
+                }
+                catch (FormatException)
+                {
+                    base.SelectedValue = value;
+                }
+            }
+        }
+
         public void BeginInit()
         {
         }
@@ -107,6 +129,19 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteMode PaletteMode { get; set; }
 
         public DateTime CalendarTodayDate { get; set; }
+
+        // As on .NET (Mono parses only the display format): any date text the culture reads.
+        public override string Text
+        {
+            get
+            {
+                return base.Text;
+            }
+            set
+            {
+                Value = string.IsNullOrEmpty(value) ? DateTime.Now : DateTime.Parse(value, CultureInfo.CurrentCulture);
+            }
+        }
     }
 
     public class KryptonDataGridView : DataGridView
