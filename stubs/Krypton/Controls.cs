@@ -1,6 +1,7 @@
 // Stand-in for the Krypton toolkit (ComponentFactory.Krypton.Toolkit), which no package registry here serves.
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
@@ -132,6 +133,19 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteMode PaletteMode { get; set; }
 
         public DateTime CalendarTodayDate { get; set; }
+
+        // As on .NET (Mono parses only the display format): any date text the culture reads.
+        public override string Text
+        {
+            get
+            {
+                return base.Text;
+            }
+            set
+            {
+                Value = string.IsNullOrEmpty(value) ? DateTime.Now : DateTime.Parse(value, CultureInfo.CurrentCulture);
+            }
+        }
     }
 
     public class KryptonDataGridView : DataGridView
