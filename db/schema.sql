@@ -1,5 +1,6 @@
 -- MelviVik database (MariaDB 10.11, utf8mb4). Loaded into the already selected database by db/setup.sh.
 -- Tables named in the client's SQL, plus the server stand-in's own tables (as_branch, as_session, as_version).
+-- as_member irich/itaidu/ijuece/ifriend: survey flags 消费力/态度/决策力/朋友圈 (1 = yes); addtime of members and contracts = date added/signed.
 -- as_calendar.istatic links a dated lesson to the as_static_calendar row it was generated from (NULL otherwise).
 
 CREATE TABLE as_member (
@@ -18,6 +19,11 @@ CREATE TABLE as_member (
   card_n      VARCHAR(50)  NOT NULL DEFAULT '',
   cardclass   INT          NOT NULL DEFAULT 0,
   iservice    INT          NOT NULL DEFAULT 0,
+  irich       INT          NOT NULL DEFAULT 0,
+  itaidu      INT          NOT NULL DEFAULT 0,
+  ijuece      INT          NOT NULL DEFAULT 0,
+  ifriend     INT          NOT NULL DEFAULT 0,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_member_branch (ibranch),
   KEY ix_member_tel (tel)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -124,6 +130,7 @@ CREATE TABLE as_contract (
   over_date     DATE          NULL DEFAULT NULL,
   idel          INT           NOT NULL DEFAULT 0,
   delcont       VARCHAR(255)  NOT NULL DEFAULT '',
+  addtime       DATETIME      NULL DEFAULT CURRENT_TIMESTAMP,
   KEY ix_contract_branch (ibranch),
   KEY ix_contract_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

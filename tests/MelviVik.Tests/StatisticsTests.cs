@@ -1,0 +1,289 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using MelviVik.abc_class;
+using MelviVik.d_countB;
+using MelviVik.d_countC;
+using MelviVik.d_countD;
+using MelviVik.d_countE;
+using Xunit;
+
+namespace MelviVik.Tests
+{
+    public class StatisticsTests
+    {
+        static int Id(string sql, params object[] args)
+        {
+            return Convert.ToInt32(Env.Scalar(sql + "; select last_insert_id()", args));
+        }
+
+        // Env.NewUser's LAST_INSERT_ID() runs on another connection, so its branch is often 0: move the user to a new branch.
+        static void SignedIn(string qx = "-9,1,4,10")
+        {
+            string name = Env.NewUser(qx);
+            Env.Exec("update as_teacher set ibranch=@p0 where title=@p1", Id("insert into as_branch (title) values (@p0)", name), name);
+            Env.SignIn(name, "pw123456").Dispose();
+        }
+
+        static int Saler(string title)
+        {
+            return Id("insert into as_teacher (ibranch, title, username, isaler, iworking) values (@p0, @p1, @p1, 1, 1)", CStatic.uBranch, title);
+        }
+
+        static int Member(int saler, DateTime added, int rich = 0, int taidu = 0, int juece = 0, int friend = 0)
+        {
+            return Id("insert into as_member (ibranch, babyname, iservice, addtime, irich, itaidu, ijuece, ifriend) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                CStatic.uBranch, "学员" + Guid.NewGuid().ToString("N").Substring(0, 6), saler, added, rich, taidu, juece, friend);
+        }
+
+        static int Contract(int mid, int saler, DateTime signed, decimal price, decimal ks, int nature = 1, int del = 0)
+        {
+            return Id("insert into as_contract (ibranch, mid, isaler, addtime, iprice, iks, inature, idel) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7)",
+                CStatic.uBranch, mid, saler, signed, price, ks, nature, del);
+        }
+
+        static int Lesson(DateTime day, decimal ks)
+        {
+            return Id("insert into as_calendar (ibranch, idate, iks) values (@p0, @p1, @p2)", CStatic.uBranch, day, ks);
+        }
+
+        static void Book(int cal, int mid, int contract, int sign, decimal ks)
+        {
+            Env.Exec("insert into as_lessons (ibranch, icalendar, mid, icontract, isign, iks) values (@p0, @p1, @p2, @p3, @p4, @p5)",
+                CStatic.uBranch, cal, mid, contract, sign, ks);
+        }
+
+        static void Topics(int mid, params string[] times)
+        {
+            foreach (string t in times)
+                Env.Exec("insert into as_topic (mid, itreat, treat_time) values (@p0, 1, @p1)", mid, DateTime.Parse(t));
+        }
+
+        static string[] Row(DataRow r, params string[] cols)
+        {
+            return cols.Select(c => Convert.ToString(r[c], CultureInfo.InvariantCulture)).ToArray();
+        }
+
+        [Fact]
+        public void AveragePriceBySignedAndConsumedMonth()
+        {
+            SignedIn();
+            int m = Member(0, DateTime.Now);
+            int c1 = Contract(m, 0, new DateTime(2024, 1, 10), 3000, 20);
+            int c2 = Contract(m, 0, new DateTime(2024, 1, 20), 1000, 10);
+            int c3 = Contract(m, 0, new DateTime(2024, 2, 5), 2400, 12);
+            Contract(m, 0, new DateTime(2024, 1, 15), 9999, 1, 1, 1);
+            Contract(m, 0, new DateTime(2024, 3, 1), 5000, 10);
+            int cal = Lesson(new DateTime(2024, 2, 3), 2);
+            Book(cal, m, c1, 1, 2);
+            Book(cal, m, c3, 1, 1);
+            Book(cal, m, c2, 3, 2);
+            using (Frm_branch_avg f = new Frm_branch_avg())
+            {
+                Ui.Call(f, "Frm_branch_avg_Load", null, EventArgs.Empty);
+                Ui.Get<DateTimePicker>(f, "s_DS").Value = new DateTime(2024, 1, 1);
+                Ui.Get<DateTimePicker>(f, "s_DE").Value = new DateTime(2024, 2, 29);
+                Ui.Click(f, "kryptonButton1_Click");
+                DataGridView g = Ui.Get<DataGridView>(f, "DGVa");
+                DataTable t = (DataTable)g.DataSource;
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { "2024-01", "133.33", "0", "4000", "0" }, Row(t.Rows[0], "smonth", "in_avg", "out_avg", "in", "out"));
+                Assert.Equal(new[] { "2024-02", "200", "166.67", "2400", "500" }, Row(t.Rows[1], "smonth", "in_avg", "out_avg", "in", "out"));
+                Assert.Equal("签约均价", g.Columns["in_avg"].HeaderText);
+                Assert.False(g.Columns["out"].Visible);
+            }
+        }
+
+        [Fact]
+        public void EnquiriesBeforeEachNewContractPerConsultant()
+        {
+            SignedIn();
+            int a = Saler("顾问甲"), b = Saler("顾问乙");
+            int m1 = Member(a, DateTime.Now), m2 = Member(a, DateTime.Now), m3 = Member(b, DateTime.Now);
+            Topics(m1, "2024-03-01 10:00", "2024-03-05 10:00", "2024-03-20 10:00");
+            Topics(m2, "2024-02-25 10:00");
+            Topics(m3, "2024-03-02 10:00", "2024-03-03 10:00", "2024-03-04 10:00");
+            Contract(m1, a, new DateTime(2024, 3, 10), 3000, 20);
+            Contract(m2, a, new DateTime(2024, 3, 12), 3000, 20);
+            Contract(m3, b, new DateTime(2024, 3, 15), 3000, 20);
+            Contract(m3, b, new DateTime(2024, 3, 25), 3000, 20, 2);
+            Contract(m2, a, new DateTime(2024, 4, 1), 3000, 20);
+            using (Frm_sale_enquiry f = new Frm_sale_enquiry())
+            {
+                Ui.Call(f, "Frm_sale_enquiry_Load", null, EventArgs.Empty);
+                Ui.Get<DateTimePicker>(f, "s_ds").Value = new DateTime(2024, 3, 1);
+                Ui.Get<DateTimePicker>(f, "s_de").Value = new DateTime(2024, 3, 31);
+                Ui.Click(f, "btn01_Click");
+                DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { "顾问甲", "2", "3", "1.5" }, Row(t.Rows[0], "title", "icontract", "itopic", "iavg"));
+                Assert.Equal(new[] { "顾问乙", "1", "3", "3" }, Row(t.Rows[1], "title", "icontract", "itopic", "iavg"));
+                Assert.Equal("平均询盘每单： 2 条", Ui.Get<Label>(f, "lbl_msg").Text);
+            }
+        }
+
+        [Fact]
+        public void SixMonthSalesParametersForAllAndOneConsultant()
+        {
+            SignedIn();
+            int a = Saler("顾问甲"), b = Saler("顾问乙");
+            Env.LoadBase();
+            DateTime now = DateTime.Now, last = new DateTime(now.Year, now.Month, 1).AddDays(-3);
+            int m1 = Member(a, now, 1, 1, 1, 1);
+            Member(a, now, 1);
+            int m3 = Member(b, now, 0, 1);
+            Member(a, last, 0, 0, 0, 1);
+            Contract(m1, a, now, 3000, 20);
+            Contract(m1, a, now, 1000, 10);
+            Contract(m3, b, now, 500, 5);
+            Contract(m1, a, now, 800, 5, 2);
+            using (Frm_saler_import f = new Frm_saler_import())
+            {
+                Ui.Call(f, "Frm_saler_import_Load", null, EventArgs.Empty);
+                string[] cols = { "idate", "iAdd", "iA", "iB", "iC", "iD", "iall", "icount", "iprice", "iavg" };
+                DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(6, t.Rows.Count);
+                Assert.Equal(new[] { now.ToString("yyyy-MM"), "3", "2", "2", "1", "1", "1", "3", "4500", "1500" }, Row(t.Rows[5], cols));
+                Assert.Equal(new[] { last.ToString("yyyy-MM"), "1", "0", "0", "0", "1", "0", "0", "0", "0" }, Row(t.Rows[4], cols));
+                Assert.Equal("消费力：2 位 友好态度：2 位  可决策：1 位  朋友广泛：2", Ui.Get<Label>(f, "label3").Text);
+
+                Ui.Get<ComboBox>(f, "s_guwen").SelectedValue = (long)a;
+                Ui.Click(f, "btn01_Click");
+                t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(new[] { now.ToString("yyyy-MM"), "2", "2", "1", "1", "1", "1", "2", "4000", "2000" }, Row(t.Rows[5], cols));
+                Assert.Equal("消费力：2 位 友好态度：1 位  可决策：1 位  朋友广泛：2", Ui.Get<Label>(f, "label3").Text);
+            }
+        }
+
+        [Fact]
+        public void AttendanceFromDatesSentInChineseFormat()
+        {
+            CultureInfo old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
+            try
+            {
+                SignedIn();
+                int a = Saler("顾问甲"), b = Saler("顾问乙");
+                Env.LoadBase();
+                int m1 = Member(a, DateTime.Now), m2 = Member(b, DateTime.Now);
+                int k1 = Lesson(new DateTime(2024, 3, 1), 2), k2 = Lesson(new DateTime(2024, 3, 31), 2), k3 = Lesson(new DateTime(2024, 4, 1), 2);
+                Book(k1, m1, 0, 1, 2);
+                Book(k2, m1, 0, 2, 0);
+                Book(k3, m1, 0, 1, 2);
+                Book(k1, m2, 0, 1, 1.5m);
+                Book(k2, m2, 0, 1, 2);
+                using (Frm_mem_kaoqin f = new Frm_mem_kaoqin())
+                {
+                    Ui.Call(f, "Frm_mem_kaoqin_Load", null, EventArgs.Empty);
+                    Ui.Get<DateTimePicker>(f, "s_sdate").Value = new DateTime(2024, 3, 1);
+                    Ui.Get<DateTimePicker>(f, "s_edate").Value = new DateTime(2024, 3, 31);
+                    Ui.Click(f, "kryptonButton1_Click");
+                    DataGridView g = Ui.Get<DataGridView>(f, "dgv_list");
+                    Assert.Equal(2, g.Rows.Count);
+                    Dictionary<int, string[]> rows = g.Rows.Cast<DataGridViewRow>().ToDictionary(r => CStatic.GetInt(r.Cells["NO"].Value),
+                        r => new[] { "b", "c", "d", "f", "h", "i" }.Select(c => Convert.ToString(r.Cells[c].Value, CultureInfo.InvariantCulture)).ToArray());
+                    Assert.Equal(new[] { "顾问甲", "2", "1", "4", "2", "50%" }, rows[m1]);
+                    Assert.Equal(new[] { "顾问乙", "2", "2", "4", "3.5", "100%" }, rows[m2]);
+                    Assert.Equal("出勤率", g.Columns["i"].HeaderText);
+
+                    Ui.Get<ComboBox>(f, "s_service").SelectedValue = (long)a;
+                    Ui.Click(f, "kryptonButton1_Click");
+                    Assert.Equal(m1, CStatic.GetInt(g.Rows.Cast<DataGridViewRow>().Single().Cells["NO"].Value));
+
+                    Ui.Get<DateTimePicker>(f, "s_sdate").Value = new DateTime(2023, 1, 1);
+                    Ui.Get<DateTimePicker>(f, "s_edate").Value = new DateTime(2023, 1, 31);
+                    Ui.Click(f, "kryptonButton1_Click");
+                    Assert.Equal(0, g.Columns.Count);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = old;
+            }
+        }
+
+        [Fact]
+        public void TargetsAreSetAndListedForTheYear()
+        {
+            SignedIn();
+            int a = Saler("顾问甲");
+            Env.LoadBase();
+            using (Frm_saler_tager_set f = new Frm_saler_tager_set(0, 0, 2030, 5))
+            {
+                Ui.Call(f, "Frm_saler_tager_set_Load", null, EventArgs.Empty);
+                Assert.Equal("销售部整体目标", Ui.Get<Label>(f, "lb_service").Text);
+                Ui.Get<TextBox>(f, "ui_iTarget").Text = "50000";
+                Ui.Get<Control>(f, "ui_sTarget").Text = "五月";
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            using (Frm_saler_tager_set f = new Frm_saler_tager_set(0, 0, 2030, 5))
+            {
+                Ui.Call(f, "Frm_saler_tager_set_Load", null, EventArgs.Empty);
+                Assert.Equal("50000", Ui.Get<TextBox>(f, "ui_iTarget").Text);
+                Ui.Get<TextBox>(f, "ui_iTarget").Text = "60000";
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            using (Frm_saler_tager_set f = new Frm_saler_tager_set(a, 0, 2030, 6))
+            {
+                Ui.Call(f, "Frm_saler_tager_set_Load", null, EventArgs.Empty);
+                Assert.Equal("顾问甲", Ui.Get<Label>(f, "lb_service").Text);
+                Ui.Get<TextBox>(f, "ui_iTarget").Text = "20000";
+                Ui.Click(f, "kryptonButton1_Click");
+            }
+            Env.Exec("insert into as_target (ibranch, iservice, iYear, iMonth, iTarget) values (@p0, 0, 2029, 5, 1)", CStatic.uBranch);
+            using (Frm_saler_tager f = new Frm_saler_tager())
+            {
+                Ui.Call(f, "Frm_saler_tager_Load", null, EventArgs.Empty);
+                Ui.Get<NumericUpDown>(f, "s_year").Value = 2030;
+                DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(new[] { "5", "销售部整体目标", "60000", "五月" }, Row(t.Rows[0], "a", "b", "c", "d"));
+                Assert.Equal(new[] { "6", "顾问甲", "20000", "" }, Row(t.Rows[1], "a", "b", "c", "d"));
+                Assert.Equal(2, t.Rows.Count);
+
+                Ui.Get<NumericUpDown>(f, "s_month").Value = 6;
+                Ui.Get<ComboBox>(f, "s_service").SelectedValue = (long)a;
+                string opened = null;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form d = Application.OpenForms.OfType<Frm_saler_tager_set>().FirstOrDefault();
+                    if (d != null && d.Visible)
+                    {
+                        opened = Ui.Get<Label>(d, "label1").Text + " " + Ui.Get<Label>(d, "lb_service").Text;
+                        d.Close();
+                    }
+                };
+                timer.Start();
+                Ui.Click(f, "btn_set_Click");
+                timer.Dispose();
+                Assert.Equal("2030年6月目标与业绩 顾问甲", opened);
+            }
+        }
+
+        [Fact]
+        public void StatisticsPagesNeedRightTen()
+        {
+            SignedIn();
+            using (UCCount_index uc = new UCCount_index())
+            {
+                Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);
+                Panel fill = Ui.Get<Panel>(uc, "panel_fill");
+                Assert.IsType<UCCount_branch_data>(fill.Controls.Cast<Control>().Single());
+                Assert.True(Ui.Get<Button>(uc, "btn_count_promo").Enabled);
+                Ui.Click(uc, "btn_count_promo_Click");
+                Assert.IsType<UCCount_promo_count>(fill.Controls.Cast<Control>().Single());
+            }
+            SignedIn("-9,1");
+            using (UCCount_index uc = new UCCount_index())
+            {
+                Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);
+                Assert.IsType<d_set.UCSet_error>(Ui.Get<Panel>(uc, "panel_fill").Controls.Cast<Control>().Single());
+                Assert.False(Ui.Get<Button>(uc, "btn_count_promo").Enabled);
+            }
+        }
+    }
+}
