@@ -73,7 +73,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Chart : Control, ISupportInitialize
     {
-        private static readonly Color[] colors = { Color.RoyalBlue, Color.OrangeRed, Color.SeaGreen };
+        private static readonly Color[] colors = { Color.RoyalBlue, Color.SeaGreen, Color.OrangeRed };
 
         public Chart()
         {
