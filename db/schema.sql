@@ -143,6 +143,7 @@ CREATE TABLE as_contract (
   over_date     DATE          NULL DEFAULT NULL,
   idel          INT           NOT NULL DEFAULT 0,
   delcont       VARCHAR(255)  NOT NULL DEFAULT '',
+  addtime       DATETIME      NULL DEFAULT CURRENT_TIMESTAMP,
   KEY ix_contract_branch (ibranch),
   KEY ix_contract_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
