@@ -14,16 +14,6 @@ namespace MelviVik.Tests
 {
     public class ConsultantTests
     {
-        // Like Env.SignedIn, with the branch id looked up by title (LAST_INSERT_ID does not survive a pooled connection).
-        static void SignedIn(string qx = "-9,1,2,3,4,6,8,9,10,11,13,14,15,16,17,18,19,22,25,26")
-        {
-            string name = "c" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Env.Exec("insert into as_branch (title) values (@p0)", name);
-            Env.Exec("insert into as_teacher (ibranch, title, username, pwd, iteacher, isaler, iworking, qx) select id, @p0, @p1, 'pw123456', 1, 1, 1, @p2 from as_branch where title=@p0", name, "老师" + name, qx);
-            Env.SignIn(name, "pw123456").Dispose();
-            Assert.True(CStatic.uLogin);
-        }
-
         static int Mem(string name, int service, string set = "")
         {
             Env.Exec("insert into as_member (ibranch, babyname, tel, iservice) values (@p0, @p1, '13800000000', @p2)", CStatic.uBranch, name, service);
@@ -98,7 +88,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ProspectCentreListsProspectsWithStagesAndHistory()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int a = Mem("潜客甲", CStatic.uId, "iimportant=1, ibpm=3, babybirth=date_sub(curdate(), interval 14 month)");
             Mem("潜客乙", CStatic.uId, "ivalid=0");
@@ -129,7 +119,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ProspectSearchIsLockedToOwnListWithoutRight4AndPages()
         {
-            SignedIn("-9,1,17");
+            Env.SignedIn("-9,1,17");
             int other = Teacher("别的顾问");
             Env.LoadBase();
             Mem("甲1", CStatic.uId);
@@ -161,7 +151,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ProspectFiltersMatchAgeStageLastContactAndBirthdayAcrossNewYear()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int young = Mem("月龄14", CStatic.uId, "babybirth=date_sub(curdate(), interval 14 month), ibpm=2");
             Env.Exec("insert into as_topic (ibranch, mid, addtime) values (@p0, @p1, date_sub(now(), interval 40 day))", CStatic.uBranch, young);
@@ -197,7 +187,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ProspectPageShowsEnrolmentExpressCountAndFilter()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             Mem("直通车客", CStatic.uId, "ibus=1");
             Mem("普通客", CStatic.uId);
@@ -217,7 +207,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ProspectCentreChecksAndRowActionsOpenScreens()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             using (Frm_mem_os f = Shown(new Frm_mem_os()))
             {
@@ -246,7 +236,7 @@ namespace MelviVik.Tests
         [Fact]
         public void AssigningSplitsABatchEvenlyAmongTickedConsultants()
         {
-            SignedIn();
+            Env.SignedIn();
             int other = Teacher("顾问二");
             Env.Exec("insert into as_member_import (ibranch, title, importtime) values (@p0, '五月名单', now())", CStatic.uBranch);
             int batch = Id("as_member_import");
@@ -279,7 +269,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ClearingReleasesProspectsOfDepartedStaff()
         {
-            SignedIn();
+            Env.SignedIn();
             int gone = Teacher("已离职", 0);
             int m = Mem("离职者的客户", gone);
             int kept = Mem("在职者的客户", CStatic.uId);
@@ -294,7 +284,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ActivityBookingsAreListedAndTheirVisitRecorded()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int m = Mem("预约客", CStatic.uId);
             Env.Exec("insert into as_act (ibranch, title) values (@p0, '亲子手工日')", CStatic.uBranch);
@@ -325,7 +315,7 @@ namespace MelviVik.Tests
         [Fact]
         public void BookingEditChecksChargeAndNote()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             Env.Exec("insert into as_reception (ibranch, mid, ipayclass) values (@p0, @p1, -2)", CStatic.uBranch, Mem("到访客", CStatic.uId));
             using (Frm_act_Reception_edit f = Shown(new Frm_act_Reception_edit(Id("as_reception"))))
@@ -350,7 +340,7 @@ namespace MelviVik.Tests
         [Fact]
         public void TrialLessonBookingsShowCourseTimeAndSignState()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.Exec("insert into as_kc (ibranch, title) values (@p0, '音乐启蒙')", CStatic.uBranch);
             int kc = Id("as_kc");
             Env.Exec("insert into as_time (ibranch, title) values (@p0, '09:00-10:00')", CStatic.uBranch);
@@ -376,7 +366,7 @@ namespace MelviVik.Tests
         [Fact]
         public void RemindersAreListedByStatusAndClientType()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int p = Mem("潜客提醒", CStatic.uId);
             int s = Mem("学员提醒", CStatic.uId, "cardclass=1");
@@ -402,7 +392,7 @@ namespace MelviVik.Tests
         [Fact]
         public void WorkRecordsAreListedByTypeAndClientType()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int visit = TopicClass("到访");
             int phone = TopicClass("电话");
@@ -429,7 +419,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ConsultantPageShowsEachListFromItsButtons()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             Env.Exec("insert into as_reception (ibranch, mid, iPlan, dPlanTime) values (@p0, @p1, 1, date_add(now(), interval 1 day))", CStatic.uBranch, Mem("页面客", CStatic.uId));
             using (Frm_main_ase main = Shown(new Frm_main_ase()))

@@ -21,14 +21,6 @@ namespace MelviVik.Tests
             return Convert.ToInt32(Env.Scalar(sql + "; select last_insert_id()", args));
         }
 
-        // Env.NewUser's LAST_INSERT_ID() runs on another connection, so its branch is often 0: move the user to a new branch.
-        static void SignedIn(string qx = "-9,1,4,10")
-        {
-            string name = Env.NewUser(qx);
-            Env.Exec("update as_teacher set ibranch=@p0 where title=@p1", Id("insert into as_branch (title) values (@p0)", name), name);
-            Env.SignIn(name, "pw123456").Dispose();
-        }
-
         static int Saler(string title)
         {
             return Id("insert into as_teacher (ibranch, title, username, isaler, iworking) values (@p0, @p1, @p1, 1, 1)", CStatic.uBranch, title);
@@ -71,7 +63,7 @@ namespace MelviVik.Tests
         [Fact]
         public void AveragePriceBySignedAndConsumedMonth()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,4,10");
             int m = Member(0, DateTime.Now);
             int c1 = Contract(m, 0, new DateTime(2024, 1, 10), 3000, 20);
             int c2 = Contract(m, 0, new DateTime(2024, 1, 20), 1000, 10);
@@ -101,7 +93,7 @@ namespace MelviVik.Tests
         [Fact]
         public void EnquiriesBeforeEachNewContractPerConsultant()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,4,10");
             int a = Saler("顾问甲"), b = Saler("顾问乙");
             int m1 = Member(a, DateTime.Now), m2 = Member(a, DateTime.Now), m3 = Member(b, DateTime.Now);
             Topics(m1, "2024-03-01 10:00", "2024-03-05 10:00", "2024-03-20 10:00");
@@ -129,7 +121,7 @@ namespace MelviVik.Tests
         [Fact]
         public void SixMonthSalesParametersForAllAndOneConsultant()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,4,10");
             int a = Saler("顾问甲"), b = Saler("顾问乙");
             Env.LoadBase();
             DateTime now = DateTime.Now, last = new DateTime(now.Year, now.Month, 1).AddDays(-3);
@@ -166,7 +158,7 @@ namespace MelviVik.Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");
             try
             {
-                SignedIn();
+                Env.SignedIn("-9,1,4,10");
                 int a = Saler("顾问甲"), b = Saler("顾问乙");
                 Env.LoadBase();
                 int m1 = Member(a, DateTime.Now), m2 = Member(b, DateTime.Now);
@@ -209,7 +201,7 @@ namespace MelviVik.Tests
         [Fact]
         public void TargetsAreSetAndListedForTheYear()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,4,10");
             int a = Saler("顾问甲");
             Env.LoadBase();
             using (Frm_saler_tager_set f = new Frm_saler_tager_set(0, 0, 2030, 5))
@@ -267,7 +259,7 @@ namespace MelviVik.Tests
         [Fact]
         public void StatisticsPagesNeedRightTen()
         {
-            SignedIn();
+            Env.SignedIn("-9,1,4,10");
             using (UCCount_index uc = new UCCount_index())
             {
                 Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);
@@ -277,7 +269,7 @@ namespace MelviVik.Tests
                 Ui.Click(uc, "btn_count_promo_Click");
                 Assert.IsType<UCCount_promo_count>(fill.Controls.Cast<Control>().Single());
             }
-            SignedIn("-9,1");
+            Env.SignedIn("-9,1");
             using (UCCount_index uc = new UCCount_index())
             {
                 Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);

@@ -24,16 +24,6 @@ namespace MelviVik.Tests
             System.Threading.Thread.CurrentThread.CurrentCulture = culture;
         }
 
-        // A user of a branch of its own, signed in through Frm_login.
-        static void SignedIn(string qx = "-9,1,2,3,4,6,8,9,10,11,13,14,15,16,17,18,19,22,25,26")
-        {
-            string name = "s" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Env.Exec("insert into as_branch (title) values (@p0)", name);
-            Env.Exec("insert into as_teacher (ibranch, title, username, pwd, iteacher, isaler, iworking, qx) "
-                + "values ((select max(id) from as_branch where title=@p0), @p0, @p1, 'pw123456', 1, 1, 1, @p2)", name, "老师" + name, qx);
-            Env.SignIn(name, "pw123456").Dispose();
-            Assert.True(CStatic.uLogin && CStatic.uBranch > 0);
-        }
         static int Student(string name, string extra = "", int cardclass = 1)
         {
             Env.Exec("insert into as_member (ibranch, babyname, tel, cardclass, iservice, babybirth) values (@p0, @p1, '13800000000', @p2, @p3, '2020-03-05')",
@@ -82,7 +72,7 @@ namespace MelviVik.Tests
         [Fact]
         public void StudentCentreSearchesAndPages()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             string n = "学" + Guid.NewGuid().ToString("N").Substring(0, 6);
             int first = Student(n + "甲", "iimportant=1");
@@ -111,7 +101,7 @@ namespace MelviVik.Tests
         [Fact]
         public void StudentPageFiltersByItsExtraField()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             string n = "页" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Student(n + "直通", "ibus=1");
@@ -133,7 +123,7 @@ namespace MelviVik.Tests
         [Fact]
         public void StudentFiltersBirthdayAcrossNewYearContractsAndOwnAdviser()
         {
-            SignedIn("-9,11,17");
+            Env.SignedIn("-9,11,17");
             Env.LoadBase();
             string n = "滤" + Guid.NewGuid().ToString("N").Substring(0, 6);
             int dec = Student(n + "冬", "babybirth='2019-12-28'");
@@ -158,7 +148,7 @@ namespace MelviVik.Tests
         [Fact]
         public void StudentCentreExportsTheGridAfterASearch()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             string n = "导" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Student(n);
@@ -192,7 +182,7 @@ namespace MelviVik.Tests
         [Fact]
         public void RightClickCheckInOpensTheLayoutsForm()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             string n = "刷" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Student(n);
@@ -223,7 +213,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ExpiredStudentsByReason()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             string n = "旧" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Student(n + "满", "iold=1, old_time=now()");
@@ -254,7 +244,7 @@ namespace MelviVik.Tests
         [Fact]
         public void CardCheckInSignsTheLessonAndUsesContractHours()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int mid = Student("签到" + Guid.NewGuid().ToString("N").Substring(0, 6));
             int contract = Contract(mid, 10);
@@ -276,7 +266,7 @@ namespace MelviVik.Tests
         [Fact]
         public void CardCheckInChecksLessonContractHoursAndEdition()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int mid = Student("查" + Guid.NewGuid().ToString("N").Substring(0, 6));
             using (Frm_card_sign f = new Frm_card_sign(mid))
@@ -303,7 +293,7 @@ namespace MelviVik.Tests
         [Fact]
         public void ActivityVisitPaidByCardChecksHoursLeft()
         {
-            SignedIn();
+            Env.SignedIn();
             Env.LoadBase();
             int mid = Student("访" + Guid.NewGuid().ToString("N").Substring(0, 6));
             int contract = Contract(mid, 3);
@@ -327,7 +317,7 @@ namespace MelviVik.Tests
         [Fact]
         public void OneToOneCheckInSignsTheChosenLesson()
         {
-            SignedIn();
+            Env.SignedIn();
             int mid = Student("私" + Guid.NewGuid().ToString("N").Substring(0, 6));
             int contract = Contract(mid, 4);
             int cal = Lesson(0, 2);
@@ -353,7 +343,7 @@ namespace MelviVik.Tests
         [Fact]
         public void SlipShowsTheLessonOfTheCheckIn()
         {
-            SignedIn();
+            Env.SignedIn();
             int cal = Lesson(0, 1);
             using (Frm_card_sign_print f = new Frm_card_sign_print("示范中心", "小明", "1", "0_" + cal))
             {
@@ -370,7 +360,7 @@ namespace MelviVik.Tests
         [Fact]
         public void SlipPrintsToTheDefaultPrinter()
         {
-            SignedIn();
+            Env.SignedIn();
             string dir = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             int before = System.IO.Directory.Exists(dir) ? System.IO.Directory.GetFiles(dir).Length : 0;
             using (Frm_card_sign_print f = new Frm_card_sign_print("示范中心", "小明", "1", "0_" + Lesson(0, 1)))
