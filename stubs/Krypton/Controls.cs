@@ -1,6 +1,7 @@
 // Stand-in for the Krypton toolkit (ComponentFactory.Krypton.Toolkit), which no package registry here serves.
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
@@ -93,6 +94,31 @@ namespace ComponentFactory.Krypton.Toolkit
     {
         public PaletteComboBoxJustComboStates StateActive { get; } = new PaletteComboBoxJustComboStates();
 
+        // Like the .NET data view, a value finds its item by text when the types differ (e.g. "5" in a number column);
+        // Mono's ComboBox compares with Equals only.
+        public new object SelectedValue
+        {
+            get
+            {
+                return base.SelectedValue;
+            }
+            set
+            {
+                base.SelectedValue = value;
+                if (value != null && ValueMember != "" && Convert.ToString(base.SelectedValue) != value.ToString())
+                {
+                    for (int i = 0; i < Items.Count; i++)
+                    {
+                        if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == value.ToString())
+                        {
+                            SelectedIndex = i;
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+
         public void BeginInit()
         {
         }
@@ -107,6 +133,19 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteMode PaletteMode { get; set; }
 
         public DateTime CalendarTodayDate { get; set; }
+
+        // As on .NET (Mono parses only the display format): any date text the culture reads.
+        public override string Text
+        {
+            get
+            {
+                return base.Text;
+            }
+            set
+            {
+                Value = string.IsNullOrEmpty(value) ? DateTime.Now : DateTime.Parse(value, CultureInfo.CurrentCulture);
+            }
+        }
     }
 
     public class KryptonDataGridView : DataGridView
