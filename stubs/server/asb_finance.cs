@@ -10,6 +10,9 @@ namespace MelviVikServer
     {
         private const string Fail = "发生错误！";
 
+        // Hours left as check-in counts them (asb_cc), with no visit left out.
+        private static readonly string Left = asb_cc.Left.Replace("@px", "0");
+
         private static string P(List<object> p, object v)
         {
             p.Add(v);
@@ -81,50 +84,49 @@ namespace MelviVikServer
             if (!Db.Auth(token, out uid, out branch) || f.Length < 16)
                 return "";
             List<object> p = new List<object> { branch };
-            string from = "from as_contract as a left join as_member as m on a.mid=m.id left join as_contract_class as c on a.iclass=c.id"
-                + " left join as_kc as k on a.ikc=k.id left join as_teacher as s on a.isaler=s.id where a.ibranch=@p0";
+            string from = "from as_contract as c left join as_member as m on c.mid=m.id left join as_contract_class as t on c.iclass=t.id"
+                + " left join as_kc as k on c.ikc=k.id left join as_teacher as s on c.isaler=s.id where c.ibranch=@p0";
             if (I(f[0]) > 0)
-                from += " and a.inature=" + P(p, I(f[0]));
+                from += " and c.inature=" + P(p, I(f[0]));
             if (I(f[1]) > 0)
-                from += " and a.iclass=" + P(p, I(f[1]));
+                from += " and c.iclass=" + P(p, I(f[1]));
             if (I(f[2]) != 100)
-                from += " and a.iallweek=" + P(p, I(f[2]));
+                from += " and c.iallweek=" + P(p, I(f[2]));
             if (I(f[3]) != 100)
-                from += " and a.ivalid_time=" + P(p, I(f[3]));
-            string expired = "(a.iover=1 or (a.ivalid_time=1 and a.de<curdate()))";
+                from += " and c.ivalid_time=" + P(p, I(f[3]));
             switch (I(f[4]))
             {
-                case 0: from += " and a.idel=0 and not " + expired; break;
-                case 1: from += " and a.idel=0 and " + expired; break;
-                default: from += " and a.idel=1"; break;
+                case 0: from += " and " + asb_cc.Usable; break;
+                case 1: from += " and c.idel=0 and not (" + asb_cc.Usable + ")"; break;
+                default: from += " and c.idel=1"; break;
             }
             if (f[5] != "")
                 from += " and m.babyname like " + P(p, "%" + f[5] + "%");
             if (f[6] != "")
                 from += " and m.tel like " + P(p, "%" + f[6] + "%");
             if (I(f[7]) > 0)
-                from += " and a.isaler=" + P(p, I(f[7]));
+                from += " and c.isaler=" + P(p, I(f[7]));
             if (f[8] == "1")
-                from += " and a.addtime>=" + P(p, D(f[9])) + " and a.addtime<" + P(p, D(f[10]).AddDays(1));
+                from += " and c.addtime>=" + P(p, D(f[9])) + " and c.addtime<" + P(p, D(f[10]).AddDays(1));
             if (f[11] == "1")
-                from += " and a.tui_date>=" + P(p, D(f[12])) + " and a.tui_date<=" + P(p, D(f[13]));
-            DataTable dt = Page("a.id, a.title as e, ifnull(m.babyname,'') as c, ifnull(m.tel,'') as d, if(a.ikc=0,'通课',ifnull(k.title,'')) as h,"
-                + " ifnull(c.title,'') as b, ifnull(elt(a.inature,'新订','续订','朋友介绍','转店','赠送','其他'),'') as a, date_format(a.addtime,'%Y-%m-%d') as z,"
-                + " ifnull(date_format(a.de,'%Y-%m-%d'),'') as k1, cast(a.iprice as char) as i, cast(a.iprice_reg as char) as j, cast(a.iks as char) as k,"
-                + " cast(a.iks-a.iks_old as char) as m, if(a.iallweek=1,'任意','周中') as f, if(a.ivalid_time=1,'强制判断','不判断') as g,"
-                + " cast(a.tui_ks as char) as x, cast(a.tui_iprice as char) as y, ifnull(s.username,'') as n, a.mid",
-                from, I(f[14]) == 2 ? "a.de, a.id" : "a.addtime desc, a.id desc", p, page, I(f[15]), out total, out pages);
+                from += " and c.tui_date>=" + P(p, D(f[12])) + " and c.tui_date<=" + P(p, D(f[13]));
+            DataTable dt = Page("c.id, c.title as e, ifnull(m.babyname,'') as c, ifnull(m.tel,'') as d, if(c.ikc=0,'通课',ifnull(k.title,'')) as h,"
+                + " ifnull(t.title,'') as b, ifnull(elt(c.inature,'新订','续订','朋友介绍','转店','赠送','其他'),'') as a, date_format(c.addtime,'%Y-%m-%d') as z,"
+                + " ifnull(date_format(c.de,'%Y-%m-%d'),'') as k1, cast(c.iprice as char) as i, cast(c.iprice_reg as char) as j, cast(c.iks as char) as k,"
+                + " cast(" + Left + " as char) as m, if(c.iallweek=1,'任意','周中') as f, if(c.ivalid_time=1,'强制判断','不判断') as g,"
+                + " cast(c.tui_ks as char) as x, cast(c.tui_iprice as char) as y, ifnull(s.username,'') as n, c.mid",
+                from, I(f[14]) == 2 ? "c.de, c.id" : "c.addtime desc, c.id desc", p, page, I(f[15]), out total, out pages);
             return Db.Json(dt) + "#" + total + "#" + pages + "#" + I(f[15]) + "#共搜索到 " + total + " 条记录";
         }
 
-        // 计算消课: ends the branch's live contracts whose hours are used up or whose strict end date has passed.
+        // 计算消课: ends the branch's live contracts that have no hours left or whose strict end date has passed.
         public static string contract_js(string token, string ivalid)
         {
             int uid, branch;
             if (!Db.Auth(token, out uid, out branch))
                 return "";
-            Db.Exec("update as_contract set iover=1, over_date=curdate() where ibranch=@p0 and idel=0 and iover=0"
-                + " and ((iks>0 and iks_old>=iks) or (ivalid_time=1 and de<curdate()))", branch);
+            Db.Exec("update as_contract as c set c.iover=1, c.over_date=curdate() where c.ibranch=@p0 and c.idel=0 and c.iover=0"
+                + " and ((c.iks>0 and " + Left + "<=0) or (c.ivalid_time=1 and c.de<curdate()))", branch);
             return "1";
         }
 
