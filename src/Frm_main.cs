@@ -174,8 +174,9 @@ namespace MelviVik
             InitializeComponent();
             // ORs the drop-shadow class style into the existing class style, so the other class
             // bits are kept. The change applies to the window class, not only this window, and
-            // needs the handle, which reading Handle creates here.
-            SetClassLong(this.Handle, GCL_STYLE, GetClassLong(this.Handle, GCL_STYLE) | CS_DropSHADOW);
+            // needs the handle, which reading Handle creates here. user32 exists only on Windows.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                SetClassLong(this.Handle, GCL_STYLE, GetClassLong(this.Handle, GCL_STYLE) | CS_DropSHADOW);
 
         }
         private void exitButton_Click(object sender, EventArgs e)

@@ -107,6 +107,19 @@ namespace ComponentFactory.Krypton.Toolkit
         public PaletteMode PaletteMode { get; set; }
 
         public DateTime CalendarTodayDate { get; set; }
+
+        // Text takes any date the current culture parses, as the .NET picker does (Mono's wants its own format).
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                    base.Text = value;
+                else
+                    Value = DateTime.Parse(value, System.Globalization.CultureInfo.CurrentCulture);
+            }
+        }
     }
 
     public class KryptonDataGridView : DataGridView
