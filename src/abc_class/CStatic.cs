@@ -31,11 +31,21 @@ namespace MelviVik.abc_class
         public static int iTheme;
         public static int iGetDataFrom;
 
-        public static DataTable gbt_time = new DataTable("tb_time");
-        public static DataTable gbt_kc = new DataTable("tb_kc");
-        public static DataTable gbt_class = new DataTable("tb_class");
-        public static DataTable gbt_worker = new DataTable("tb_worker");
-        public static DataTable gbt_classroom = new DataTable("tb_room");
+        public static DataTable gbt_time = Lookup("tb_time", "title");
+        public static DataTable gbt_kc = Lookup("tb_kc", "title");
+        public static DataTable gbt_class = Lookup("tb_class", "title");
+        public static DataTable gbt_worker = Lookup("tb_worker", "a", "b", "c");
+        public static DataTable gbt_classroom = Lookup("tb_room", "title");
+
+        // Until the start-up download fills them, the lookup tables have the columns the screens read.
+        private static DataTable Lookup(string name, params string[] cols)
+        {
+            DataTable t = new DataTable(name);
+            t.Columns.Add("id", typeof(long));
+            foreach (string c in cols)
+                t.Columns.Add(c, c == "b" || c == "c" ? typeof(long) : typeof(string));
+            return t;
+        }
 
         private static Configuration AppConfig()
         {

@@ -12,8 +12,8 @@ namespace MelviVik.Tests
         // A weekly slot for today's weekday with one booked member; returns the slot id.
         static int StaticSlotToday(int mid)
         {
-            int id = Convert.ToInt32(Env.Scalar("insert into as_static_calendar (ibranch, iweek, itime, ikc, iks) values (@p0, @p1, 1, 1, 2); select last_insert_id()",
-                CStatic.uBranch, (int)DateTime.Today.DayOfWeek));
+            int id = Env.Insert("insert into as_static_calendar (ibranch, iweek, itime, ikc, iks) values (@p0, @p1, 1, 1, 2)",
+                CStatic.uBranch, (int)DateTime.Today.DayOfWeek);
             Env.Exec("insert into as_static_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, id, mid);
             return id;
         }
@@ -90,7 +90,7 @@ namespace MelviVik.Tests
             MDIParent_def f = new MDIParent_def();
             try
             {
-                Ui.Call(f, "MDIParent_def_Load", null, EventArgs.Empty);
+                f.Show();
                 AssertLessonMadeToday(slot, 502);
                 WaitForBase(tag);
                 Assert.Equal(new[] { "Frm_day", "Frm_getdata_xml" }, f.MdiChildren.Select(c => c.Name).OrderBy(n => n));
@@ -113,12 +113,14 @@ namespace MelviVik.Tests
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             StoreBase(tag);
             int slot = StaticSlotToday(503);
+            long versions = Convert.ToInt64(Env.Scalar("select count(*) from as_version where var=@p0", CStatic.iVar));
             MDIParent_fast f = new MDIParent_fast();
             try
             {
-                Ui.Call(f, "MDIParent_fast_Load", null, EventArgs.Empty);
+                f.Show();
                 AssertLessonMadeToday(slot, 503);
                 WaitForBase(tag);
+                Assert.Equal(versions + 1, Convert.ToInt64(Env.Scalar("select count(*) from as_version where var=@p0", CStatic.iVar)));
                 Assert.Equal("MelviVik 免费版 " + CStatic.vartitle + "     授权：" + CStatic.Companytitle + "    " + CStatic.uTitle, Ui.Get<Label>(f, "label7").Text);
             }
             finally
@@ -138,16 +140,13 @@ namespace MelviVik.Tests
             try
             {
                 f.Show();
-                Console.WriteLine("after show " + f.IsDisposed + " " + f.Visible + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.Name)));
                 WaitForBase(tag);
-                Console.WriteLine("after wait " + f.IsDisposed + " " + f.Visible + " " + string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.Name)));
                 Panel fill = Ui.Get<Panel>(f, "panel_fill");
                 foreach (string b in new[] { "mSaler", "mContract", "mCount", "mMkt_import_count", "mClass_student_os", "mClass_over", "mClass_class" })
                 {
-                    Button btn = Ui.Get<Button>(f, b);
-                    var errs = Ui.Run(() => Ui.Call(btn, "OnClick", EventArgs.Empty));
+                    Ui.Call(Ui.Get<Button>(f, b), "OnClick", EventArgs.Empty);
                     Application.DoEvents();
-                    Assert.True(fill.Controls.Count == 1, b + " " + fill.Controls.Count + " " + string.Join("|", errs) + " " + fill.IsDisposed + " " + f.Controls.Count);
+                    Assert.Single(fill.Controls);
                     Assert.Equal(DockStyle.Fill, fill.Controls[0].Dock);
                 }
             }
