@@ -1,5 +1,9 @@
 -- MelviVik database (MariaDB 10.11, utf8mb4). Loaded into the already selected database by db/setup.sh.
 -- Tables named in the client's SQL, plus the server stand-in's own tables (as_branch, as_session, as_version).
+-- as_member iold: 0 in study, 1 expired normally, 2 expired for another reason, at old_time; iblack 1 = 黑名单.
+-- as_member irich/itaidu/ijuece/ifriend: survey flags 消费力/态度/决策力/朋友圈 (1 = yes); addtime of members and contracts = date added/signed.
+-- as_member ineed 有需求, iimportant 重要, ivalid 0 = 无效潜客, ibpm sales stage reached (1 调查 .. 4 洽谈), ibus 招生直通车 lead,
+-- iimport as_member_import batch, dservice time assigned to the consultant iservice. as_reception.isource 0 普通 1 盟客宝 2 商圈活动.
 -- as_calendar.istatic links a dated lesson to the as_static_calendar row it was generated from (NULL otherwise).
 
 CREATE TABLE as_member (
@@ -18,6 +22,21 @@ CREATE TABLE as_member (
   card_n      VARCHAR(50)  NOT NULL DEFAULT '',
   cardclass   INT          NOT NULL DEFAULT 0,
   iservice    INT          NOT NULL DEFAULT 0,
+  iimport     INT          NOT NULL DEFAULT 0,
+  iold        INT          NOT NULL DEFAULT 0,
+  iblack      INT          NOT NULL DEFAULT 0,
+  irich       INT          NOT NULL DEFAULT 0,
+  itaidu      INT          NOT NULL DEFAULT 0,
+  ijuece      INT          NOT NULL DEFAULT 0,
+  ineed       INT          NOT NULL DEFAULT 0,
+  iimportant  INT          NOT NULL DEFAULT 0,
+  ibus        INT          NOT NULL DEFAULT 0,
+  old_time    DATETIME     NULL     DEFAULT NULL,
+  ifriend     INT          NOT NULL DEFAULT 0,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  ivalid      INT          NOT NULL DEFAULT 1,
+  ibpm        INT          NOT NULL DEFAULT 0,
+  dservice    DATETIME     NULL     DEFAULT NULL,
   KEY ix_member_branch (ibranch),
   KEY ix_member_tel (tel)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -124,6 +143,7 @@ CREATE TABLE as_contract (
   over_date     DATE          NULL DEFAULT NULL,
   idel          INT           NOT NULL DEFAULT 0,
   delcont       VARCHAR(255)  NOT NULL DEFAULT '',
+  addtime       DATETIME      NULL DEFAULT CURRENT_TIMESTAMP,
   KEY ix_contract_branch (ibranch),
   KEY ix_contract_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -224,6 +244,7 @@ CREATE TABLE as_act (
   wx_pic1     VARCHAR(100) NOT NULL DEFAULT '',
   wx_pic2     VARCHAR(100) NOT NULL DEFAULT '',
   wx_pic3     VARCHAR(100) NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_act_branch (ibranch)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
@@ -243,6 +264,7 @@ CREATE TABLE as_reception (
   ipayclass   INT          NOT NULL DEFAULT 0,
   iprice      DECIMAL(12,2) NOT NULL DEFAULT 0,
   icontract   INT          NOT NULL DEFAULT 0,
+  isource     INT          NOT NULL DEFAULT 0,
   KEY ix_rec_branch (ibranch),
   KEY ix_rec_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -259,6 +281,10 @@ CREATE TABLE as_topic (
   itreat      INT          NOT NULL DEFAULT 0,
   treat_title VARCHAR(1000) NOT NULL DEFAULT '',
   treat_time  DATETIME     NULL     DEFAULT NULL,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  iadmin      INT          NOT NULL DEFAULT 0,
+  title       VARCHAR(1000) NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_topic_mid (mid, itreat)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
@@ -275,6 +301,7 @@ CREATE TABLE as_member_import (
   id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ibranch     INT          NOT NULL DEFAULT 0,
   title       VARCHAR(100) NOT NULL DEFAULT '',
+  sfrom       VARCHAR(100) NOT NULL DEFAULT '',
   importtime  DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_imp_branch_time (ibranch, importtime)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
@@ -401,4 +428,76 @@ CREATE TABLE as_ft_doctor (
   iadmin      INT          NOT NULL DEFAULT 0,
   addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
   KEY ix_ftdoc_mid (ibranch, mid)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_pp_kc (                       -- online courses of the store (price in points, licences and months per purchase)
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  title       VARCHAR(100) NOT NULL DEFAULT '',
+  ijf         INT          NOT NULL DEFAULT 0,
+  inum        INT          NOT NULL DEFAULT 0,
+  imonth      INT          NOT NULL DEFAULT 12
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_pp_kc_own (                   -- online courses a branch bought
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  inum        INT          NOT NULL DEFAULT 0,
+  edate       DATE         NULL     DEFAULT NULL,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_ppown_branch (ibranch, ikc)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_pp_license (                  -- a student's licence for an owned online course
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  icontract   INT          NOT NULL DEFAULT 0,
+  iks         DECIMAL(10,2) NOT NULL DEFAULT 0,
+  isaler      INT          NOT NULL DEFAULT 0,
+  cont        VARCHAR(500) NOT NULL DEFAULT '',
+  sdate       DATE         NULL     DEFAULT NULL,
+  edate       DATE         NULL     DEFAULT NULL,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_pplic_branch (ibranch, ikc)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_branch_pv (                   -- points ledger: itype 0 daily use, 1 contribution (earned); 2 online course, 3 project (spent)
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  itype       INT          NOT NULL DEFAULT 0,
+  ipv         INT          NOT NULL DEFAULT 0,
+  ikc         INT          NOT NULL DEFAULT 0,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_pv_branch (ibranch, itype)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_branch_ref (                  -- a friend's institution referred by a branch (介绍朋友信息报备)
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  iadmin      INT          NOT NULL DEFAULT 0,
+  company     VARCHAR(100) NOT NULL DEFAULT '',
+  tel         VARCHAR(30)  NOT NULL DEFAULT '',
+  name        VARCHAR(50)  NOT NULL DEFAULT '',
+  cont        VARCHAR(1000) NOT NULL DEFAULT '',
+  fname       VARCHAR(50)  NOT NULL DEFAULT '',
+  ftel        VARCHAR(30)  NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_ref_branch (ibranch)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_tip (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  iadmin      INT          NOT NULL DEFAULT 0,
+  title       VARCHAR(500) NOT NULL DEFAULT '',
+  tiptime     DATETIME     NULL     DEFAULT NULL,
+  istatus     INT          NOT NULL DEFAULT 0,
+  treat_title VARCHAR(500) NOT NULL DEFAULT '',
+  treat_time  DATETIME     NULL     DEFAULT NULL,
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_tip_branch (ibranch, tiptime),
+  KEY ix_tip_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

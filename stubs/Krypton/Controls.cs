@@ -1,6 +1,7 @@
 // Stand-in for the Krypton toolkit (ComponentFactory.Krypton.Toolkit), which no package registry here serves.
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
@@ -104,7 +105,7 @@ namespace ComponentFactory.Krypton.Toolkit
             set
             {
                 base.SelectedValue = value;
-                if (SelectedIndex < 0 && value != null && ValueMember != "")
+                if (value != null && ValueMember != "" && Convert.ToString(base.SelectedValue) != value.ToString())
                 {
                     for (int i = 0; i < Items.Count; i++)
                     {
@@ -133,16 +134,16 @@ namespace ComponentFactory.Krypton.Toolkit
 
         public DateTime CalendarTodayDate { get; set; }
 
-        // Text takes any date the current culture parses, as the .NET picker does (Mono's wants its own format).
+        // As on .NET (Mono parses only the display format): any date text the culture reads.
         public override string Text
         {
-            get { return base.Text; }
+            get
+            {
+                return base.Text;
+            }
             set
             {
-                if (string.IsNullOrEmpty(value))
-                    base.Text = value;
-                else
-                    Value = DateTime.Parse(value, System.Globalization.CultureInfo.CurrentCulture);
+                Value = string.IsNullOrEmpty(value) ? DateTime.Now : DateTime.Parse(value, CultureInfo.CurrentCulture);
             }
         }
     }
