@@ -21,5 +21,5 @@ if [ -z "${DISPLAY:-}" ]; then
     export DISPLAY=:99
     sleep 1
 fi
-export MONO_IOMAP=all LANG=zh_CN.UTF-8
+export MONO_IOMAP=all LANG=zh_CN.UTF-8 DOTNET_CLI_UI_LANGUAGE=en
 set +e

@@ -189,7 +189,7 @@ namespace MelviVik.Tests
                     Ui.Get<DateTimePicker>(f, "s_sdate").Value = new DateTime(2023, 1, 1);
                     Ui.Get<DateTimePicker>(f, "s_edate").Value = new DateTime(2023, 1, 31);
                     Ui.Click(f, "kryptonButton1_Click");
-                    Assert.Equal(0, g.Columns.Count);
+                    Assert.Empty(g.Columns);
                 }
             }
             finally
