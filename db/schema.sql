@@ -97,6 +97,20 @@ CREATE TABLE as_act_class (
   ibranch     INT          NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 
+CREATE TABLE as_promo (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  title       VARCHAR(100) NOT NULL DEFAULT '',
+  idel        INT          NOT NULL DEFAULT 0,
+  ibranch     INT          NOT NULL DEFAULT 0
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_community (
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  title       VARCHAR(100) NOT NULL DEFAULT '',
+  idel        INT          NOT NULL DEFAULT 0,
+  ibranch     INT          NOT NULL DEFAULT 0
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
 CREATE TABLE as_deposit (
   id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ibranch     INT          NOT NULL DEFAULT 0,

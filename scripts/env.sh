@@ -5,9 +5,9 @@
 # Use with `source scripts/env.sh` so that DISPLAY stays set.
 set -e
 cd "$(git -C "$(dirname "${BASH_SOURCE[0]}")" rev-parse --show-toplevel)"
-if ! command -v mono >/dev/null || ! command -v Xvfb >/dev/null || ! command -v mariadbd >/dev/null || ! command -v cupsd >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v Xvfb >/dev/null || ! command -v mariadbd >/dev/null || ! command -v cupsd >/dev/null || [ ! -d /usr/share/fonts/truetype/wqy ]; then
     apt-get update
-    DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends mono-devel xvfb xauth mariadb-server cups printer-driver-cups-pdf
+    DEBIAN_FRONTEND=noninteractive apt-get install -y --no-install-recommends mono-devel xvfb xauth mariadb-server cups printer-driver-cups-pdf fonts-wqy-microhei
 fi
 bash db/setup.sh
 if ! lpstat -d 2>/dev/null | grep -q PDF; then
@@ -17,7 +17,7 @@ if ! lpstat -d 2>/dev/null | grep -q PDF; then
     lpadmin -d PDF
 fi
 if [ -z "${DISPLAY:-}" ]; then
-    Xvfb :99 -screen 0 1366x900x24 >/dev/null 2>&1 &
+    Xvfb :99 -screen 0 1920x1080x24 >/dev/null 2>&1 &
     export DISPLAY=:99
     sleep 1
 fi

@@ -8,21 +8,30 @@ namespace MelviVik.abc_class
     {
         private readonly string conn = CStatic.appSettingGet("db_conn");
 
-        public int Execute(string sql)
+        // New SQL passes its values as args, read as @p0, @p1, …
+        private static MySqlCommand Cmd(string sql, MySqlConnection c, object[] args)
+        {
+            MySqlCommand cmd = new MySqlCommand(sql, c);
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            return cmd;
+        }
+
+        public int Execute(string sql, params object[] args)
         {
             using (MySqlConnection c = new MySqlConnection(conn))
             {
                 c.Open();
-                return new MySqlCommand(sql, c).ExecuteNonQuery();
+                return Cmd(sql, c, args).ExecuteNonQuery();
             }
         }
 
-        public DataTable get_DateTable(string sql)
+        public DataTable get_DateTable(string sql, params object[] args)
         {
             DataTable t = new DataTable();
             using (MySqlConnection c = new MySqlConnection(conn))
             {
-                new MySqlDataAdapter(sql, c).Fill(t);
+                new MySqlDataAdapter(Cmd(sql, c, args)).Fill(t);
             }
             return t;
         }
