@@ -254,7 +254,6 @@ namespace MelviVik
             base.SuspendLayout();
             this.Login.BackColor = Color.FromArgb(0xf9, 0xa9, 0x48);
             this.Login.Cursor = Cursors.Hand;
-            this.Login.DialogResult = DialogResult.Cancel;
             this.Login.FlatAppearance.BorderColor = Color.FromArgb(0xc0, 0x40, 0);
             this.Login.FlatAppearance.BorderSize = 0;
             this.Login.FlatAppearance.MouseDownBackColor = Color.FromArgb(0xc0, 0x40, 0);

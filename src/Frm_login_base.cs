@@ -233,7 +233,6 @@ namespace MelviVik
             base.SuspendLayout();
             this.Login.BackColor = Color.FromArgb(0, 0xa9, 0xf6);
             this.Login.Cursor = Cursors.Hand;
-            this.Login.DialogResult = DialogResult.Cancel;
             this.Login.FlatAppearance.BorderColor = Color.FromArgb(0x33, 0x99, 0xcc);
             this.Login.FlatAppearance.BorderSize = 0;
             this.Login.FlatAppearance.MouseDownBackColor = Color.FromArgb(0x3d, 0x9a, 0xd5);

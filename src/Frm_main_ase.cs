@@ -32,24 +32,29 @@ namespace MelviVik
             Name = "Frm_main_ase";
             Text = "MelviVik 企业版 " + CStatic.vartitle + " " + CStatic.Companytitle + " " + CStatic.uTitle;
             Size = new Size(1280, 800);
+            panel_fill.Name = "panel_fill";
+            panel_menu.Name = "panel_menu";
+            ui_ftclass.Name = "ui_ftclass";
+            ui_ftdate.Name = "ui_ftdate";
             panel_fill.Dock = DockStyle.Fill;
             panel_menu.Dock = DockStyle.Left;
             panel_menu.Width = 130;
             panel_menu.FlowDirection = FlowDirection.TopDown;
             Controls.Add(panel_fill);
             Controls.Add(panel_menu);
-            mSaler = AddPage("顾问", () => new UCSale_index());
-            mContract = AddPage("合约财务", () => new UCFinance_index());
-            mCount = AddPage("数据统计", () => new UCCount_index());
-            mMkt_import_count = AddPage("名单分析", () => new UCMKT_import_list());
-            mClass_student_os = AddPage("学员中心", () => new UCMem_os());
-            mClass_over = AddPage("过期学员", () => new UCMem_old());
-            mClass_class = AddPage("班级列表", () => new UCSet_class());
+            mSaler = AddPage("mSaler", "顾问", () => new UCSale_index());
+            mContract = AddPage("mContract", "合约财务", () => new UCFinance_index());
+            mCount = AddPage("mCount", "数据统计", () => new UCCount_index());
+            mMkt_import_count = AddPage("mMkt_import_count", "名单分析", () => new UCMKT_import_list());
+            mClass_student_os = AddPage("mClass_student_os", "学员中心", () => new UCMem_os());
+            mClass_over = AddPage("mClass_over", "过期学员", () => new UCMem_old());
+            mClass_class = AddPage("mClass_class", "班级列表", () => new UCSet_class());
             ui_ftclass.DropDownStyle = ComboBoxStyle.DropDownList;
             ui_ftclass.Width = 120;
             ui_ftdate.Width = 120;
             ui_ftdate.Format = DateTimePickerFormat.Short;
             Button btn_ft = new Button();
+            btn_ft.Name = "btn_ft";
             btn_ft.Text = "托班签到";
             btn_ft.Size = new Size(120, 40);
             btn_ft.Click += new EventHandler(btn_ft_Click);
@@ -57,9 +62,10 @@ namespace MelviVik
             Load += new EventHandler(Frm_main_ase_Load);
         }
 
-        private Button AddPage(string text, Func<Control> page)
+        private Button AddPage(string name, string text, Func<Control> page)
         {
             Button b = new Button();
+            b.Name = name;
             b.Text = text;
             b.Size = new Size(120, 40);
             b.Click += (s, e) =>
@@ -76,6 +82,7 @@ namespace MelviVik
         private void Frm_main_ase_Load(object sender, EventArgs e)
         {
             new Frm_getdata_xml().Show();
+            new ws_token.asb_token().ex_staitc_pk("0^33617161^" + CStatic.uBranch.ToString() + "^" + DateTime.Now.ToString("yyyy-MM-dd"));
             string s = new w_ft_a.asb_ft_a().ftcontract_class(CStatic.uToken);
             if (s.Length > 2)
             {

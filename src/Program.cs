@@ -137,8 +137,9 @@ namespace MelviVik
                 {
                     if (CStatic.iTheme == 1)
                         Application.Run(new Frm_main());
-                    if (CStatic.iTheme >= 2)
-                        Application.Run(new MDIParent_def());
+                    // Frm_login_base signs in to the 私教版 layout (iTheme 3).
+                    if (CStatic.iTheme == 3)
+                        Application.Run(new MDIParent_fast());
                 }
                 else
                     return;

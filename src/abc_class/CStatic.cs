@@ -163,18 +163,16 @@ namespace MelviVik.abc_class
             if (dlg.ShowDialog() != DialogResult.OK)
                 return;
             StringBuilder sb = new StringBuilder();
+            // Button and check-box (选择) columns are not part of the data.
+            var cols = new System.Collections.Generic.List<DataGridViewColumn>();
             foreach (DataGridViewColumn c in g.Columns)
-                if (c.Visible && !(c is DataGridViewButtonColumn))
-                    sb.Append(Csv(c.HeaderText)).Append(',');
-            sb.AppendLine();
+                if (c.Visible && !(c is DataGridViewButtonColumn) && !(c is DataGridViewCheckBoxColumn))
+                    cols.Add(c);
+            sb.AppendLine(string.Join(",", cols.ConvertAll(c => Csv(c.HeaderText))));
             foreach (DataGridViewRow r in g.Rows)
             {
-                if (r.IsNewRow)
-                    continue;
-                foreach (DataGridViewColumn c in g.Columns)
-                    if (c.Visible && !(c is DataGridViewButtonColumn))
-                        sb.Append(Csv(GetStr(r.Cells[c.Index].FormattedValue))).Append(',');
-                sb.AppendLine();
+                if (!r.IsNewRow)
+                    sb.AppendLine(string.Join(",", cols.ConvertAll(c => Csv(GetStr(r.Cells[c.Index].FormattedValue)))));
             }
             File.WriteAllText(dlg.FileName, sb.ToString(), new UTF8Encoding(true));
             MessageBox.Show("导出成功！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);

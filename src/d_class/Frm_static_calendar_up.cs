@@ -383,6 +383,9 @@ namespace MelviVik.d_class
 						}
 						catch { }
 					}
+					// babybirth is only needed to work out the age, so it is dropped after the
+					// loop has used it, before the table is bound.
+					dt.Columns.Remove("babybirth");
 					DGV.DataSource = dt;
 					DGV.Columns["a"].HeaderText = "类型";
 					DGV.Columns["b"].HeaderText = "姓名";
@@ -392,9 +395,6 @@ namespace MelviVik.d_class
 					// mid stays in the grid, though hidden, because the profile button reads it
 					// from the current row.
 					DGV.Columns["mid"].Visible = false;
-					// babybirth is only needed to work out the age, so it is dropped after the
-					// loop has used it.
-					dt.Columns.Remove("babybirth");
 				}
 				else
 				{

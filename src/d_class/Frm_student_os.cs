@@ -128,6 +128,7 @@ namespace MelviVik.d_class
         {
             // A new search starts from page 1 and has the page list rebuilt from the reply.
             _getnum = 1;
+            index_page.SelectedValue = "1";
             _getlist();
         }
 

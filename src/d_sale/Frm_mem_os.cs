@@ -2117,15 +2117,10 @@ namespace MelviVik.d_sale
         }
 
         /// <summary>
-        /// The checkbox column is removed before export so it does not appear in the file. It is
-        /// not added back until the next search.
+        /// The export leaves the checkbox column out of the file; the grid keeps it.
         /// </summary>
         private void button3_Click(object sender, EventArgs e)
         {
-            if (this.DGV.Columns.Count > 0)
-            {
-                this.DGV.Columns.RemoveAt(0);
-            }
             if (this.DGV.Rows.Count < 1)
             {
                 MessageBox.Show("请先进行搜索，然后再导出结果！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Hand);

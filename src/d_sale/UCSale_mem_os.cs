@@ -793,13 +793,7 @@ namespace MelviVik.d_sale
         //导出结果
         private void button3_Click(object sender, EventArgs e)
         {
-            // The checkbox column is removed before saving so it is not exported. The grid then
-            // has no checkbox column until the next search.
-            if (DGV.Columns.Count > 0)
-            {
-                DGV.Columns.RemoveAt(0);
-            }
-
+            // The export leaves the checkbox column out of the file; the grid keeps it.
             if (DGV.Rows.Count < 1)
             {
                 MessageBox.Show("请先进行搜索，然后再导出结果！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Error);

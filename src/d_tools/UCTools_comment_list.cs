@@ -18,6 +18,7 @@ namespace MelviVik.d_tools {
       try {
         // Columns are cleared so the two button columns are not added again on every reload.
         DGV.DataBindings.Clear();
+        DGV.DataSource = null;
         DGV.Columns.Clear();
       } catch {
       }

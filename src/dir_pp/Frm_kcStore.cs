@@ -10,32 +10,40 @@ namespace MelviVik.dir_pp
     {
         private DataGridView DGV = new DataGridView();
         private Button btn_friend = new Button();
+        private UCShop_mypv pv = new UCShop_mypv();
+        private int itype;
         myClass mc = new myClass();
 
         public Frm_kcStore(int type)
         {
             Name = "Frm_kcStore";
             Text = type == 1 ? "我的云课" : "AS服务商店";
+            itype = type;
             ClientSize = new Size(1300, 780);
+            StartPosition = FormStartPosition.CenterScreen;
             Panel panel_kc = new Panel { Dock = DockStyle.Right, Width = 400 };
+            DGV.Name = "DGV";
             DGV.Dock = DockStyle.Fill;
             DGV.ReadOnly = true;
             DGV.AllowUserToAddRows = false;
             DGV.CellContentClick += DGV_CellContentClick;
+            btn_friend.Name = "btn_friend";
             btn_friend.Text = "介绍朋友信息报备";
             btn_friend.Dock = DockStyle.Bottom;
             btn_friend.Height = 36;
             btn_friend.Click += btn_friend_Click;
             panel_kc.Controls.Add(DGV);
             panel_kc.Controls.Add(btn_friend);
-            Controls.Add(new UCShop_mypv { Dock = DockStyle.Fill });
+            pv.Dock = DockStyle.Fill;
+            Controls.Add(pv);
             Controls.Add(panel_kc);
             Load += Frm_kcStore_Load;
         }
 
         private void Frm_kcStore_Load(object sender, EventArgs e)
         {
-            DGV.DataSource = mc.get_DateTable("select id, title, ijf from as_pp_kc order by id");
+            // 我的云课 (1) lists the courses the branch has bought, the store (2) every course.
+            DGV.DataSource = mc.get_DateTable("select id, title, ijf from as_pp_kc where @p0<>1 or id in (select ikc from as_pp_kc_own where ibranch=@p1) order by id", itype, CStatic.uBranch);
             DGV.Columns["id"].Visible = false;
             DGV.Columns["title"].HeaderText = "课程";
             DGV.Columns["ijf"].HeaderText = "需要积分";
@@ -55,6 +63,12 @@ namespace MelviVik.dir_pp
                 {
                     f.ShowDialog();
                 }
+                // The points panel shows the balance after the redemption.
+                Controls.Remove(pv);
+                pv.Dispose();
+                pv = new UCShop_mypv { Dock = DockStyle.Fill };
+                Controls.Add(pv);
+                Controls.SetChildIndex(pv, 0);
             }
         }
 

@@ -107,14 +107,16 @@ namespace ComponentFactory.Krypton.Toolkit
                 base.SelectedValue = value;
                 if (value != null && ValueMember != "" && Convert.ToString(base.SelectedValue) != value.ToString())
                 {
-                    for (int i = 0; i < Items.Count; i++)
+                    // A value no item holds leaves nothing selected, as on .NET (Mono selects the first item).
+                    int found = -1;
+                    for (int i = 0; i < Items.Count && found < 0; i++)
                     {
                         if (Convert.ToString(FilterItemOnProperty(Items[i], ValueMember)) == value.ToString())
                         {
-                            SelectedIndex = i;
-                            break;
+                            found = i;
                         }
                     }
+                    SelectedIndex = found;
                 }
             }
         }

@@ -40,7 +40,7 @@ namespace MelviVikServer
             if (!Db.Auth(token, out uid, out branch))
                 return "";
             return Db.Json(Db.Query("select k.id, k.title as a, sum(o.inum) as b, "
-                + "(select count(distinct l.mid) from as_pp_license l where l.ibranch=@p0 and l.ikc=k.id) as c, "
+                + "(select count(distinct l.mid) from as_pp_license l join as_member m on m.id=l.mid where l.ibranch=@p0 and l.ikc=k.id and m.cardclass>0) as c, "
                 + "(select count(*) from as_member where ibranch=@p0 and cardclass>0) as d, '' as e, date_format(max(o.edate),'%Y-%m-%d') as f "
                 + "from as_pp_kc_own o join as_pp_kc k on k.id=o.ikc where o.ibranch=@p0 group by k.id, k.title order by k.id", branch));
         }

@@ -8,7 +8,7 @@ namespace MelviVikServer
 {
     public static partial class asb_sale
     {
-        private const string None = "1#0#0#0#0#0";
+        private const string None = "[]#0#0#0";
         private const string Last = "coalesce((select max(t.addtime) from as_topic t where t.mid=m.id), m.addtime)";
         private const string Trial = "exists(select 1 from as_lessons l join as_calendar c on l.icalendar=c.id where l.mid=m.id and l.itest=1 and ";
         private const string Visit = "exists(select 1 from as_reception r where r.mid=m.id and ";

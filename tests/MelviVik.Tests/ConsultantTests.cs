@@ -86,6 +86,38 @@ namespace MelviVik.Tests
         }
 
         [Fact]
+        public void ProspectExportKeepsTheTickColumnAndAnEmptySearchEmptiesTheGrid()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            string n = "导" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int[] ids = { Mem(n + "甲", CStatic.uId), Mem(n + "乙", CStatic.uId) };
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), n + ".csv");
+            using (Frm_mem_os f = Shown(new Frm_mem_os()))
+            {
+                Ui.Get<TextBox>(f, "s_name").Text = n;
+                Ui.Click(f, "button1_Click");
+                using (Ui.SaveTo(file))
+                {
+                    Assert.Equal(new[] { "导出成功！" }, Ui.Click(f, "button3_Click"));
+                }
+                Ui.Click(f, "button4_Click");
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                Assert.Equal(new[] { true, true }, g.Rows.Cast<DataGridViewRow>().Select(r => (bool)r.Cells[0].Value));
+                Assert.Equal(ids, Col(f, "id").Select(CStatic.GetInt).OrderBy(i => i));
+
+                Ui.Get<TextBox>(f, "s_name").Text = n + "无";
+                Ui.Click(f, "button1_Click");
+                Assert.Equal(0, g.Rows.Count);
+            }
+            string[] lines = System.IO.File.ReadAllLines(file);
+            System.IO.File.Delete(file);
+            Assert.Contains("\"姓名\"", lines[0]);
+            Assert.DoesNotContain("选择", lines[0]);
+            Assert.DoesNotContain(lines, l => l.EndsWith(","));
+        }
+
+        [Fact]
         public void ProspectCentreListsProspectsWithStagesAndHistory()
         {
             Env.SignedIn();

@@ -357,6 +357,8 @@ namespace MelviVik.Tests
                 Ui.Click(uc, "index_pageright_Click");
                 Assert.Equal(new[] { "P02", "P01" }, Col(g, "e"));
                 Assert.Equal("共搜索到 12 条记录", C<Label>(uc, "label10").Text);
+                Ui.Click(uc, "index_pageright_Click");
+                Assert.Equal(new[] { "P02", "P01" }, Col(g, "e"));
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using MelviVik.abc_class;
 using Xunit;
@@ -17,6 +18,82 @@ namespace MelviVik.Tests
                 Ui.Get<TextBox>(f, "ui_pwd").Text = "x";
                 Assert.Equal(new[] { "请输入密码.  " }, Ui.Click(f, "Login_Click"));
             }
+        }
+
+        // A mistake leaves the sign-in window open with its message, as Frm_login does.
+        [Fact]
+        public void OtherSignInFormsStayOpenAfterAMistake()
+        {
+            foreach (Form f in new Form[] { new Frm_login_JALTETO(), new Frm_login_base() })
+            {
+                System.Collections.Generic.List<string> msgs = null;
+                bool open = false;
+                Timer t = new Timer { Interval = 100 };
+                // Clicks 登陆 with no name once the window is up; a later tick finds it still open and closes it.
+                t.Tick += (s, e) =>
+                {
+                    if (!f.Modal)
+                        return;
+                    if (msgs != null)
+                    {
+                        t.Stop();
+                        open = f.Visible;
+                        f.Close();
+                        return;
+                    }
+                    Ui.Set(f, "_ivar_web", 0);
+                    Ui.Get<TextBox>(f, "ui_username").Text = "";
+                    msgs = Ui.Run(() => Ui.Get<Button>(f, "Login").PerformClick());
+                };
+                t.Start();
+                f.ShowDialog();
+                t.Dispose();
+                f.Dispose();
+                Assert.Equal(new[] { "请输入用户名.  " }, msgs);
+                Assert.True(open, f.Name);
+            }
+        }
+
+        // login_ifrm 4: Program opens the 私教版 window that Frm_login_base signs in to.
+        [Fact]
+        public void BaseSignInOpensThePrivateTutorWindow()
+        {
+            string name = Env.NewUser("-9,1,8");
+            string ifrm = CStatic.appSettingGet("login_ifrm");
+            CStatic.appSettingSet("login_ifrm", "4");
+            string opened = null;
+            Timer t = new Timer { Interval = 300 };
+            t.Tick += (s, e) =>
+            {
+                Frm_login_base login = Application.OpenForms.OfType<Frm_login_base>().FirstOrDefault(x => x.Visible);
+                Form main = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x is MDIParent_fast || x is MDIParent_def);
+                if (login != null)
+                {
+                    Ui.Get<TextBox>(login, "ui_username").Text = name;
+                    Ui.Get<TextBox>(login, "ui_pwd").Text = "pw123456";
+                    Ui.Set(login, "_ivar_web", 0);
+                    Ui.Get<Button>(login, "Login").PerformClick();
+                }
+                else if (main != null)
+                {
+                    t.Stop();
+                    opened = main.GetType().Name;
+                    foreach (Form x in Application.OpenForms.Cast<Form>().Where(x => x != main).ToList())
+                        x.Close();
+                    main.Close();
+                }
+            };
+            t.Start();
+            try
+            {
+                typeof(Frm_login).Assembly.GetType("MelviVik.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            }
+            finally
+            {
+                t.Dispose();
+                CStatic.appSettingSet("login_ifrm", ifrm);
+            }
+            Assert.Equal("MDIParent_fast", opened);
         }
 
         [Fact]

@@ -136,10 +136,12 @@ namespace MelviVik.Tests
             Env.SignedIn();
             string tag = Guid.NewGuid().ToString("N").Substring(0, 6);
             StoreBase(tag);
+            int slot = StaticSlotToday(504);
             Frm_main_ase f = new Frm_main_ase();
             try
             {
                 f.Show();
+                AssertLessonMadeToday(slot, 504);
                 WaitForBase(tag);
                 Panel fill = Ui.Get<Panel>(f, "panel_fill");
                 foreach (string b in new[] { "mSaler", "mContract", "mCount", "mMkt_import_count", "mClass_student_os", "mClass_over", "mClass_class" })
@@ -155,6 +157,28 @@ namespace MelviVik.Tests
                 f.Dispose();
                 CloseAll();
             }
+        }
+
+        // An exception on the finalizer thread (where Mono disposes a dialog shown with ShowDialog and never disposed)
+        // does not end a program run with the client's config.
+        [Fact]
+        public void FinalizerExceptionDoesNotEndTheProgram()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "f.cs"),
+                "class X { ~X() { throw new System.InvalidOperationException(); } static void Main() { new X(); System.GC.Collect(); System.GC.WaitForPendingFinalizers(); System.Threading.Thread.Sleep(300); System.Console.Write(\"alive\"); } }");
+            System.IO.File.Copy(typeof(Frm_login).Assembly.Location + ".config", System.IO.Path.Combine(dir, "f.exe.config"));
+            Func<string, string, string> run = (exe, args) =>
+            {
+                var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(exe, args) { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+                string o = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return o;
+            };
+            run("mcs", "f.cs");
+            Assert.Equal("alive", run("mono", "f.exe"));
+            System.IO.Directory.Delete(dir, true);
         }
 
         [Fact]

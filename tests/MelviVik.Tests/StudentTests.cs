@@ -95,6 +95,7 @@ namespace MelviVik.Tests
                 Ui.Click(f, "index_pageright_Click");
                 Assert.Equal(1, g.Rows.Count);
                 Assert.Equal(n + "乙", g.Rows[0].Cells["a"].Value);
+                Assert.Equal(n + "甲", Search(f, n + "甲").Rows[0].Cells["a"].Value);
             }
         }
 
@@ -153,29 +154,20 @@ namespace MelviVik.Tests
             string n = "导" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Student(n);
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), n + ".csv");
-            // Types the file name into the save dialog and presses its Save button.
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.GetType().Name == "DialogForm").ToList())
-                {
-                    object dlg = Ui.Get<object>(d, "owner");
-                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg)).Text = file;
-                    ((Button)typeof(FileDialog).GetField("openSaveButton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dlg)).PerformClick();
-                }
-            };
             using (Frm_student_os f = new Frm_student_os())
             {
                 Ui.Call(f, "Frm_student_os_Load", null, EventArgs.Empty);
                 Assert.True(Ui.Get<Button>(f, "button3").Enabled);
                 Assert.Equal(new[] { "请先进行搜索，然后再导出结果！" }, Ui.Click(f, "button3_Click"));
                 Search(f, n);
-                t.Start();
-                Assert.Equal(new[] { "导出成功！" }, Ui.Click(f, "button3_Click"));
-                t.Dispose();
+                using (Ui.SaveTo(file))
+                {
+                    Assert.Equal(new[] { "导出成功！" }, Ui.Click(f, "button3_Click"));
+                }
             }
             Assert.Contains("\"姓名\"", System.IO.File.ReadAllText(file));
             Assert.Contains(n, System.IO.File.ReadAllText(file));
+            Assert.DoesNotContain(System.IO.File.ReadAllLines(file), l => l.EndsWith(","));
             System.IO.File.Delete(file);
         }
 

@@ -156,9 +156,14 @@ namespace MelviVik.Tests
         {
             int[] x = Base();
             int id = Slot(x);
+            int mid = Env.Insert("insert into as_member (ibranch, babyname, babybirth) values (@p0, '周周', '2022-01-01')", CStatic.uBranch);
+            Env.Exec("insert into as_static_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, id, mid);
             using (Frm_static_calendar_up f = new Frm_static_calendar_up((int)id))
             {
                 Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                Assert.False(g.Columns.Contains("babybirth"));
+                Assert.Equal("周周", g.Rows[0].Cells["b"].Value);
                 Assert.Equal(new[] { 2, x[0], x[1], x[4], x[6] },
                     new[] { "ui_iweek", "ui_class", "ui_kc", "ui_room", "ui_teacher_m" }.Select(n => Convert.ToInt32(Combo(f, n).SelectedValue)));
                 Pick(f, "ui_kc", x[2], "ui_room", x[5]);

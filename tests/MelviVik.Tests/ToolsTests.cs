@@ -131,6 +131,19 @@ namespace MelviVik.Tests
                 DataGridView g = Ui.Get<DataGridView>(uc, "DGV");
                 Assert.Equal(1, g.Rows.Count);
                 Assert.Equal("约试听", g.Rows[0].Cells["d"].Value);
+                // 查看, then 跳转 with a filter that finds nothing: the grid is empty and still paints.
+                int col = g.Columns["btn_aa"].Index;
+                g.CurrentCell = g.Rows[0].Cells[col];
+                Ui.Call(g, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(col, 0, 2, 2, new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)));
+                Ui.Call(uc, "DGV_CellContentClick", null, new DataGridViewCellEventArgs(col, 0));
+                Application.OpenForms.OfType<Frm_comment_up>().Single().Dispose();
+                Ui.Get<TextBox>(uc, "s_name").Text = "无此人";
+                Ui.Click(uc, "kryptonButton2_Click");
+                Assert.Equal(0, g.Rows.Count);
+                using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(g.Width, g.Height))
+                {
+                    g.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, g.Width, g.Height));
+                }
             }
         }
 
@@ -196,7 +209,7 @@ namespace MelviVik.Tests
             Licence(Member("乙", 1), kc, 10);
             Licence(Member("丙", 1), kc, 10);
             Member("丁", 1);
-            Member("潜客", 0);
+            Licence(Member("潜客", 0), kc, 10);
             using (Frm_pp_count f = new Frm_pp_count())
             {
                 f.Show();
@@ -229,8 +242,14 @@ namespace MelviVik.Tests
                     Raise(d, "button1_Click");
                 });
                 Assert.Equal(new[] { "操作成功！" }, msgs);
+                Assert.Equal("20", Ui.Get<Label>(f.Controls.OfType<UCShop_mypv>().Single(), "lbl_yu").Text);
             }
-            Assert.Equal("20", new ws_shop.asb_shop().branch_pv(CStatic.uToken).Split('^')[4]);
+            using (Frm_kcStore f = new Frm_kcStore(1))
+            {
+                f.Show();
+                Assert.Equal(new[] { kc }, Ui.Get<DataGridView>(f, "DGV").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["id"].Value)));
+                Assert.Equal(FormStartPosition.CenterScreen, f.StartPosition);
+            }
             DataTable own = Env.Query("select inum, edate from as_pp_kc_own where ibranch=@p0 and ikc=@p1", CStatic.uBranch, kc);
             Assert.Equal(new object[] { 4, DateTime.Today.AddMonths(12) }, own.Rows[0].ItemArray);
         }

@@ -39,6 +39,23 @@ namespace MelviVik.Tests
             return texts;
         }
 
+        // While it runs, types the file name into each save dialog and presses its Save button.
+        public static Timer SaveTo(string file)
+        {
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.GetType().Name == "DialogForm").ToList())
+                {
+                    object dlg = Get<object>(d, "owner");
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dlg)).Text = file;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dlg)).PerformClick();
+                }
+            };
+            t.Start();
+            return t;
+        }
+
         public static T Get<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, Any).GetValue(o);
