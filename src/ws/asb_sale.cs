@@ -22,6 +22,20 @@ namespace MelviVik.ws_sale
             return ((string)(results[0]));
         }
 
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/memlist_move", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string memlist_move(string token, string data)
+        {
+            object[] results = this.Invoke("memlist_move", new object[] { token, data });
+            return ((string)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/memlist_moveto", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string memlist_moveto(string token, string data)
+        {
+            object[] results = this.Invoke("memlist_moveto", new object[] { token, data });
+            return ((string)(results[0]));
+        }
+
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/tip_list", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public string tip_list(string token, string where, int page)
         {

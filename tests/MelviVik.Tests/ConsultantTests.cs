@@ -442,5 +442,269 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "Frm_mem_fen" }, Opened(() => Ui.Click(index, "btn_baseset_Click")));
             }
         }
+
+        // Step 13 customers: the dialogs a consultant adds, moves, surveys, expires and binds customers with.
+
+        // Drives the dialog a screen opens with ShowDialog, once it is up, and keeps the texts of its MessageBoxes.
+        static List<string> OnDialog<T>(Action open, Action<T> drive) where T : Form
+        {
+            List<string> texts = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f != null && f.Visible)
+                {
+                    t.Stop();
+                    texts.AddRange(Ui.Run(() => drive(f)));
+                    if (f.Visible)
+                        f.Close();
+                }
+            };
+            t.Start();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return texts;
+        }
+
+        // The window a main-window handler opened with Show.
+        static T OpenedBy<T>(Form main, string handler) where T : Form
+        {
+            Ui.Click(main, handler);
+            Application.DoEvents();
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static List<string> Items(ComboBox c)
+        {
+            return c.Items.Cast<object>().Select(i => c.GetItemText(i)).ToList();
+        }
+
+        static Frm_mem_os Searched(string name)
+        {
+            Frm_mem_os f = Shown(new Frm_mem_os());
+            Ui.Get<TextBox>(f, "s_name").Text = name;
+            Ui.Click(f, "button1_Click");
+            return f;
+        }
+
+        [Fact]
+        public void CustomerAddedFromMainWindowAppearsInProspectCentre()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            Env.Exec("insert into as_community (ibranch, title, idel) values (@p0, '阳光小区', 0), (@p0, '拆迁小区', 1)", CStatic.uBranch);
+            Env.Exec("insert into as_promo (ibranch, title, idel) values (@p0, '地推', 0)", CStatic.uBranch);
+            string n = "添" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (Frm_main main = new Frm_main())
+            using (Frm_mem_add f = OpenedBy<Frm_mem_add>(main, "mSaler_mem_add_Click"))
+            {
+                KryptonComboBox shequ = Ui.Get<KryptonComboBox>(f, "ui_shequ");
+                Assert.Equal(new[] { "请选择", "阳光小区" }, Items(shequ));
+                Assert.Equal(CStatic.uId, CStatic.GetInt(Ui.Get<KryptonComboBox>(f, "ui_service").SelectedValue));
+                Ui.Get<TextBox>(f, "ui_babyname").Text = n;
+                Ui.Get<DateTimePicker>(f, "ui_babybirth").Value = new DateTime(2023, 4, 5);
+                Ui.Get<TextBox>(f, "ui_mather").Text = "王芳";
+                Ui.Get<TextBox>(f, "ui_father").Text = "李明";
+                Ui.Get<TextBox>(f, "ui_tel").Text = "13900001111";
+                Ui.Get<TextBox>(f, "ui_telb").Text = "13900002222";
+                Ui.Get<TextBox>(f, "ui_addr").Text = "幸福路1号";
+                shequ.SelectedIndex = 1;
+                Ui.Get<ComboBox>(f, "ui_promo").SelectedIndex = 1;
+                Assert.Equal(new[] { "添加成功！" }, Ui.Click(f, "btn_add_Click"));
+                Assert.Equal("", Ui.Get<TextBox>(f, "ui_babyname").Text);
+            }
+            System.Data.DataRow r = Env.Query("select * from as_member where ibranch=@p0 and babyname=@p1", CStatic.uBranch, n).Rows.Cast<System.Data.DataRow>().Single();
+            Assert.Equal(new object[] { new DateTime(2023, 4, 5), "王芳", "李明", "13900001111", "13900002222", "幸福路1号", "阳光小区", "地推", CStatic.uId, 0 },
+                new[] { "babybirth", "mather", "father", "tel", "telb", "addr", "sCommunity", "spromo", "iservice", "cardclass" }.Select(c => r[c]));
+            Assert.NotEqual(DBNull.Value, r["dservice"]);
+            using (Frm_mem_os f = Searched(n))
+            {
+                Assert.Equal(new[] { n }, Col(f, "a"));
+                Assert.Equal(CStatic.uName, Col(f, "f")[0]);
+            }
+        }
+
+        [Fact]
+        public void ListTransferMovesAllProspectsOfOneConsultant()
+        {
+            Env.SignedIn();
+            int other = Teacher("接手顾问");
+            int a = Mem("转甲", CStatic.uId);
+            int b = Mem("转乙", CStatic.uId);
+            int s = Mem("转学员", CStatic.uId, "cardclass=1");
+            using (Frm_main main = new Frm_main())
+            using (Frm_mem_move f = OpenedBy<Frm_mem_move>(main, "mSaler_move_Click"))
+            {
+                Ui.Get<KryptonComboBox>(f, "ui_from").SelectedValue = CStatic.uId.ToString();
+                Ui.Get<KryptonComboBox>(f, "ui_to").SelectedValue = other.ToString();
+                Assert.Equal(new[] { "转移成功！" }, Ui.Click(f, "btn_move_Click"));
+            }
+            Assert.Equal(2L, Env.Scalar("select count(*) from as_member where id in (@p0,@p1) and iservice=@p2 and dservice is not null", a, b, other));
+            Assert.Equal(CStatic.uId, Env.Scalar("select iservice from as_member where id=@p0", s));
+        }
+
+        [Fact]
+        public void TickedProspectsMoveToTheChosenConsultant()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            int other = Teacher("新顾问");
+            string n = "勾" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int a = Mem(n + "甲", CStatic.uId);
+            int b = Mem(n + "乙", CStatic.uId);
+            using (Frm_mem_os f = Searched(n))
+            {
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                g.Rows.Cast<DataGridViewRow>().Single(r => CStatic.GetInt(r.Cells["id"].Value) == a).Cells[0].Value = true;
+                Assert.Equal(new[] { "转移成功！" }, OnDialog<Frm_mem_moveto_service>(() => Ui.Call(f, "btn_all_Click", null, EventArgs.Empty), d =>
+                {
+                    Assert.Equal("已选择 1 个名单，转移给顾问：", Ui.Get<Label>(d, "label1").Text);
+                    Ui.Get<KryptonComboBox>(d, "ui_service").SelectedValue = other.ToString();
+                    Ui.Call(d, "btn_ok_Click", null, EventArgs.Empty);
+                }));
+            }
+            Assert.Equal(other, Env.Scalar("select iservice from as_member where id=@p0 and dservice is not null", a));
+            Assert.Equal(CStatic.uId, Env.Scalar("select iservice from as_member where id=@p0", b));
+        }
+
+        [Fact]
+        public void SurveyFromProspectCentreStoresTheFlags()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            string n = "调" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int m = Mem(n, CStatic.uId, "itaidu=1");
+            using (Frm_mem_os f = Searched(n))
+            {
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                g.CurrentCell = g.Rows[0].Cells["a"];
+                Assert.Equal(new[] { "操作完毕！" }, OnDialog<Frm_memtest>(() => Ui.Call(f, "btn_dc_Click", null, EventArgs.Empty), d =>
+                {
+                    Assert.Equal("客户：" + n, Ui.Get<Label>(d, "lbl_babyname").Text);
+                    Assert.True(Ui.Get<CheckBox>(d, "ui_itaidu").Checked);
+                    Ui.Get<CheckBox>(d, "ui_itaidu").Checked = false;
+                    foreach (string c in new[] { "ui_irich", "ui_ijuece", "ui_ifriend", "ui_ineed", "ui_iimportant" })
+                        Ui.Get<CheckBox>(d, c).Checked = true;
+                    Ui.Call(d, "btn_ok_Click", null, EventArgs.Empty);
+                }));
+            }
+            System.Data.DataRow r = Env.Query("select irich, itaidu, ijuece, ifriend, ineed, iimportant from as_member where id=@p0", m).Rows[0];
+            Assert.Equal(new object[] { 1, 0, 1, 1, 1, 1 }, r.ItemArray);
+        }
+
+        [Fact]
+        public void StudentMadeExpiredLeavesStudentCentreForExpiredList()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            string n = "期" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int m = Mem(n, CStatic.uId, "cardclass=1");
+            using (d_class.Frm_student_os f = Shown(new d_class.Frm_student_os()))
+            {
+                Ui.Get<TextBox>(f, "s_name").Text = n;
+                Ui.Click(f, "button1_Click");
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                g.CurrentCell = g.Rows[0].Cells["a"];
+                Assert.Equal(new[] { "操作完毕！" }, OnDialog<Frm_MemToOld>(() => Ui.Call(f, "bct_old_Click", null, EventArgs.Empty), d =>
+                {
+                    Assert.Equal("学员：" + n, Ui.Get<Label>(d, "lbl_babyname").Text);
+                    Ui.Get<RadioButton>(d, "ui_iold2").Checked = true;
+                    Ui.Call(d, "btn_ok_Click", null, EventArgs.Empty);
+                }));
+                Ui.Click(f, "button1_Click");
+                Assert.Equal(0, g.Rows.Count);
+            }
+            Assert.Equal(2, Env.Scalar("select iold from as_member where id=@p0 and old_time > now() - interval 1 minute", m));
+            using (d_class.Frm_student_old f = Shown(new d_class.Frm_student_old()))
+            {
+                Ui.Get<TextBox>(f, "s_name").Text = n;
+                Ui.Click(f, "button1_Click");
+                Assert.Equal(new[] { "其他原因" }, Col(f, "g"));
+            }
+        }
+
+        [Fact]
+        public void FindCentreBindsACardThatThenFindsTheMemberForCheckIn()
+        {
+            Env.SignedIn();
+            string n = "卡" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            string card = "C" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int m = Mem(n, CStatic.uId, "cardclass=1, card_m='OLD1'");
+            using (Frm_main main = new Frm_main())
+            using (d_tools.Frm_mem_select f = OpenedBy<d_tools.Frm_mem_select>(main, "mTools_select_Click"))
+            {
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                Action<string, int> click = (col, row) => Ui.Call(f, "DGV_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns[col].Index, row));
+                Ui.Get<TextBox>(f, "s_key").Text = n;
+                Ui.Click(f, "btn_select_Click");
+                Assert.Equal(new[] { "OLD1" }, Col(f, "c"));
+                click("btn_sel", 0);
+                Assert.Equal("OLD1", Ui.Get<TextBox>(f, "ui_card_m").Text);
+                Ui.Get<TextBox>(f, "ui_card_m").Text = card;
+                Ui.Get<TextBox>(f, "ui_card_n").Text = card + "N";
+                Assert.Equal(new[] { "绑定成功！" }, Ui.Click(f, "btn_card_Click"));
+                Ui.Get<TextBox>(f, "s_key").Text = card + "N";
+                Ui.Click(f, "btn_select_Click");
+                Assert.Equal(new[] { n }, Col(f, "a"));
+                click("btn_shua", 0);
+                Frm_card_sign sign = Application.OpenForms.OfType<Frm_card_sign>().Last();
+                Assert.Equal(m, Ui.Get<int>(sign, "x_mid"));
+                sign.Close();
+            }
+            Assert.Equal(new object[] { card, card + "N" }, Env.Query("select card_m, card_n from as_member where id=@p0", m).Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void CustomerDialogsCheckTheirInput()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            int other = Teacher("另一顾问");
+            using (Frm_mem_add f = Shown(new Frm_mem_add()))
+            {
+                Assert.Equal(new[] { "请确认客户姓名！" }, Ui.Click(f, "btn_add_Click"));
+                Ui.Get<TextBox>(f, "ui_babyname").Text = "没电话";
+                Assert.Equal(new[] { "请确认联系电话！" }, Ui.Click(f, "btn_add_Click"));
+            }
+            using (Frm_mem_move f = Shown(new Frm_mem_move()))
+            {
+                Assert.Equal(new[] { "请选择转出名单的顾问！" }, Ui.Click(f, "btn_move_Click"));
+                Ui.Get<KryptonComboBox>(f, "ui_from").SelectedValue = other.ToString();
+                Assert.Equal(new[] { "请选择接收名单的顾问！" }, Ui.Click(f, "btn_move_Click"));
+                Ui.Get<KryptonComboBox>(f, "ui_to").SelectedValue = other.ToString();
+                Assert.Equal(new[] { "请选择不同的顾问！" }, Ui.Click(f, "btn_move_Click"));
+            }
+            int m = Mem("查卡客", CStatic.uId);
+            Mem("有卡客", CStatic.uId, "card_m='K100'");
+            using (Frm_mem_moveto_service f = Shown(new Frm_mem_moveto_service(m + ",0")))
+            {
+                Assert.Equal(new[] { "请选择顾问！" }, Ui.Click(f, "btn_ok_Click"));
+            }
+            using (Frm_MemToOld f = Shown(new Frm_MemToOld(m)))
+            {
+                Assert.Equal(new[] { "请选择过期原因！" }, Ui.Click(f, "btn_ok_Click"));
+            }
+            using (d_tools.Frm_mem_select f = Shown(new d_tools.Frm_mem_select()))
+            {
+                Assert.Equal(new[] { "请输入客户姓名或手机、卡号！" }, Ui.Click(f, "btn_select_Click"));
+                Assert.Equal(new[] { "请先选择客户！" }, Ui.Click(f, "btn_card_Click"));
+                Ui.Get<TextBox>(f, "s_key").Text = "查卡客";
+                Ui.Click(f, "btn_select_Click");
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                Ui.Call(f, "DGV_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["btn_sel"].Index, 0));
+                Assert.Equal(new[] { "请确认会员卡号！" }, Ui.Click(f, "btn_card_Click"));
+                Ui.Get<TextBox>(f, "ui_card_m").Text = "K100";
+                Assert.Equal(new[] { "该卡号已被其他客户使用！" }, Ui.Click(f, "btn_card_Click"));
+            }
+            Assert.Equal(0L, Env.Scalar("select count(*) from as_member where ibranch=@p0 and babyname='没电话'", CStatic.uBranch));
+            Assert.Equal(0, Env.Scalar("select iold from as_member where id=@p0", m));
+        }
     }
 }
