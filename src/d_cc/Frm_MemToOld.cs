@@ -94,12 +94,12 @@ namespace MelviVik.d_cc
             // Frm_MemToOld
             // 
             this.BackColor = Color.White;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.ClientSize = new Size(320, 145);
             this.Controls.Add(this.btn_ok);
             this.Controls.Add(this.ui_iold2);
             this.Controls.Add(this.ui_iold1);
             this.Controls.Add(this.lbl_babyname);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Frm_MemToOld";

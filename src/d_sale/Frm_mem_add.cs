@@ -319,6 +319,7 @@ namespace MelviVik.d_sale
             // Frm_mem_add
             // 
             this.BackColor = Color.White;
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.ClientSize = new Size(560, 320);
             this.ControlBox = false;
             this.Controls.Add(this.btn_add);
@@ -343,7 +344,6 @@ namespace MelviVik.d_sale
             this.Controls.Add(this.ui_babyname);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.uC_top1);
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "Frm_mem_add";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "客户添加";

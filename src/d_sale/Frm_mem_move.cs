@@ -148,6 +148,7 @@ namespace MelviVik.d_sale
             // Frm_mem_move
             // 
             this.BackColor = Color.White;
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.ClientSize = new Size(400, 200);
             this.ControlBox = false;
             this.Controls.Add(this.btn_move);
@@ -156,7 +157,6 @@ namespace MelviVik.d_sale
             this.Controls.Add(this.ui_from);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.uC_top1);
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "Frm_mem_move";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "名单转移";

@@ -98,11 +98,11 @@ namespace MelviVik.d_sale
             // Frm_mem_moveto_service
             // 
             this.BackColor = Color.White;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.ClientSize = new Size(340, 100);
             this.Controls.Add(this.btn_ok);
             this.Controls.Add(this.ui_service);
             this.Controls.Add(this.label1);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Frm_mem_moveto_service";

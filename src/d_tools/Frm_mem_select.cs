@@ -62,7 +62,6 @@ namespace MelviVik.d_tools
             string sql = "select id,babyname as a,tel as b,card_m as c,card_n as d from as_member where ibranch=@p0"
                 + " and (babyname like @p1 or tel like @p1 or card_m like @p1 or card_n like @p1) order by babyname";
             DGV.DataSource = mc.get_DateTable(sql, CStatic.uBranch, "%" + CStatic.GetStr(s_key.Text) + "%");
-            DGV.Columns["id"].Visible = false;
             DGV.Columns["a"].HeaderText = "姓名";
             DGV.Columns["b"].HeaderText = "电话";
             DGV.Columns["c"].HeaderText = "卡面号";
@@ -262,6 +261,7 @@ namespace MelviVik.d_tools
             // Frm_mem_select
             // 
             this.BackColor = Color.White;
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.ClientSize = new Size(760, 470);
             this.ControlBox = false;
             this.Controls.Add(this.btn_card);
@@ -275,7 +275,6 @@ namespace MelviVik.d_tools
             this.Controls.Add(this.s_key);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.uC_top1);
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.Name = "Frm_mem_select";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "查找中心";
