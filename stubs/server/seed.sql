@@ -8,3 +8,5 @@ INSERT INTO as_teacher_qx (id, title, orderid) VALUES (1, '系统管理', 1), (2
 (6, '课时管理', 6), (8, '课程合约', 8), (9, '常用工具', 9), (10, '数据统计', 10), (11, '刷卡上课', 11), (13, '合约修改', 13),
 (14, '固定排课修改', 14), (15, '上课记录修改', 15), (16, '批语处理', 16), (17, '数据导出', 17), (18, '行业课程', 18), (19, '生活服务', 19),
 (22, '托班合约', 22), (25, '叮嘱事项', 25), (26, '积分兑换', 26);
+-- Work-record types (global lookup of Frm_topic_add / Frm_topic_list); a type whose title holds 预约 is a booking.
+INSERT INTO as_topic_class (id, title) VALUES (1, '电话'), (2, '到访'), (3, '预约回访');
