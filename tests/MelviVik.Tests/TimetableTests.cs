@@ -89,6 +89,44 @@ namespace MelviVik.Tests
             return Env.Query(sql, args).Rows.Cast<DataRow>().Single();
         }
 
+        // Drives the dialog a screen opens with ShowDialog, once it is up, and keeps the texts of its MessageBoxes.
+        static List<string> OnDialog<T>(Action open, Action<T> drive) where T : Form
+        {
+            List<string> texts = new List<string>();
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f != null)
+                {
+                    t.Stop();
+                    texts.AddRange(Ui.Run(() => drive(f)));
+                }
+            };
+            t.Start();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return texts;
+        }
+
+        static void ClickRow(Form f, string button, int row)
+        {
+            DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+            g.CurrentCell = g.Rows[row].Cells[button];
+            Ui.Call(f, "DGV_CellContentClick", null, new DataGridViewCellEventArgs(g.Columns[button].Index, row));
+        }
+
+        static List<string> Cells(Form f, string col)
+        {
+            return Ui.Get<DataGridView>(f, "DGV").Rows.Cast<DataGridViewRow>().Select(r => CStatic.GetStr(r.Cells[col].Value)).ToList();
+        }
+
         [Fact]
         public void TimetableWindowsFetchAndOpenTheirAddDialogs()
         {
@@ -257,6 +295,46 @@ namespace MelviVik.Tests
             Assert.Equal(new object[] { day, 2, x[0], x[3], x[1], x[5], x[6] },
                 new[] { r["idate"], r["iweek"], r["iclass"], r["itime"], r["ikc"], r["iroom"], r["iteacher_m"] });
             Assert.Equal(mid, Convert.ToInt32(Env.Scalar("select mid from as_lessons where icalendar=@p0", r["id"])));
+        }
+
+        [Fact]
+        public void TimeSlotIsAddedRenamedOrderedAndHidden()
+        {
+            Env.SignedIn();
+            using (Frm_time_list f = new Frm_time_list())
+            {
+                f.Show();
+                foreach (string[] t in new[] { new[] { "08:30-09:30", "2" }, new[] { "10:00-11:00", "1" } })
+                {
+                    Ui.Get<KryptonTextBox>(f, "ui_title").Text = t[0];
+                    Ui.Get<KryptonTextBox>(f, "ui_orderid").Text = t[1];
+                    Assert.Equal(new[] { "添加成功！" }, Ui.Click(f, "btn_add_Click"));
+                }
+                Assert.Equal(new[] { "10:00-11:00", "08:30-09:30" }, Cells(f, "a"));
+                Assert.Equal(new[] { "10:00-11:00", "08:30-09:30" }, CStatic.gbt_time.Rows.Cast<DataRow>().Select(r => (string)r["title"]));
+
+                Assert.Equal(new[] { "操作成功！" }, OnDialog<Frm_time_up>(() => ClickRow(f, "btn_cc", 1), d =>
+                {
+                    Assert.Equal("2", Ui.Get<KryptonTextBox>(d, "ui_orderid").Text);
+                    Ui.Get<KryptonTextBox>(d, "ui_title").Text = "08:00-09:00";
+                    Ui.Get<KryptonTextBox>(d, "ui_orderid").Text = "0";
+                    Ui.Call(d, "kryptonButton1_Click", null, EventArgs.Empty);
+                }));
+                Assert.Equal(new[] { "08:00-09:00", "10:00-11:00" }, Cells(f, "a"));
+                Assert.Equal(new[] { "操作成功！" }, OnDialog<Frm_time_up>(() => ClickRow(f, "btn_cc", 1), d =>
+                {
+                    Ui.Get<KryptonRadioButton>(d, "ui_idel1").Checked = true;
+                    Ui.Call(d, "kryptonButton1_Click", null, EventArgs.Empty);
+                }));
+                Assert.Equal(new[] { "08:00-09:00" }, Cells(f, "a"));
+            }
+            Assert.Equal(new[] { "08:00-09:00|0|0", "10:00-11:00|1|1" }, Env.Query("select concat(title,'|',orderid,'|',idel) from as_time where ibranch=@p0 order by id", CStatic.uBranch)
+                .Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            using (Frm_static_calendar_add f = new Frm_static_calendar_add())
+            {
+                Ui.Call(f, "Frm_static_calendar_add_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "08:00-09:00" }, ((DataTable)Combo(f, "ui_time").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["title"]).Where(t => t != "请选择"));
+            }
         }
     }
 }
