@@ -56,5 +56,19 @@ namespace MelviVik.ws_calendarB
             object[] results = this.Invoke("student_os", new object[] { token, where, page });
             return ((string)(results[0]));
         }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/lessons_memselect", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string lessons_memselect(string token, string data)
+        {
+            object[] results = this.Invoke("lessons_memselect", new object[] { token, data });
+            return ((string)(results[0]));
+        }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/lessons_add", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string lessons_add(string token, string data)
+        {
+            object[] results = this.Invoke("lessons_add", new object[] { token, data });
+            return ((string)(results[0]));
+        }
     }
 }

@@ -90,7 +90,7 @@ namespace MelviVik.Tests
         }
 
         // Drives the dialog a screen opens with ShowDialog, once it is up, and keeps the texts of its MessageBoxes.
-        static List<string> OnDialog<T>(Action open, Action<T> drive) where T : Form
+        static List<string> OnDialog<T>(Action open, Action<T> drive, DialogResult answer = DialogResult.Cancel) where T : Form
         {
             List<string> texts = new List<string>();
             Timer t = new Timer { Interval = 50 };
@@ -100,7 +100,7 @@ namespace MelviVik.Tests
                 if (f != null)
                 {
                     t.Stop();
-                    texts.AddRange(Ui.Run(() => drive(f)));
+                    texts.AddRange(Ui.Run(() => drive(f), answer));
                 }
             };
             t.Start();
@@ -335,6 +335,184 @@ namespace MelviVik.Tests
                 Ui.Call(f, "Frm_static_calendar_add_Load", null, EventArgs.Empty);
                 Assert.Equal(new[] { "08:00-09:00" }, ((DataTable)Combo(f, "ui_time").DataSource).Rows.Cast<DataRow>().Select(r => (string)r["title"]).Where(t => t != "请选择"));
             }
+        }
+    
+
+        static int Member(string name, int cardclass)
+        {
+            return Id("insert into as_member (ibranch, babyname, tel, cardclass, iservice) values (@p0, @p1, '139', @p2, @p3)", CStatic.uBranch, name, cardclass, CStatic.uId);
+        }
+
+        static void Tick(Form d, params string[] names)
+        {
+            foreach (DataGridViewRow r in Ui.Get<DataGridView>(d, "DGV").Rows)
+                r.Cells["ck"].Value = names.Contains(CStatic.GetStr(r.Cells["b"].Value));
+        }
+
+        [Fact]
+        public void StudentsAddedToAFixedLessonReachTheNextGeneratedDay()
+        {
+            int[] x = Base();
+            int sid = Slot(x);
+            int card = Id("insert into as_cardclass (ibranch, title) values (@p0, '年卡')", CStatic.uBranch);
+            int a = Member("小明", card), b = Member("小红", card);
+            Member("潜客", 0);
+            using (Frm_static_calendar_up f = new Frm_static_calendar_up(sid))
+            {
+                Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "添加成功！" }, OnDialog<Frm_static_lessons_add>(() => Ui.Call(f, "btn_useradd_Click", null, EventArgs.Empty), d =>
+                {
+                    Assert.Equal(new[] { "小明", "小红" }, Cells(d, "b"));
+                    Tick(d, "小明", "小红");
+                    Ui.Call(d, "btn_add_Click", null, EventArgs.Empty);
+                }));
+                Assert.Equal(new[] { "年卡 小明", "年卡 小红" }, Ui.Get<DataGridView>(f, "DGV").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["a"].Value + " " + r.Cells["b"].Value).OrderBy(t => t));
+            }
+            new ws_token.asb_token().ex_staitc_pk("0^33617161^" + CStatic.uBranch + "^2031-03-04");
+            Assert.Equal(new[] { a, b }, Env.Query("select l.mid from as_lessons l join as_calendar c on l.icalendar=c.id where c.istatic=@p0 and c.idate='2031-03-04' order by l.mid", sid)
+                .Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+        }
+
+        [Fact]
+        public void StudentIsRemovedFromAFixedLesson()
+        {
+            int[] x = Base();
+            int sid = Slot(x);
+            int card = Id("insert into as_cardclass (ibranch, title) values (@p0, '年卡')", CStatic.uBranch);
+            int mid = Id("insert into as_member (ibranch, babyname, tel, cardclass) values (@p0, '小明', '13800000000', @p1)", CStatic.uBranch, card);
+            int id = Id("insert into as_static_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, sid, mid);
+            using (Frm_static_calendar_up f = new Frm_static_calendar_up(sid))
+            {
+                Ui.Call(f, "Frm_static_calendar_up_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "您确认要删除操作？", "操作成功！" }, OnDialog<Frm_static_lessons_up>(() => ClickRow(f, "btn_cc", 0), d =>
+                {
+                    Assert.Equal(new[] { "小明", "13800000000", "年卡" }, new[] { "lbl_name", "lbl_tel", "lbl_type" }.Select(n => Ui.Get<KryptonLabel>(d, n).Values.Text));
+                    Ui.Call(d, "btn_del_Click", null, EventArgs.Empty);
+                }, DialogResult.Yes));
+                Assert.Empty(Cells(f, "b"));
+            }
+            Assert.Equal(1, Env.Scalar("select idel from as_static_lessons where id=@p0", id));
+            new ws_token.asb_token().ex_staitc_pk("0^33617161^" + CStatic.uBranch + "^2031-03-04");
+            Assert.Equal(0, Convert.ToInt32(Env.Scalar("select count(*) from as_lessons l join as_calendar c on l.icalendar=c.id where c.istatic=@p0", sid)));
+        }
+
+        [Fact]
+        public void StudentsAreBookedOnADatedLessonWithTheirUsableContract()
+        {
+            int[] x = Base();
+            int cal = Lesson(x, DateTime.Today);
+            int a = Member("小明", 1), b = Member("小红", 0);
+            Env.Exec("insert into as_contract (ibranch, mid, title, ikc, iks, iover) values (@p0,@p1,'美术合约',@p2,10,0), (@p0,@p1,'旧合约',0,10,1), (@p0,@p1,'通课合约',0,10,0)", CStatic.uBranch, a, x[2]);
+            using (Frm_week_calendar_up f = new Frm_week_calendar_up(cal))
+            {
+                Ui.Call(f, "Frm_week_calendar_up_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "添加成功！" }, OnDialog<Frm_week_lessons_add>(() => Ui.Call(f, "btn_useradd_Click", null, EventArgs.Empty), d =>
+                {
+                    Assert.Equal(new[] { "小明 通课合约", "小红 " }, Ui.Get<DataGridView>(d, "DGV").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["b"].Value + " " + r.Cells["d"].Value));
+                    Tick(d, "小明");
+                    Ui.Call(d, "btn_add_Click", null, EventArgs.Empty);
+                }));
+                Assert.Equal(new[] { "添加成功！" }, OnDialog<Frm_week_lessons_add>(() => Ui.Call(f, "btn_useradd_Click", null, EventArgs.Empty), d =>
+                {
+                    Assert.Equal(new[] { "小红" }, Cells(d, "b"));
+                    Tick(d, "小红");
+                    Ui.Get<KryptonCheckBox>(d, "ui_test").Checked = true;
+                    Ui.Call(d, "btn_add_Click", null, EventArgs.Empty);
+                }));
+                Assert.Equal(new[] { "正常 小明 通课合约", "试听 小红 " }, Ui.Get<DataGridView>(f, "DGV").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["a"].Value + " " + r.Cells["b"].Value + " " + r.Cells["h"].Value));
+            }
+            Assert.Equal(new[] { "通课合约|0|0", "|1|0" }, Env.Query("select concat(ifnull(c.title,''),'|',l.itest,'|',l.isign) from as_lessons l left join as_contract c on c.id=l.icontract where l.icalendar=@p0 order by l.id", cal)
+                .Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal(CStatic.uId, Env.Scalar("select iservice from as_lessons where icalendar=@p0 and mid=@p1", cal, b));
+            Assert.Contains("\"id\":" + Env.Scalar("select id from as_lessons where icalendar=@p0 and mid=@p1", cal, a), new ws_cc.asb_cc().cc_sign_contract(CStatic.uToken, CStatic.uBranch + "^" + a + "^0"));
+        }
+
+        [Fact]
+        public void BookingOnADatedLessonIsMarkedAbsentAndRemoved()
+        {
+            int[] x = Base();
+            int cal = Lesson(x, new DateTime(2031, 3, 4));
+            int mid = Member("小明", 1);
+            int id = Id("insert into as_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, cal, mid);
+            using (Frm_week_calendar_up f = new Frm_week_calendar_up(cal))
+            {
+                Ui.Call(f, "Frm_week_calendar_up_Load", null, EventArgs.Empty);
+                Assert.Equal(new[] { "操作成功！" }, OnDialog<Frm_week_lessons_up>(() => ClickRow(f, "btn_tip", 0), d =>
+                {
+                    Assert.Equal(new[] { "2031-03-04 09:00-10:00 小班[音乐]", "小明", "正常", "" },
+                        new[] { "lbl_lesson", "lbl_name", "lbl_test", "lbl_signtime" }.Select(n => Ui.Get<KryptonLabel>(d, n).Values.Text));
+                    Assert.True(Ui.Get<KryptonRadioButton>(d, "ui_isign0").Checked);
+                    Ui.Get<KryptonRadioButton>(d, "ui_isign3").Checked = true;
+                    Ui.Call(d, "btn_up_Click", null, EventArgs.Empty);
+                }));
+                Assert.Equal(new[] { "旷课" }, Cells(f, "e"));
+                Assert.Equal(3, Env.Scalar("select isign from as_lessons where id=@p0", id));
+                Assert.Equal(new[] { "您确认要删除操作？", "操作成功！" }, OnDialog<Frm_week_lessons_up>(() => ClickRow(f, "btn_tip", 0), d => Ui.Call(d, "btn_del_Click", null, EventArgs.Empty), DialogResult.Yes));
+                Assert.Equal(0, Ui.Get<DataGridView>(f, "DGV").Rows.Count);
+            }
+            Assert.Equal(0, Convert.ToInt32(Env.Scalar("select count(*) from as_lessons where id=@p0", id)));
+        }
+
+        [Fact]
+        public void TrialBookingIsMarkedAttendedFromTheTrialList()
+        {
+            int[] x = Base();
+            int cal = Lesson(x, DateTime.Today.AddDays(1));
+            int mid = Member("试听客", 0);
+            int id = Id("insert into as_lessons (ibranch, icalendar, mid, itest, iservice) values (@p0, @p1, @p2, 1, @p3)", CStatic.uBranch, cal, mid, CStatic.uId);
+            using (d_sale.Frm_shiting_list f = new d_sale.Frm_shiting_list())
+            {
+                f.Show();
+                Ui.Click(f, "button1_Click");
+                Assert.Equal(new[] { "操作成功！" }, OnDialog<Frm_week_lessons_up>(() => ClickRow(f, "btn_tip", 0), d =>
+                {
+                    Assert.Equal(new[] { "试听客", "试听" }, new[] { "lbl_name", "lbl_test" }.Select(n => Ui.Get<KryptonLabel>(d, n).Values.Text));
+                    Ui.Get<KryptonRadioButton>(d, "ui_isign1").Checked = true;
+                    Ui.Call(d, "btn_up_Click", null, EventArgs.Empty);
+                }));
+            }
+            DataRow r = Row("select isign, signtime, iks from as_lessons where id=@p0", id);
+            Assert.Equal(1, r["isign"]);
+            Assert.True((DateTime)r["signtime"] > DateTime.Now.AddMinutes(-5));
+            Assert.Equal(0m, r["iks"]);
+        }
+
+        [Fact]
+        public void TimeAndStudentDialogsRefuseWhatTheyCannotSave()
+        {
+            int[] x = Base();
+            int sid = Slot(x), cal = Lesson(x, new DateTime(2031, 3, 4));
+            int mid = Member("小明", 1);
+            Env.Exec("insert into as_static_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, sid, mid);
+            int id = Id("insert into as_lessons (ibranch, icalendar, mid, isign, iks, signtime) values (@p0, @p1, @p2, 1, 1, now())", CStatic.uBranch, cal, mid);
+            Func<Form, string, List<string>> click = (f, handler) =>
+            {
+                using (f)
+                {
+                    f.Show();
+                    return Ui.Click(f, handler, DialogResult.Yes);
+                }
+            };
+            Assert.Equal(new[] { "请添加上课时间！" }, click(new Frm_time_list(), "btn_add_Click"));
+            Assert.Equal(new[] { "请确认上课时间！" }, click(new Frm_time_up(x[3], " "), "kryptonButton1_Click"));
+            Assert.Equal("09:00-10:00", Env.Scalar("select title from as_time where id=@p0", x[3]));
+            // Students already on the lesson are not offered again; nothing ticked is refused.
+            Assert.Equal(new[] { "请选择学员！" }, click(new Frm_static_lessons_add(sid), "btn_add_Click"));
+            Assert.Equal(new[] { "请选择学员！" }, click(new Frm_week_lessons_add(cal), "btn_add_Click"));
+            using (Frm_static_lessons_add f = new Frm_static_lessons_add(sid))
+            {
+                f.Show();
+                Assert.Empty(Cells(f, "b"));
+            }
+            using (Frm_week_lessons_add f = new Frm_week_lessons_add(cal))
+            {
+                f.Show();
+                Assert.Empty(Cells(f, "b"));
+            }
+            // A check-in that deducted hours is neither changed nor removed here.
+            Assert.Equal(new[] { "本课已签到扣课时，不能修改！" }, click(new Frm_week_lessons_up(id), "btn_up_Click"));
+            Assert.Equal(new[] { "本课已签到扣课时，不能修改！" }, click(new Frm_week_lessons_up(id), "btn_del_Click"));
+            Assert.Equal(1, Env.Scalar("select isign from as_lessons where id=@p0", id));
         }
     }
 }
