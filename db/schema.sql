@@ -516,3 +516,13 @@ CREATE TABLE as_tip (
   KEY ix_tip_branch (ibranch, tiptime),
   KEY ix_tip_mid (mid)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
+
+CREATE TABLE as_wechat_msg (                  -- lesson reminders (上课提醒) handed to the messaging service, one per student
+  id          INT          NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  ibranch     INT          NOT NULL DEFAULT 0,
+  mid         INT          NOT NULL DEFAULT 0,
+  tel         VARCHAR(30)  NOT NULL DEFAULT '',
+  title       VARCHAR(500) NOT NULL DEFAULT '',
+  addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  KEY ix_wechat_branch (ibranch, mid)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace MelviVik.d_class
@@ -8,6 +9,8 @@ namespace MelviVik.d_class
         {
             Name = "Frm_day";
             Text = "签到表";
+            ClientSize = new Size(1069, 607);
+            Controls.Add(new d_tools.UCTools_lessons { Dock = DockStyle.Fill });
         }
     }
 }

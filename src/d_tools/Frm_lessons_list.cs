@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace MelviVik.d_tools
@@ -8,6 +9,8 @@ namespace MelviVik.d_tools
         {
             Name = "Frm_lessons_list";
             Text = "签到表";
+            ClientSize = new Size(1069, 607);
+            Controls.Add(new UCTools_lessons { Dock = DockStyle.Fill });
         }
     }
 }

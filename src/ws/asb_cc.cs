@@ -28,5 +28,12 @@ namespace MelviVik.ws_cc
             object[] results = this.Invoke("cc_sign", new object[] { token, data });
             return ((string)(results[0]));
         }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/cc_wechat_tip", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string cc_wechat_tip(string token, string data)
+        {
+            object[] results = this.Invoke("cc_wechat_tip", new object[] { token, data });
+            return ((string)(results[0]));
+        }
     }
 }

@@ -3,6 +3,7 @@
 // proxy (asb_sale.cs holds asb_sale), with the body's child elements converted by position (string, int, float, byte[]).
 // PHP: GET /IFas_xxx.php?act=N&token=&s=&page= runs IFas_xxx.act_N(string token, string s, int page). Replies are strings.
 // GET /upimages_abc/{branch}/{file} returns an image stored by abc_mb.UploadFile.
+// GET /abc_b/Week.aspx and /abc_b/Static_Week.aspx return the timetable pages (abc_b.cs).
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -76,6 +77,12 @@ namespace MelviVikServer
                 {
                     b = Encoding.UTF8.GetBytes(Php(path.Substring(0, path.Length - 4), ctx.Request.RawUrl));
                     res.ContentType = "text/plain; charset=utf-8";
+                }
+                else if (path.StartsWith("abc_b/", StringComparison.OrdinalIgnoreCase) && path.EndsWith(".aspx", StringComparison.OrdinalIgnoreCase)
+                    && abc_b.Page(path.Substring(6), HttpUtility.ParseQueryString(ctx.Request.Url.Query.TrimStart('?'), Encoding.UTF8)) is string page)
+                {
+                    b = Encoding.UTF8.GetBytes(page);
+                    res.ContentType = "text/html; charset=utf-8";
                 }
                 else if (path.StartsWith("upimages_abc/") && File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path)))
                 {

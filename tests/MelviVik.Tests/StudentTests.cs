@@ -41,16 +41,16 @@ namespace MelviVik.Tests
             return Convert.ToInt32(Env.Scalar("select max(id) from as_contract where ibranch=@p0", CStatic.uBranch));
         }
 
-        // Today's lesson (time 上午9点, class 小班, course 音乐, main teacher the user) and, for mid > 0, its booking.
-        static int Lesson(int mid, double hours)
+        // Today's lesson, or the one in days days (time 上午9点, class 小班, course 音乐, main teacher the user) and, for mid > 0, its booking.
+        static int Lesson(int mid, double hours, int days = 0)
         {
             int b = CStatic.uBranch;
             Env.Exec("insert into as_time (ibranch, title) values (@p0, '上午9点')", b);
             Env.Exec("insert into as_class (ibranch, title) values (@p0, '小班')", b);
             Env.Exec("insert into as_kc (ibranch, title) values (@p0, '音乐')", b);
-            Env.Exec("insert into as_calendar (ibranch, idate, itime, iclass, ikc, iteacher_m, iks) values (@p0, curdate(), "
+            Env.Exec("insert into as_calendar (ibranch, idate, itime, iclass, ikc, iteacher_m, iks) values (@p0, curdate() + interval @p3 day, "
                 + "(select max(id) from as_time where ibranch=@p0), (select max(id) from as_class where ibranch=@p0), (select max(id) from as_kc where ibranch=@p0), @p1, @p2)",
-                b, CStatic.uId, hours);
+                b, CStatic.uId, hours, days);
             int cal = Convert.ToInt32(Env.Scalar("select max(id) from as_calendar where ibranch=@p0", b));
             if (mid > 0)
                 Env.Exec("insert into as_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", b, cal, mid);
@@ -371,6 +371,137 @@ namespace MelviVik.Tests
             for (int i = 0; i < 100 && (!System.IO.Directory.Exists(dir) || System.IO.Directory.GetFiles(dir).Length == before); i++)
                 System.Threading.Thread.Sleep(100);
             Assert.Equal(before + 1, System.IO.Directory.GetFiles(dir).Length);
+        }
+
+        // Sign-in sheet (签到表), lesson reminders (上课提醒) and the timetable pages.
+
+        // Runs open, and does act once on the form of type T it shows modally; returns act's message texts.
+        static System.Collections.Generic.List<string> OnDialog<T>(Action open, Func<T, System.Collections.Generic.List<string>> act) where T : Form
+        {
+            System.Collections.Generic.List<string> texts = null;
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                T d = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                // act's own message boxes pump this timer again: texts is set first so act runs once.
+                if (d != null && texts == null)
+                {
+                    texts = new System.Collections.Generic.List<string>();
+                    texts = act(d);
+                }
+            };
+            t.Start();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                t.Dispose();
+            }
+            return texts;
+        }
+
+        // Mono's WebBrowser has no engine and keeps no Url, so the page is fetched at the address UCCalendar_week/_static build.
+        static string Fetch(string page, string query)
+        {
+            using (System.Net.WebClient w = new System.Net.WebClient { Encoding = System.Text.Encoding.UTF8 })
+                return w.DownloadString(CStatic.sURL + "/abc_b/" + page + "?k=" + CStatic.uToken.Replace("#", "^") + query);
+        }
+
+        [Fact]
+        public void SignInSheetSignsInADaysStudent()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            string n = "表" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int mid = Student(n + "甲");
+            Contract(mid, 10);
+            int cal = Lesson(mid, 1);
+            Env.Exec("insert into as_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, cal, Student(n + "乙"));
+            Lesson(mid, 1, 1);
+            using (Frm_day f = new Frm_day())
+            {
+                f.Show();
+                d_tools.UCTools_lessons uc = f.Controls.OfType<d_tools.UCTools_lessons>().Single();
+                DataGridView g = Ui.Get<DataGridView>(uc, "DGV");
+                DataGridView m = Ui.Get<DataGridView>(uc, "DGV_mem");
+                Assert.Equal(new object[] { "上午9点", "小班", "音乐", 2L, 0L }, new[] { "a", "b", "c", "f", "g" }.Select(c => g.Rows.Cast<DataGridViewRow>().Single().Cells[c].Value));
+                Assert.Equal(new[] { n + "甲:未签到", n + "乙:未签到" }, m.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["b"].Value + ":" + r.Cells["e"].Value));
+                Assert.Equal(new[] { "操作成功！" }, OnDialog<Frm_card_sign>(
+                    () => Ui.Call(uc, "DGV_mem_CellContentClick", null, new DataGridViewCellEventArgs(m.Columns["btn_sign"].Index, 0)),
+                    d => Ui.Click(d, "button1_Click")));
+                Assert.Equal("签到", m.Rows[0].Cells["e"].Value);
+                Assert.Equal(1L, g.Rows[0].Cells["g"].Value);
+            }
+            Assert.Equal(1, Convert.ToInt32(Env.Scalar("select isign from as_lessons where icalendar=@p0 and mid=@p1", cal, mid)));
+        }
+
+        [Fact]
+        public void ReminderSendsTomorrowsStudentsTheSchoolsText()
+        {
+            Env.SignedIn();
+            string n = "醒" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int mid = Student(n + "甲");
+            int cal = Lesson(mid, 1, 1);
+            Env.Exec("insert into as_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, cal, Student(n + "乙"));
+            Lesson(Student(n + "今天"), 1);
+            using (Frm_wechat_tip f = new Frm_wechat_tip())
+            {
+                f.Show();
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV");
+                Assert.Equal(new[] { n + "甲 13800000000", n + "乙 13800000000" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["d"].Value + " " + r.Cells["e"].Value));
+                Assert.Equal(new[] { "发送完毕！共发送 2 条提醒。" }, Ui.Click(f, "btn_send_Click"));
+            }
+            System.Data.DataTable sent = Env.Query("select mid, tel, title from as_wechat_msg where ibranch=@p0 order by id", CStatic.uBranch);
+            Assert.Equal(2, sent.Rows.Count);
+            Assert.Equal(mid, Convert.ToInt32(sent.Rows[0]["mid"]));
+            Assert.Equal("13800000000", sent.Rows[0]["tel"]);
+            Assert.Equal(n + "甲家长您好：" + DateTime.Today.AddDays(1).ToString("MM月dd日") + " 上午9点 小班 有音乐课，请准时到校上课。", sent.Rows[0]["title"]);
+        }
+
+        [Fact]
+        public void ReminderChecksStudentsAndText()
+        {
+            Env.SignedIn();
+            Lesson(Student("醒" + Guid.NewGuid().ToString("N").Substring(0, 6)), 1, 1);
+            using (Frm_wechat_tip f = new Frm_wechat_tip())
+            {
+                f.Show();
+                Ui.Get<TextBox>(f, "ui_cont").Text = " ";
+                Assert.Equal(new[] { "请填写提醒内容！" }, Ui.Click(f, "btn_send_Click"));
+                Ui.Get<DateTimePicker>(f, "s_date").Value = DateTime.Today.AddDays(2);
+                Ui.Click(f, "btn_select_Click");
+                Assert.Equal(new[] { "没有需要提醒的学员！" }, Ui.Click(f, "btn_send_Click"));
+            }
+            Assert.Equal(0L, Env.Scalar("select count(*) from as_wechat_msg where ibranch=@p0", CStatic.uBranch));
+        }
+
+        [Fact]
+        public void WeekPageListsTheWeeksLessonsAsLinks()
+        {
+            Env.SignedIn();
+            string n = "周" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            int cal = Lesson(Student(n), 1);
+            int next = Lesson(0, 1, 7);
+            string d = "&d=" + DateTime.Today.ToString("yyyy-MM-dd");
+            string page = Fetch("Week.aspx", d + "&a=0&b=0&n=" + Uri.EscapeDataString(n) + "&t=&class=");
+            Assert.Contains("<a href=\"http://aaa.cn/calendar_up.aspx?id=" + cal + "\" target=\"_blank\">小班 音乐", page);
+            Assert.DoesNotContain("calendar_up.aspx?id=" + next + "\"", page);
+            Assert.DoesNotContain("calendar_up.aspx", Fetch("Week.aspx", d + "&a=0&b=0&n=&t=&class=" + Uri.EscapeDataString("大班")));
+        }
+
+        [Fact]
+        public void StaticWeekPageListsTheFixedLessonsAsLinks()
+        {
+            Env.SignedIn();
+            int b = CStatic.uBranch;
+            Env.Exec("insert into as_class (ibranch, title) values (@p0, '中班')", b);
+            int kept = Env.Insert("insert into as_static_calendar (ibranch, iweek, iclass, iteacher_m) values (@p0, 3, (select max(id) from as_class where ibranch=@p0), @p1)", b, CStatic.uId);
+            int gone = Env.Insert("insert into as_static_calendar (ibranch, iweek, idel) values (@p0, 3, 1)", b);
+            string page = Fetch("Static_Week.aspx", "&a=0&b=0&n=&t=&class=");
+            Assert.Contains("<a href=\"http://aaa.cn/static_calendar_up.aspx?id=" + kept + "\" target=\"_blank\">中班", page);
+            Assert.DoesNotContain("static_calendar_up.aspx?id=" + gone + "\"", page);
         }
     }
 }
