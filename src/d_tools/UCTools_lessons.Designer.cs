@@ -93,7 +93,7 @@ namespace MelviVik.d_tools {
       this.DGV.RowsDefaultCellStyle = dataGridViewCellStyle1;
       this.DGV.RowTemplate.Height = 38;
       this.DGV.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-      this.DGV.Size = new System.Drawing.Size(520, 532);
+      this.DGV.Size = new System.Drawing.Size(430, 532);
       this.DGV.TabIndex = 1;
       this.DGV.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_CellClick);
       // 
@@ -103,14 +103,14 @@ namespace MelviVik.d_tools {
       this.DGV_mem.AllowUserToDeleteRows = false;
       this.DGV_mem.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
       this.DGV_mem.Dock = System.Windows.Forms.DockStyle.Fill;
-      this.DGV_mem.Location = new System.Drawing.Point(540, 55);
+      this.DGV_mem.Location = new System.Drawing.Point(450, 55);
       this.DGV_mem.Name = "DGV_mem";
       this.DGV_mem.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2010Blue;
       this.DGV_mem.ReadOnly = true;
       dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
       this.DGV_mem.RowsDefaultCellStyle = dataGridViewCellStyle2;
       this.DGV_mem.RowTemplate.Height = 38;
-      this.DGV_mem.Size = new System.Drawing.Size(509, 532);
+      this.DGV_mem.Size = new System.Drawing.Size(599, 532);
       this.DGV_mem.TabIndex = 2;
       this.DGV_mem.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.DGV_mem_CellContentClick);
       // 
