@@ -282,5 +282,183 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "新班" }, g.Rows.Cast<DataGridViewRow>().Select(r => CStatic.GetStr(r.Cells["a"].Value)));
             }
         }
+
+        // Opens a settings screen through Frm_main's menu handler, as the program does.
+        static T FromMenu<T>(string handler) where T : Form
+        {
+            using (Frm_main m = new Frm_main())
+            {
+                Ui.Click(m, handler);
+            }
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        static List<string> Items(ComboBox c)
+        {
+            return c.Items.Cast<object>().Select(c.GetItemText).ToList();
+        }
+
+        [Fact]
+        public void BranchNameIsSetAndReportedAtSignIn()
+        {
+            string name = Env.SignedIn("-9,1,6");
+            using (Frm_branch f = FromMenu<Frm_branch>("mset_branch_Click"))
+            {
+                Assert.Equal("中心" + name, Ui.Get<KryptonTextBox>(f, "ui_title").Text);
+                Ui.Get<KryptonTextBox>(f, "ui_title").Text = "阳光早教";
+                Assert.Equal(new[] { "修改成功,下次登陆生效！" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            Env.SignIn(name, "pw123456").Dispose();
+            Assert.Equal("阳光早教", CStatic.Companytitle);
+            using (Frm_branch f = new Frm_branch())
+            {
+                f.Show();
+                Ui.Get<KryptonTextBox>(f, "ui_title").Text = " ";
+                Assert.Equal(new[] { "请输入本校名称！" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            Assert.Equal("阳光早教", Env.Scalar("select title from as_branch where id=@p0", CStatic.uBranch));
+        }
+
+        [Fact]
+        public void StudentTypeIsAddedRenamedHiddenAndOfferedAtSigning()
+        {
+            Env.SignedIn("-9,1,6,8");
+            using (Frm_cardclass f = FromMenu<Frm_cardclass>("mset_cardclass_Click"))
+            {
+                foreach (string t in new[] { "月卡", "年卡" })
+                {
+                    Ui.Get<KryptonTextBox>(f, "ui_title").Text = t;
+                    Assert.Equal(new[] { "添加成功！" }, Ui.Click(f, "btn_add_Click"));
+                }
+                Assert.Equal(new[] { "年卡", "月卡" }, Cells(f, "a"));
+                List<string> texts = OnDialog<Frm_title_up>(() => ClickRow(f, "btn_cc", 0), d =>
+                {
+                    Ui.Get<KryptonTextBox>(d, "ui_title").Text = "季卡";
+                    Ui.Get<KryptonRadioButton>(d, "ui_idel1").Checked = true;
+                    Ui.Call(d, "kryptonButton1_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "操作成功！" }, texts);
+                Assert.Equal(new[] { "月卡" }, Cells(f, "a"));
+                Ui.Get<KryptonRadioButton>(f, "s_idel1").Checked = true;
+                Ui.Click(f, "btn_select_Click");
+                Assert.Equal(new[] { "季卡" }, Cells(f, "a"));
+            }
+            using (d_finance.Frm_contract_add f = new d_finance.Frm_contract_add(0))
+            {
+                f.Show();
+                List<string> offered = Items(Ui.Get<ComboBox>(f, "ui_cardclass"));
+                Assert.Contains("月卡", offered);
+                Assert.DoesNotContain("季卡", offered);
+            }
+            using (Frm_student_os f = new Frm_student_os())
+            {
+                f.Show();
+                Assert.Contains("月卡", Items(Ui.Get<ComboBox>(f, "s_cardclass")));
+            }
+        }
+
+        [Fact]
+        public void ContractTypeIsAddedRenamedAndOfferedAtSigning()
+        {
+            Env.SignedIn("-9,1,6,8");
+            using (Frm_ContractClass f = FromMenu<Frm_ContractClass>("mset_contractclass_Click"))
+            {
+                Ui.Get<KryptonTextBox>(f, "ui_title").Text = "新签";
+                Assert.Equal(new[] { "添加成功！" }, Ui.Click(f, "btn_add_Click"));
+                List<string> texts = OnDialog<Frm_title_up>(() => ClickRow(f, "btn_cc", 0), d =>
+                {
+                    Ui.Get<KryptonTextBox>(d, "ui_title").Text = "续签";
+                    Ui.Call(d, "kryptonButton1_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "操作成功！" }, texts);
+                Assert.Equal(new[] { "续签" }, Cells(f, "a"));
+            }
+            Assert.Equal("续签", Env.Scalar("select title from as_contract_class where ibranch=@p0 and idel=0", CStatic.uBranch));
+            using (d_finance.Frm_contract_add f = new d_finance.Frm_contract_add(0))
+            {
+                f.Show();
+                Assert.Equal(new[] { "续签" }, Items(Ui.Get<ComboBox>(f, "ui_class")));
+            }
+        }
+
+        [Fact]
+        public void NameListsRefuseEmptyNames()
+        {
+            Env.SignedIn("-9,1,2,6");
+            Func<Form, List<string>> add = f =>
+            {
+                using (f)
+                {
+                    f.Show();
+                    Ui.Get<KryptonTextBox>(f, "ui_title").Text = " ";
+                    return Ui.Click(f, "btn_add_Click");
+                }
+            };
+            Assert.Equal(new[] { "请添加类型名称！" }, add(new Frm_cardclass()));
+            Assert.Equal(new[] { "请添加类型名称！" }, add(new d_mkt.Frm_act_class()));
+            Assert.Equal(new[] { "请添加渠道名称！" }, add(new d_mkt.Frm_promo_list()));
+            Assert.Equal(new[] { "请添加社区名称！" }, add(new d_mkt.Frm_community_list()));
+            int id = Env.Insert("insert into as_contract_class (ibranch, title) values (@p0, '新签')", CStatic.uBranch);
+            using (Frm_title_up f = new Frm_title_up("as_contract_class", id, "新签"))
+            {
+                f.Show();
+                Ui.Get<KryptonTextBox>(f, "ui_title").Text = "";
+                Assert.Equal(new[] { "请确认名称！" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            Assert.Equal(0L, Env.Scalar("select count(*) from as_cardclass where ibranch=@p0", CStatic.uBranch));
+            Assert.Equal("新签", Env.Scalar("select title from as_contract_class where id=@p0", id));
+        }
+
+        [Fact]
+        public void StaffMemberIsAddedListedAndSignsIn()
+        {
+            Env.SignedIn("-9,1,6");
+            string login = "s" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (Frm_teacher_add f = FromMenu<Frm_teacher_add>("mset_worker_add_Click"))
+            {
+                Ui.Get<KryptonTextBox>(f, "ui_title").Text = login;
+                Ui.Get<KryptonTextBox>(f, "ui_username").Text = "李老师";
+                Ui.Get<KryptonTextBox>(f, "ui_pwd").Text = "li2024";
+                Ui.Get<KryptonTextBox>(f, "ui_tel").Text = "13900139000";
+                Ui.Get<ComboBox>(f, "ui_post").SelectedIndex = 2;
+                Assert.Equal(new[] { "添加成功！" }, Ui.Click(f, "btn_add_Click"));
+            }
+            DataRow r = Env.Query("select * from as_teacher where title=@p0", login).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { CStatic.uBranch, "李老师", "13900139000", 3, 1 }, new[] { "ibranch", "username", "tel", "ipost", "iworking" }.Select(c => r[c]));
+            Assert.Contains(CStatic.gbt_worker.Rows.Cast<DataRow>(), w => (string)w["a"] == "李老师");
+            using (Frm_teacher_list f = new Frm_teacher_list())
+            {
+                f.Show();
+                Assert.Contains(login, Cells(f, "a"));
+            }
+            int branch = CStatic.uBranch;
+            Env.SignIn(login, "li2024").Dispose();
+            Assert.True(CStatic.uLogin);
+            Assert.Equal(new object[] { branch, "李老师" }, new object[] { CStatic.uBranch, CStatic.uName });
+        }
+
+        [Fact]
+        public void StaffAddChecksFieldsAndLoginName()
+        {
+            string me = Env.SignedIn("-9,1,6");
+            using (Frm_teacher_add f = new Frm_teacher_add())
+            {
+                f.Show();
+                Func<string, string, string, string, List<string>> add = (login, name, pwd, tel) =>
+                {
+                    Ui.Get<KryptonTextBox>(f, "ui_title").Text = login;
+                    Ui.Get<KryptonTextBox>(f, "ui_username").Text = name;
+                    Ui.Get<KryptonTextBox>(f, "ui_pwd").Text = pwd;
+                    Ui.Get<KryptonTextBox>(f, "ui_tel").Text = tel;
+                    return Ui.Click(f, "btn_add_Click");
+                };
+                Assert.Equal(new[] { "请输入用户名！" }, add("", "王", "pw", "13900139000"));
+                Assert.Equal(new[] { "请输入姓名！" }, add("wang" + me, "", "pw", "13900139000"));
+                Assert.Equal(new[] { "请输入密码！" }, add("wang" + me, "王", "", "13900139000"));
+                Assert.Equal(new[] { "请确认手机号码！" }, add("wang" + me, "王", "pw", ""));
+                Assert.Equal(new[] { "用户名已存在！" }, add(me, "王", "pw", "13900139000"));
+            }
+            Assert.Equal(1L, Env.Scalar("select count(*) from as_teacher where ibranch=@p0", CStatic.uBranch));
+        }
     }
 }
