@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using MelviVik.abc_class;
 using MelviVik.d_countE;
@@ -245,6 +246,114 @@ namespace MelviVik.Tests
                 Assert.False(Ui.Get<Button>(f, "kryptonButton1").Enabled);
                 Assert.False(Ui.Get<Button>(f, "btn_pic1").Enabled);
             }
+        }
+
+        [Fact]
+        public void ActivityTypeIsAddedAndOfferedWhenAddingAnActivity()
+        {
+            Env.SignedIn("-9,1,2,8");
+            using (Frm_act_class f = new Frm_act_class())
+            {
+                f.Show();
+                Ui.Get<TextBox>(f, "ui_title").Text = "亲子沙龙";
+                Assert.Equal(new[] { "添加成功！" }, Ui.Click(f, "btn_add_Click"));
+                Assert.Equal(new[] { "亲子沙龙" }, SettingsTests.Cells(f, "a"));
+            }
+            Assert.Equal(1L, Env.Scalar("select count(*) from as_act_class where ibranch=@p0 and title='亲子沙龙' and idel=0", CStatic.uBranch));
+            using (Frm_act_add f = new Frm_act_add())
+            {
+                Load(f);
+                Assert.Contains("亲子沙龙", SettingsTests.Items(Ui.Get<ComboBox>(f, "ui_iclass")));
+            }
+        }
+
+        // Adds two names to a channel or community list, renames the first and hides the second.
+        static void AddRenameHide(d_set.Frm_title_list f, string table)
+        {
+            f.Show();
+            foreach (string t in new[] { "地推", "传单" })
+            {
+                Ui.Get<TextBox>(f, "ui_title").Text = t;
+                Assert.Equal(new[] { "添加成功！" }, Ui.Click(f, "btn_add_Click"));
+            }
+            Assert.Equal(new[] { "传单", "地推" }, SettingsTests.Cells(f, "a"));
+            Assert.Equal(new[] { "操作成功！" }, SettingsTests.OnDialog<d_set.Frm_title_up>(() => SettingsTests.ClickRow(f, "btn_cc", 1), d =>
+            {
+                Ui.Get<TextBox>(d, "ui_title").Text = "社区地推";
+                Ui.Call(d, "kryptonButton1_Click", null, EventArgs.Empty);
+            }));
+            Assert.Equal(new[] { "操作成功！" }, SettingsTests.OnDialog<d_set.Frm_title_up>(() => SettingsTests.ClickRow(f, "btn_cc", 0), d =>
+            {
+                Ui.Get<RadioButton>(d, "ui_idel1").Checked = true;
+                Ui.Call(d, "kryptonButton1_Click", null, EventArgs.Empty);
+            }));
+            Assert.Equal(new[] { "社区地推" }, SettingsTests.Cells(f, "a"));
+            Assert.Equal("社区地推:0,传单:1", Env.Scalar("select group_concat(title,':',idel order by idel) from " + table + " where ibranch=@p0", CStatic.uBranch));
+            f.Dispose();
+        }
+
+        [Fact]
+        public void ChannelsAreAddedRenamedAndHidden()
+        {
+            Env.SignedIn("-9,1,2,8");
+            AddRenameHide(new Frm_promo_list(), "as_promo");
+        }
+
+        [Fact]
+        public void CommunitiesAreAddedRenamedAndHidden()
+        {
+            Env.SignedIn("-9,1,2,8");
+            AddRenameHide(new Frm_community_list(), "as_community");
+        }
+
+        static string Csv(params string[] lines)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
+            File.WriteAllText(path, string.Join("\r\n", lines) + "\r\n", new System.Text.UTF8Encoding(true));
+            return path;
+        }
+
+        [Fact]
+        public void ImportedListBecomesABatchOfProspectsShownInTheAnalysis()
+        {
+            Env.SignedIn("-9,1,2,3,8");
+            string file = Csv("\"姓名\",\"电话\",\"重要\",\"生日\",\"年龄\"",
+                "\"甲宝\",\"13800000001\",\"普通\",\"2022-05-01\",\"3岁\"",
+                "\"乙宝\",\"\",\"普通\",\"\",\"\"",
+                "\"丙\"\"宝\"\",二\",\"13800000002\",\"重要\",\"\",\"\"");
+            using (Frm_mem_import f = new Frm_mem_import())
+            {
+                Load(f);
+                Ui.Get<TextBox>(f, "ui_title").Text = "六月名单";
+                Ui.Get<TextBox>(f, "ui_sfrom").Text = "商场";
+                Ui.Get<TextBox>(f, "ui_file").Text = file;
+                Assert.Equal(new[] { "导入成功！共导入 2 条，无电话未导入 1 条。" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            DataRow batch = Env.Query("select * from as_member_import where ibranch=@p0", CStatic.uBranch).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "六月名单", "商场" }, new[] { batch["title"], batch["sfrom"] });
+            DataTable m = Env.Query("select babyname, tel, babybirth, iimport, cardclass from as_member where ibranch=@p0 order by id", CStatic.uBranch);
+            Assert.Equal(new object[] { "甲宝", "13800000001", new DateTime(2022, 5, 1), batch["id"], 0 }, m.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "丙\"宝\",二", "13800000002", DBNull.Value, batch["id"], 0 }, m.Rows[1].ItemArray);
+            Assert.Equal(2, m.Rows.Count);
+            using (Frm_mem_import_list f = new Frm_mem_import_list())
+            {
+                Load(f);
+                Assert.Equal("六月名单|2|2|0|商场", Row(Grid(f), 0, "a", "b", "c", "d", "h"));
+            }
+        }
+
+        [Fact]
+        public void ImportNeedsATitleAndAFile()
+        {
+            Env.SignedIn("-9,1,2,3,8");
+            using (Frm_mem_import f = new Frm_mem_import())
+            {
+                Load(f);
+                Assert.Equal(new[] { "请输入导入标题！" }, Ui.Click(f, "kryptonButton1_Click"));
+                Ui.Get<TextBox>(f, "ui_title").Text = "七月名单";
+                Assert.Equal(new[] { "请选择导入文件！" }, Ui.Click(f, "kryptonButton1_Click"));
+            }
+            Assert.Equal(0L, Env.Scalar("select count(*) from as_member_import where ibranch=@p0", CStatic.uBranch));
         }
     }
 }

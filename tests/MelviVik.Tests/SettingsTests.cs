@@ -14,7 +14,7 @@ namespace MelviVik.Tests
     public class SettingsTests
     {
         // Drives the dialog a list opens with ShowDialog, once it is up, and keeps the texts of its MessageBoxes.
-        static List<string> OnDialog<T>(Action open, Action<T> drive) where T : Form
+        internal static List<string> OnDialog<T>(Action open, Action<T> drive) where T : Form
         {
             List<string> texts = new List<string>();
             Timer t = new Timer { Interval = 50 };
@@ -39,14 +39,14 @@ namespace MelviVik.Tests
             return texts;
         }
 
-        static void ClickRow(Form f, string button, int row)
+        internal static void ClickRow(Form f, string button, int row)
         {
             DataGridView g = Ui.Get<DataGridView>(f, "DGV");
             g.CurrentCell = g.Rows[row].Cells[button];
             Ui.Call(f, "DGV_CellContentClick", null, new DataGridViewCellEventArgs(g.Columns[button].Index, row));
         }
 
-        static List<string> Cells(Form f, string col)
+        internal static List<string> Cells(Form f, string col)
         {
             return Ui.Get<DataGridView>(f, "DGV").Rows.Cast<DataGridViewRow>().Select(r => CStatic.GetStr(r.Cells[col].Value)).ToList();
         }
@@ -293,7 +293,7 @@ namespace MelviVik.Tests
             return Application.OpenForms.OfType<T>().Last();
         }
 
-        static List<string> Items(ComboBox c)
+        internal static List<string> Items(ComboBox c)
         {
             return c.Items.Cast<object>().Select(c.GetItemText).ToList();
         }
