@@ -5,7 +5,7 @@ using System.Data;
 
 namespace MelviVikServer
 {
-    public static class IFas_countB
+    public static partial class IFas_countB
     {
         public static string act_1(string token, string s, int page)
         {
