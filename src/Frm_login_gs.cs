@@ -1,13 +1,6 @@
-using System.Windows.Forms;
-
 namespace MelviVik
 {
-    public class Frm_login_gs : Form
+    public class Frm_login_gs : Frm_login
     {
-        public Frm_login_gs()
-        {
-            Name = "Frm_login_gs";
-            Text = "登录";
-        }
     }
 }

@@ -1,13 +1,6 @@
-using System.Windows.Forms;
-
 namespace MelviVik
 {
-    public class Frm_login_read : Form
+    public class Frm_login_read : Frm_login
     {
-        public Frm_login_read()
-        {
-            Name = "Frm_login_read";
-            Text = "登录";
-        }
     }
 }

@@ -1,13 +1,6 @@
-using System.Windows.Forms;
-
 namespace MelviVik
 {
-    public class Frm_login_wf : Form
+    public class Frm_login_wf : Frm_login
     {
-        public Frm_login_wf()
-        {
-            Name = "Frm_login_wf";
-            Text = "登录";
-        }
     }
 }

@@ -1,13 +1,6 @@
-using System.Windows.Forms;
-
 namespace MelviVik
 {
-    public class Frm_login_xl : Form
+    public class Frm_login_xl : Frm_login
     {
-        public Frm_login_xl()
-        {
-            Name = "Frm_login_xl";
-            Text = "登录";
-        }
     }
 }

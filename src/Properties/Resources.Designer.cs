@@ -114,5 +114,6 @@ namespace MelviVik.Properties
         internal static Bitmap top_a1 => (Bitmap)ResourceManager.GetObject("top_a1", resourceCulture);
         internal static Bitmap top_a2 => (Bitmap)ResourceManager.GetObject("top_a2", resourceCulture);
         internal static Bitmap x_close => (Bitmap)ResourceManager.GetObject("x_close", resourceCulture);
+        internal static Bitmap wechat => (Bitmap)ResourceManager.GetObject("wechat", resourceCulture);
     }
 }

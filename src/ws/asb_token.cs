@@ -49,5 +49,12 @@ namespace MelviVik.ws_token
             object[] results = this.Invoke("datadel_cls", new object[] { branch });
             return ((string)(results[0]));
         }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/re_reg", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string re_reg(string s)
+        {
+            object[] results = this.Invoke("re_reg", new object[] { s });
+            return ((string)(results[0]));
+        }
     }
 }

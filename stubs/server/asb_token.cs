@@ -8,7 +8,7 @@ using System.Text;
 
 namespace MelviVikServer
 {
-    public static class asb_token
+    public static partial class asb_token
     {
         private const string Fail = "0^0^0^0^0^^^^^";
 

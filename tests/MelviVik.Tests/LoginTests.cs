@@ -1,3 +1,8 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MelviVik.abc_class;
 using Xunit;
@@ -64,6 +69,150 @@ namespace MelviVik.Tests
             {
                 Env.Exec("delete from as_version");
             }
+        }
+
+        // Runs open (which shows a modal T) and drives T once it is up; returns the texts of the MessageBoxes shown.
+        static List<string> Dialog<T>(Action open, Action<T> drive) where T : Form
+        {
+            bool done = false;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f != null && f.Visible && !done)
+                {
+                    done = true;
+                    drive(f);
+                    if (!f.IsDisposed && f.Visible)
+                        f.Close();
+                }
+            };
+            t.Start();
+            try
+            {
+                return Ui.Run(open);
+            }
+            finally
+            {
+                t.Dispose();
+            }
+        }
+
+        static void FillReg(Frm_reg r, string login, string pwd2)
+        {
+            Ui.Get<TextBox>(r, "ui_company").Text = "阳光早教" + login;
+            Ui.Get<TextBox>(r, "ui_name").Text = "张园长";
+            Ui.Get<TextBox>(r, "ui_tel").Text = "13700000009";
+            Ui.Get<TextBox>(r, "ui_username").Text = login;
+            Ui.Get<TextBox>(r, "ui_pwd").Text = "pw654321";
+            Ui.Get<TextBox>(r, "ui_pwd2").Text = pwd2;
+        }
+
+        [Fact]
+        public void AppliedAccountMakesBranchAndSignsIn()
+        {
+            string login = "r" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            DialogResult result = DialogResult.None;
+            using (Frm_login f = new Frm_login())
+            {
+                Ui.Get<TextBox>(f, "ui_username").Text = "admin";
+                List<string> texts = Dialog<Frm_reg>(() => Ui.Call(f, "ll_reg_LinkClicked", null, EventArgs.Empty), r =>
+                {
+                    FillReg(r, login, "pw654321");
+                    Ui.Call(r, "btn_reg_Click", null, EventArgs.Empty);
+                    result = r.DialogResult;
+                });
+                Assert.Equal(new[] { "申请成功，请使用新账号登陆.  " }, texts);
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Equal("", Ui.Get<TextBox>(f, "ui_username").Text);
+            }
+            DataRow u = Env.Query("select t.*, b.title as company from as_teacher t join as_branch b on b.id=t.ibranch where t.title=@p0", login).Rows[0];
+            Assert.Equal(new object[] { "阳光早教" + login, "张园长", "13700000009", "pw654321", 1, 1, 1 },
+                new[] { u["company"], u["username"], u["tel"], u["pwd"], u["iteacher"], u["isaler"], u["iworking"] });
+            Env.SignIn(login, "pw654321").Dispose();
+            Assert.True(CStatic.uLogin);
+            Assert.Equal(Convert.ToInt32(u["ibranch"]), CStatic.uBranch);
+            Assert.Equal(0, CStatic.uClass);
+            Assert.True(CStatic._GetUQx(CStatic.uQx, 1));
+        }
+
+        [Fact]
+        public void ApplicationChecksFieldsPasswordsAndTakenName()
+        {
+            string taken = Env.NewUser();
+            using (Frm_reg r = new Frm_reg())
+            {
+                Assert.Equal(new[] { "请输入学校名称.  " }, Ui.Click(r, "btn_reg_Click"));
+                FillReg(r, taken, "other-pw");
+                Assert.Equal(new[] { "两次输入的密码不一致.  " }, Ui.Click(r, "btn_reg_Click"));
+                Ui.Get<TextBox>(r, "ui_pwd2").Text = "pw654321";
+                Assert.Equal(new[] { "此登录名已被使用，请更换！" }, Ui.Click(r, "btn_reg_Click"));
+                Assert.Equal(DialogResult.None, r.DialogResult);
+            }
+            Assert.Equal(1L, Env.Scalar("select count(*) from as_teacher where title=@p0", taken));
+        }
+
+        [Fact]
+        public void HelpShowsWeChatPictureAndClosesWithOk()
+        {
+            DialogResult result = DialogResult.None;
+            using (Frm_login f = new Frm_login())
+            {
+                Dialog<Frm_help_wechat>(() => Ui.Call(f, "btn_help_Click", null, EventArgs.Empty), h =>
+                {
+                    Assert.NotNull(Ui.Get<PictureBox>(h, "pic_wechat").BackgroundImage);
+                    Ui.Get<Button>(h, "btn_ok").PerformClick();
+                    result = h.DialogResult;
+                });
+            }
+            Assert.Equal(DialogResult.OK, result);
+        }
+
+        [Fact]
+        public void ProgramSignsInThroughLoginXlAndOpensMDIParentDef()
+        {
+            string name = Env.NewUser();
+            string old = CStatic.appSettingGet("login_ifrm");
+            List<string> opened = new List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f is Frm_login_xl && f.Visible && !opened.Contains("Frm_login_xl"))
+                    {
+                        opened.Add("Frm_login_xl");
+                        // The controls are Frm_login's own fields.
+                        Func<string, object> field = n => typeof(Frm_login).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                        ((TextBox)field("ui_username")).Text = name;
+                        ((TextBox)field("ui_pwd")).Text = "pw123456";
+                        typeof(Frm_login).GetField("_ivar_web", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, 0);
+                        ((ComponentFactory.Krypton.Toolkit.KryptonRadioButton)field("ui_theme2")).Checked = true;
+                        Ui.Run(() => typeof(Frm_login).GetMethod("Login_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty }));
+                    }
+                    else if (f is MDIParent_def && f.Visible)
+                    {
+                        opened.Add("MDIParent_def");
+                        f.Close();
+                    }
+                }
+            };
+            CStatic.appSettingSet("login_ifrm", "2");
+            t.Start();
+            try
+            {
+                typeof(Frm_login).Assembly.GetType("MelviVik.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            }
+            finally
+            {
+                t.Dispose();
+                CStatic.appSettingSet("login_ifrm", old);
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    f.Dispose();
+            }
+            Assert.Equal(new[] { "Frm_login_xl", "MDIParent_def" }, opened);
+            Assert.True(CStatic.uLogin);
+            Assert.Equal(name, CStatic.uTitle);
         }
     }
 }
