@@ -145,6 +145,97 @@ namespace MelviVik.Tests
             }
         }
 
+        // Runs open (which shows a modal T) and drives T once it is up; MessageBoxes get the given answer, their texts are returned.
+        static List<string> Dialog<T>(Action open, Action<T> drive, DialogResult answer = DialogResult.Cancel) where T : Form
+        {
+            bool done = false;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f != null && f.Visible && !done)
+                {
+                    done = true;
+                    drive(f);
+                    if (!f.IsDisposed && f.Visible)
+                        f.Close();
+                }
+            };
+            t.Start();
+            try
+            {
+                return Ui.Run(open, answer);
+            }
+            finally
+            {
+                t.Dispose();
+            }
+        }
+
+        // Clicks the deposit list's "详细 进入" button on the first row.
+        static void OpenDeposit(UCFinance_deposit_list uc)
+        {
+            DataGridView g = C<DataGridView>(uc, "DGV");
+            g.CurrentCell = g.Rows[0].Cells["a"];
+            Ui.Call(uc, "DGV_CellContentClick", null, new DataGridViewCellEventArgs(g.Columns["btn_tip"].Index, 0));
+        }
+
+        [Fact]
+        public void DepositFromListIsEditedThenDeleted()
+        {
+            Setup();
+            int mid = Member("丁宝", "13600000001");
+            int dep = Deposit(mid, 100);
+            int card = Env.Insert("insert into as_paytype (title) values ('刷卡')");
+            using (Frm_deposit_list f = new Frm_deposit_list())
+            {
+                f.Show();
+                UCFinance_deposit_list uc = (UCFinance_deposit_list)f.Controls[0];
+                List<string> texts = Dialog<Frm_deposit_up>(() => OpenDeposit(uc), d =>
+                {
+                    Assert.Equal("丁宝 电话：13600000001", C<Label>(d, "lbl_member").Text);
+                    Assert.Equal("100", C<Control>(d, "ui_price").Text);
+                    Assert.Equal(paytype, C<KryptonComboBox>(d, "ui_paytype").SelectedValue);
+                    Assert.Equal("未用", C<Label>(d, "lbl_status").Text);
+                    C<Control>(d, "ui_price").Text = "150";
+                    C<KryptonComboBox>(d, "ui_paytype").SelectedValue = card;
+                    C<Control>(d, "ui_cont").Text = "改为刷卡";
+                    Ui.Call(d, "button1_Click", null, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, d.DialogResult);
+                });
+                Assert.Equal(new[] { "操作完毕！" }, texts);
+                DataRow r = Env.Query("select * from as_deposit where id=@p0", dep).Rows[0];
+                Assert.Equal(new object[] { 150m, card, "改为刷卡", 0 }, new[] { r["iprice"], r["paytype"], r["title"], r["idel"] });
+                texts = Dialog<Frm_deposit_up>(() => OpenDeposit(uc), d => Ui.Call(d, "button2_Click", null, EventArgs.Empty), DialogResult.Yes);
+                Assert.Equal(new[] { "您确认要删除操作？", "操作完毕！" }, texts);
+            }
+            Assert.Equal(1, Env.Scalar("select idel from as_deposit where id=@p0", dep));
+        }
+
+        [Fact]
+        public void DepositNeedsAmountAndIsReadOnlyOnceUsed()
+        {
+            Setup();
+            int mid = Member("戊宝", "13600000002");
+            int dep = Deposit(mid, 100);
+            using (Frm_deposit_up d = new Frm_deposit_up(dep))
+            {
+                d.Show();
+                C<Control>(d, "ui_price").Text = "0";
+                Assert.Equal(new[] { "请确认金额！" }, Ui.Click(d, "button1_Click"));
+            }
+            Env.Exec("update as_deposit set bUse=1 where id=@p0", dep);
+            using (Frm_deposit_up d = new Frm_deposit_up(dep))
+            {
+                d.Show();
+                Assert.Equal("已用", C<Label>(d, "lbl_status").Text);
+                Assert.False(C<Control>(d, "button1").Enabled);
+                Assert.False(C<Control>(d, "button2").Enabled);
+                Assert.True(C<TextBox>(d, "ui_price").ReadOnly);
+            }
+            Assert.Equal(100m, Env.Scalar("select iprice from as_deposit where id=@p0", dep));
+        }
+
         Frm_contract_add NewContractForm(int mid)
         {
             Frm_contract_add f = new Frm_contract_add(mid);
