@@ -49,5 +49,12 @@ namespace MelviVik.w_ft_a
             object[] results = this.Invoke("ftcontract_over", new object[] { token, data });
             return ((string)(results[0]));
         }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ftcontract_add", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string ftcontract_add(string token, string main, string dates)
+        {
+            object[] results = this.Invoke("ftcontract_add", new object[] { token, main, dates });
+            return ((string)(results[0]));
+        }
     }
 }

@@ -28,5 +28,12 @@ namespace MelviVik.w_ft_c
             object[] results = this.Invoke("FTdoctor_add", new object[] { token, data });
             return ((string)(results[0]));
         }
+
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/FTmem_qingjia", RequestNamespace = "http://tempuri.org/", ResponseNamespace = "http://tempuri.org/", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string FTmem_qingjia(string token, string data)
+        {
+            object[] results = this.Invoke("FTmem_qingjia", new object[] { token, data });
+            return ((string)(results[0]));
+        }
     }
 }

@@ -100,5 +100,134 @@ namespace MelviVik.Tests
             }
             Assert.Equal(1, Convert.ToInt32(Env.Scalar("select idel from as_ft_contract where id=@p0", ids[2])));
         }
+
+        // Runs open (which shows a modal T) and drives T once it is up; returns the texts of the MessageBoxes shown.
+        static System.Collections.Generic.List<string> Dialog<T>(Action open, Action<T> drive) where T : Form
+        {
+            bool done = false;
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f != null && f.Visible && !done)
+                {
+                    done = true;
+                    drive(f);
+                    if (!f.IsDisposed && f.Visible)
+                        f.Close();
+                }
+            };
+            t.Start();
+            try
+            {
+                return Ui.Run(open);
+            }
+            finally
+            {
+                t.Dispose();
+            }
+        }
+
+        // The roster of the class for today, opened the way Frm_main_ase opens it.
+        static Frm_calendar_memlist Roster(int cls)
+        {
+            Frm_calendar_memlist f = new Frm_calendar_memlist(cls, "小一班", "", DateTime.Today);
+            f.Show();
+            DataGridView dgv = Ui.Get<DataGridView>(f, "DGV");
+            dgv.CurrentCell = dgv.Rows[0].Cells["babyname"];
+            return f;
+        }
+
+        [Fact]
+        public void LeaveFromRosterIsStoredForTheDays()
+        {
+            Env.SignedIn();
+            int[] ids = StoreContract();
+            using (Frm_calendar_memlist f = Roster(ids[0]))
+            {
+                DataGridView dgv = Ui.Get<DataGridView>(f, "DGV");
+                var texts = Dialog<Frm_shua>(() => Ui.Call(f, "DGV_CellContentClick", null, new DataGridViewCellEventArgs(dgv.Columns["btn_cc"].Index, 0)), d =>
+                {
+                    Assert.Equal("王小明", Ui.Get<Label>(d, "lbl_babyname").Text);
+                    Ui.Get<NumericUpDown>(d, "ui_days").Value = 3;
+                    Ui.Get<Control>(d, "ui_cont").Text = "发烧";
+                    Ui.Call(d, "btn_sign_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "操作完毕！" }, texts);
+                Assert.Equal("请假", Ui.Get<DataGridView>(f, "DGV").Rows[0].Cells["sign"].Value);
+            }
+            System.Data.DataRow r = Env.Query("select ds, de, cont from as_ft_qingjia where mid=@p0", ids[1]).Rows[0];
+            Assert.Equal(new object[] { DateTime.Today, DateTime.Today.AddDays(2), "发烧" }, new[] { r["ds"], r["de"], r["cont"] });
+        }
+
+        [Fact]
+        public void ConfirmAllSignsInEveryChildNotYetSigned()
+        {
+            Env.SignedIn();
+            int[] ids = StoreContract();
+            int mid2 = Env.Insert("insert into as_member (ibranch, babyname, tel) values (@p0, '赵小雨', '13800000002')", CStatic.uBranch);
+            Env.Exec("insert into as_ft_contract (ibranch, mid, iclass, dStart, dEnd, title) values (@p0, @p1, @p2, @p3, @p4, 'FT-02')",
+                CStatic.uBranch, mid2, ids[0], DateTime.Today.AddDays(-1), DateTime.Today.AddDays(30));
+            using (Frm_calendar_memlist f = Roster(ids[0]))
+            {
+                var texts = Dialog<Frm_shua_all>(() => Ui.Call(f, "btn_sign_LinkClicked", null, EventArgs.Empty), d =>
+                {
+                    Assert.Equal("小一班", Ui.Get<Label>(d, "lbl_class").Text);
+                    Assert.Equal(new object[] { "王小明", "赵小雨" }, Ui.Get<DataGridView>(d, "DGV").Rows.Cast<DataGridViewRow>().Select(x => x.Cells["babyname"].Value).ToArray());
+                    Ui.Call(d, "btn_sign_Click", null, EventArgs.Empty);
+                });
+                Assert.Equal(new[] { "操作完毕！" }, texts);
+                Assert.Equal(new object[] { "已签到", "已签到" }, Ui.Get<DataGridView>(f, "DGV").Rows.Cast<DataGridViewRow>().Select(x => x.Cells["sign"].Value).ToArray());
+            }
+            Assert.Equal(2L, Env.Scalar("select count(*) from as_ft_sign where iclass=@p0 and idate=curdate() and isign=1 and mid in (@p1, @p2)", ids[0], ids[1], mid2));
+        }
+
+        [Fact]
+        public void ContractSignedFromRosterIsStored()
+        {
+            Env.SignedIn();
+            Env.LoadBase();
+            int[] ids = StoreContract();
+            using (Frm_calendar_memlist f = Roster(ids[0]))
+            {
+                Ui.Call(f, "rbutton2_Click", null, EventArgs.Empty);
+            }
+            using (Frm_contractAdd a = Application.OpenForms.OfType<Frm_contractAdd>().Single())
+            {
+                Assert.Equal("王小明", Ui.Get<Label>(a, "lbl_babyname").Text);
+                Ui.Get<Control>(a, "ui_title").Text = "FT-09";
+                Ui.Get<ComboBox>(a, "ui_FTclass").SelectedValue = 2;
+                Ui.Get<ComboBox>(a, "ui_class").SelectedValue = (long)ids[0];
+                Ui.Get<ComboBox>(a, "ui_iservice").SelectedValue = (long)CStatic.uId;
+                Ui.Get<Control>(a, "ui_price").Text = "3600";
+                Ui.Get<DateTimePicker>(a, "ui_startime").Value = new DateTime(2031, 3, 1);
+                Ui.Get<DateTimePicker>(a, "ui_endtime").Value = new DateTime(2031, 8, 31);
+                Ui.Get<Control>(a, "ui_cont").Text = "半日托";
+                Assert.Equal(new[] { "操作成功！" }, Ui.Click(a, "btn_add_Click"));
+            }
+            System.Data.DataRow r = Env.Query("select * from as_ft_contract where mid=@p0 and title='FT-09'", ids[1]).Rows[0];
+            Assert.Equal(new object[] { CStatic.uBranch, 2, ids[0], CStatic.uId, 3600, "半日托", new DateTime(2031, 3, 1), new DateTime(2031, 8, 31), 0 },
+                new[] { r["ibranch"], r["ift_class"], r["iclass"], r["isale"], r["iprice"], r["scont"], ((DateTime)r["dStart"]).Date, ((DateTime)r["dEnd"]).Date, r["idel"] });
+        }
+
+        [Fact]
+        public void LeaveNeedsReasonAndContractNeedsClass()
+        {
+            Env.SignedIn();
+            int[] ids = StoreContract();
+            using (Frm_shua s = new Frm_shua(ids[1]))
+            {
+                s.Show();
+                Assert.Equal(new[] { "请假原由不能为空！" }, Ui.Click(s, "btn_sign_Click"));
+            }
+            using (Frm_contractAdd a = new Frm_contractAdd(ids[1]))
+            {
+                a.Show();
+                Assert.Equal(0L, Ui.Get<ComboBox>(a, "ui_class").SelectedValue);
+                Assert.Equal(new[] { "请确认班级！" }, Ui.Click(a, "btn_add_Click"));
+            }
+            Assert.Equal(0L, Env.Scalar("select count(*) from as_ft_qingjia where mid=@p0", ids[1]));
+            Assert.Equal(1L, Env.Scalar("select count(*) from as_ft_contract where mid=@p0", ids[1]));
+        }
     }
 }
