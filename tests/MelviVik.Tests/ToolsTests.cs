@@ -187,6 +187,35 @@ namespace MelviVik.Tests
         }
 
         [Fact]
+        public void OnlineCourseStudentsFromMainMenuByCourseAndName()
+        {
+            Env.SignedIn();
+            int kc = Course("儿歌律动", 10), kc2 = Course("亲子手工", 10);
+            Env.Exec("insert into as_pp_kc_own (ibranch, ikc, inum, edate) values (@p0, @p1, 4, '2031-01-01'), (@p0, @p2, 4, '2031-01-01')", CStatic.uBranch, kc, kc2);
+            Licence(Member("孙乐乐", 1), kc, 30);
+            Licence(Member("周过期", 1), kc, -3);
+            Licence(Member("吴手工", 1), kc2, 30);
+            using (Frm_main main = new Frm_main())
+            {
+                Raise(main, "btn_pp_kc_member_Click");
+            }
+            using (Frm_pp_memos f = Application.OpenForms.OfType<Frm_pp_memos>().Single())
+            {
+                DataGridView g = Ui.Get<DataGridView>(f, "dgv_list");
+                Assert.Equal(3, g.Rows.Count);
+                Ui.Get<ComboBox>(f, "s_kclist").SelectedValue = (long)kc;
+                Raise(f, "kryptonButton1_Click");
+                Assert.Equal(new object[] { "周过期", "孙乐乐" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["a"].Value).ToArray());
+                Assert.Equal(new object[] { "已过期", "有效" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["s"].Value).ToArray());
+                Assert.Equal(new object[] { "儿歌律动", DateTime.Today.AddDays(30).ToString("yyyy-MM-dd") }, new[] { g.Rows[1].Cells["c"].Value, g.Rows[1].Cells["g"].Value });
+                Ui.Get<Control>(f, "s_babyname").Text = "孙";
+                Raise(f, "kryptonButton1_Click");
+                Assert.Equal(new object[] { "孙乐乐" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["a"].Value).ToArray());
+                Assert.Equal("搜索到 1 条记录", Ui.Get<Control>(f, "kryptonLabel1").Text);
+            }
+        }
+
+        [Fact]
         public void LicenceUsageAnalysisGivesRatios()
         {
             Env.SignedIn();
