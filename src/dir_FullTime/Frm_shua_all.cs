@@ -5,7 +5,6 @@ namespace MelviVik.dir_FullTime
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using MelviVik.abc_class;
     using MelviVik.w_ft;
@@ -18,8 +17,6 @@ namespace MelviVik.dir_FullTime
         private DateTime _date;
         private string _sclass;
         private string _mids;
-        private const int WM_SysCommand = 274;
-        private const int OneMsgNum = 61463;
         private IContainer components;
         private Panel panel2;
         private Panel panel_top;
@@ -75,17 +72,6 @@ namespace MelviVik.dir_FullTime
                 }
                 catch (Exception) { }
             }
-        }
-
-        [DllImport("user32")]
-        private static extern bool ReleaseCapture();
-        [DllImport("user32")]
-        private static extern bool PostMessage(int hWnd, int Mwg, int wParam, int lParam);
-
-        private void panel_top_MouseDown(object sender, MouseEventArgs e)
-        {
-            ReleaseCapture();
-            PostMessage((int) base.Handle, WM_SysCommand, OneMsgNum, 0);
         }
 
         private void btn_sign_Click(object sender, EventArgs e)
@@ -152,7 +138,6 @@ namespace MelviVik.dir_FullTime
             this.panel_top.Name = "panel_top";
             this.panel_top.Size = new Size(0x1ac, 0x20);
             this.panel_top.TabIndex = 0x199;
-            this.panel_top.MouseDown += new MouseEventHandler(this.panel_top_MouseDown);
             this.btn_close.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.btn_close.BackColor = Color.Transparent;
             this.btn_close.BackgroundImageLayout = ImageLayout.Zoom;
