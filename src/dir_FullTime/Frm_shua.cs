@@ -41,7 +41,7 @@ namespace MelviVik.dir_FullTime
 
         private void Frm_shua_Load(object sender, EventArgs e)
         {
-            // The leave starts on the roster's day, today unless changed.
+            // The leave starts today unless another first day is picked (the caller passes only the child).
             ui_ds.Value = DateTime.Now;
             string str = myftc.FTdoctor_add_info(CStatic.uToken, p_mid.ToString());
             if (str.Length > 0)
