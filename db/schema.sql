@@ -4,6 +4,7 @@
 -- as_member irich/itaidu/ijuece/ifriend: survey flags 消费力/态度/决策力/朋友圈 (1 = yes); addtime of members and contracts = date added/signed.
 -- as_member ineed 有需求, iimportant 重要, ivalid 0 = 无效潜客, ibpm sales stage reached (1 调查 .. 4 洽谈), ibus 招生直通车 lead,
 -- iimport as_member_import batch, dservice time assigned to the consultant iservice. as_reception.isource 0 普通 1 盟客宝 2 商圈活动.
+-- as_target.itype 0 销售目标 (iservice consultant, 0 = department), 1 教学目标 (iservice teacher, iTarget hours).
 -- as_calendar.istatic links a dated lesson to the as_static_calendar row it was generated from (NULL otherwise).
 
 CREATE TABLE as_member (
@@ -331,6 +332,7 @@ CREATE TABLE as_target (
   iTarget     INT          NOT NULL DEFAULT 0,
   sTarget     VARCHAR(500) NOT NULL DEFAULT '',
   addtime     DATETIME     NULL     DEFAULT CURRENT_TIMESTAMP,
+  itype       INT          NOT NULL DEFAULT 0,
   KEY ix_target (ibranch, iYear, iMonth, iservice)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_unicode_ci;
 

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace MelviVik.d_countD
@@ -8,6 +9,8 @@ namespace MelviVik.d_countD
         {
             Name = "Frm_teacher_kpi_A";
             Text = "代课老师绩效A类";
+            ClientSize = new Size(900, 560);
+            Controls.Add(new d_countE.UCCount_kpi_teacher(1) { Dock = DockStyle.Fill });
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace MelviVik.d_countD
@@ -8,6 +9,8 @@ namespace MelviVik.d_countD
         {
             Name = "Frm_teacher_kpi_B";
             Text = "代课老师绩效B类";
+            ClientSize = new Size(900, 560);
+            Controls.Add(new d_countE.UCCount_kpi_teacher(2) { Dock = DockStyle.Fill });
         }
     }
 }

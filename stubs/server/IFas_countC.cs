@@ -5,7 +5,7 @@ using System.Data;
 
 namespace MelviVikServer
 {
-    public static class IFas_countC
+    public static partial class IFas_countC
     {
         public static string act_2(string token, string s, int page)
         {

@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace MelviVikServer
 {
-    public static class IFas_countD
+    public static partial class IFas_countD
     {
         private const int Size = 20;
 

@@ -256,6 +256,54 @@ namespace MelviVik.Tests
             }
         }
 
+        static int Lesson(DateTime day, decimal ks, int teacher, int teacherS)
+        {
+            return Id("insert into as_calendar (ibranch, idate, iks, iteacher_m, iteacher_s) values (@p0, @p1, @p2, @p3, @p4)", CStatic.uBranch, day, ks, teacher, teacherS);
+        }
+
+        static DataTable Grid(object screen, string handler, string grid, DateTime ds, DateTime de)
+        {
+            Ui.Get<DateTimePicker>(screen, "s_ds").Value = ds;
+            Ui.Get<DateTimePicker>(screen, "s_de").Value = de;
+            Ui.Click(screen, handler);
+            return (DataTable)Ui.Get<DataGridView>(screen, grid).DataSource;
+        }
+
+        [Fact]
+        public void TeacherKpiPerLessonColumn()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int t1 = Saler("老师甲"), t2 = Saler("老师乙");
+            int m1 = Member(0, DateTime.Now), m2 = Member(0, DateTime.Now);
+            int k1 = Contract(m1, 0, new DateTime(2024, 1, 1), 3000, 30), k2 = Contract(m2, 0, new DateTime(2024, 1, 1), 2000, 10);
+            Env.Exec("update as_contract set itc=40 where id=@p0", k1);
+            int c1 = Lesson(new DateTime(2024, 3, 5), 2, t1, t2), c2 = Lesson(new DateTime(2024, 3, 31), 2, t1, 0), c3 = Lesson(new DateTime(2024, 4, 1), 2, t2, t1);
+            Book(c1, m1, k1, 1, 2);
+            Book(c1, m2, k2, 1, 2);
+            Book(c2, m1, k1, 0, 0);
+            Book(c3, m1, k1, 1, 2);
+            string[] cols = { "title", "ilessons", "isign", "iks", "iprice", "itc" };
+            using (UCCount_index uc = new UCCount_index())
+            {
+                Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);
+                Ui.Click(uc, "btn_count_kpiteacher_Click");
+                UCCount_kpi_teacher page = (UCCount_kpi_teacher)Ui.Get<Panel>(uc, "panel_fill").Controls.Cast<Control>().Single();
+                Ui.Call(page, "UCCount_kpi_teacher_Load", null, EventArgs.Empty);
+                DataTable t = Grid(page, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                Assert.Equal(new[] { "老师甲", "2", "2", "4", "600", "80" }, Row(t.Rows.Cast<DataRow>().Single(), cols));
+                Assert.Equal("提成", Ui.Get<DataGridView>(page, "DGV1").Columns["itc"].HeaderText);
+            }
+            using (Frm_teacher_kpi_A f = new Frm_teacher_kpi_A())
+            {
+                UCCount_kpi_teacher page = f.Controls.OfType<UCCount_kpi_teacher>().Single();
+                Ui.Call(page, "UCCount_kpi_teacher_Load", null, EventArgs.Empty);
+                DataTable t = Grid(page, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                Assert.Equal(new[] { "老师甲", "1", "1", "2", "200", "80" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "老师乙", "1", "2", "4", "600", "80" }, Row(t.Rows[1], cols));
+                Assert.Equal(2, t.Rows.Count);
+            }
+        }
+
         [Fact]
         public void StatisticsPagesNeedRightTen()
         {
