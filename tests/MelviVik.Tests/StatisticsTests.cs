@@ -305,6 +305,74 @@ namespace MelviVik.Tests
         }
 
         [Fact]
+        public void ContractHoursBoughtUsedAndLeft()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int m = Member(0, DateTime.Now);
+            int k1 = Contract(m, 0, new DateTime(2024, 3, 1), 3000, 30), k2 = Contract(m, 0, new DateTime(2024, 3, 31, 18, 0, 0), 1000, 10);
+            Contract(m, 0, new DateTime(2024, 3, 2), 1000, 10, 1, 1);
+            Contract(m, 0, new DateTime(2024, 4, 1), 1000, 10);
+            Env.Exec("update as_contract set iks_old=10 where id=@p0", k1);
+            Env.Exec("update as_contract set tui_ks=4 where id=@p0", k2);
+            Env.Exec("insert into as_reception (ibranch, mid, icontract, ipayclass, iprice, istatus) values (@p0, @p1, @p2, 2, 2, 1)", CStatic.uBranch, m, k1);
+            using (Frm_contract_rate f = new Frm_contract_rate())
+            {
+                Ui.Call(f, "Frm_contract_rate_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                string[] cols = { "id", "sdate", "iks", "iks_used", "iks_left", "irate" };
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { k1.ToString(), "2024-03-01", "30", "12", "18", "40" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { k2.ToString(), "2024-03-31", "10", "0", "6", "0" }, Row(t.Rows[1], cols));
+                Assert.Equal("剩余课时", Ui.Get<DataGridView>(f, "DGV1").Columns["iks_left"].HeaderText);
+            }
+        }
+
+        [Fact]
+        public void RenewalsAndReferralsPerMonthAndConsultant()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int a = Saler("顾问甲"), b = Saler("顾问乙");
+            int m = Member(a, DateTime.Now);
+            Contract(m, a, new DateTime(2024, 3, 2), 1000, 10, 2);
+            Contract(m, a, new DateTime(2024, 3, 9), 500, 10, 2);
+            Contract(m, a, new DateTime(2024, 3, 9), 800, 10, 3);
+            Contract(m, a, new DateTime(2024, 3, 9), 900, 10, 1);
+            Contract(m, a, new DateTime(2024, 3, 9), 900, 10, 2, 1);
+            Contract(m, b, new DateTime(2024, 3, 20), 300, 10, 3);
+            Contract(m, a, new DateTime(2024, 4, 30), 700, 10, 2);
+            Contract(m, a, new DateTime(2024, 5, 1), 700, 10, 2);
+            using (Frm_contract_xu f = new Frm_contract_xu())
+            {
+                Ui.Call(f, "Frm_contract_xu_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                string[] cols = { "smonth", "title", "ixu", "ixu_price", "ijs", "ijs_price" };
+                Assert.Equal(3, t.Rows.Count);
+                Assert.Equal(new[] { "2024-03", "顾问甲", "2", "1500", "1", "800" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "2024-03", "顾问乙", "0", "0", "1", "300" }, Row(t.Rows[1], cols));
+                Assert.Equal(new[] { "2024-04", "顾问甲", "1", "700", "0", "0" }, Row(t.Rows[2], cols));
+            }
+        }
+
+        [Fact]
+        public void ExpiredStudentsPerMonthAndReason()
+        {
+            Env.SignedIn("-9,1,4,10");
+            foreach (object[] x in new[] { new object[] { 1, "2024-03-05" }, new object[] { 2, "2024-03-20" }, new object[] { 1, "2024-04-30 20:00" },
+                new object[] { 1, "2024-05-01" }, new object[] { 0, "2024-03-06" } })
+                Env.Exec("update as_member set iold=@p1, old_time=@p2 where id=@p0", Member(0, DateTime.Now), x[0], DateTime.Parse((string)x[1]));
+            using (Frm_mem_drop f = new Frm_mem_drop())
+            {
+                Ui.Call(f, "Frm_mem_drop_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                string[] cols = { "smonth", "iold1", "iold2", "iall" };
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { "2024-03", "1", "1", "2" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "2024-04", "1", "0", "1" }, Row(t.Rows[1], cols));
+                Assert.Equal("其他原因", Ui.Get<DataGridView>(f, "DGV1").Columns["iold2"].HeaderText);
+            }
+        }
+
+        [Fact]
         public void StatisticsPagesNeedRightTen()
         {
             Env.SignedIn("-9,1,4,10");
