@@ -69,7 +69,7 @@ namespace MelviVik.d_countC
             using (MySqlConnection c = new MySqlConnection(CStatic.appSettingGet("db_conn")))
             {
                 MySqlCommand cmd = new MySqlCommand("select a.id,a.iservice,a.iMonth as a,coalesce(b.title,'销售部整体目标') as b,a.iTarget as c,a.sTarget as d"
-                    + " from as_target as a left join as_teacher as b on a.iservice=b.id where a.ibranch=@b and a.iYear=@y order by a.iMonth,a.iservice", c);
+                    + " from as_target as a left join as_teacher as b on a.iservice=b.id where a.ibranch=@b and a.itype=0 and a.iYear=@y order by a.iMonth,a.iservice", c);
                 cmd.Parameters.AddWithValue("@b", CStatic.uBranch);
                 cmd.Parameters.AddWithValue("@y", (int)s_year.Value);
                 new MySqlDataAdapter(cmd).Fill(t);

@@ -1,7 +1,7 @@
 // Stand-in for the product's IFas_countD.php page, teaching reports. Dates come "yyyy-MM-dd", both ends included.
 // act 9 = per teacher of one lesson column (s = "0|1|2^start^end": iteacher_m, iteacher_s, iteacher_w): dated lessons,
 //         students signed in, hours consumed, their value (hours x contract price per hour) and commission (hours x as_contract.itc);
-// act 10 = a year's teaching targets (as_target.itype=1) per month and teacher, against hours consumed in the teacher's lessons;
+// act 10 = a year's teaching targets (as_target.itype=1) per month and teacher, against hours consumed in the teacher's lessons, and the share reached;
 // act 11 = per contract signed in the range: hours bought, used and left (check-in's hours-left rule, asb_cc.Left), share used;
 // act 12 = renewals (inature 2) and referrals (inature 3) per month and consultant;
 // act 13 = students made expired (as_member.iold 1/2 at old_time) per month and reason.
@@ -49,11 +49,11 @@ namespace MelviVikServer
             int uid, branch;
             if (!Db.Auth(token, out uid, out branch))
                 return "";
-            return Db.Json(Db.Query("select a.id, a.iservice, a.iMonth as a, coalesce(b.title,'') as b, a.iTarget as c,"
+            return Db.Json(Db.Query("select x.*, if(x.c>0, round(x.d*100/x.c,2), 0) as e from (select a.id, a.iservice, a.iMonth as a, coalesce(b.title,'') as b, a.iTarget as c,"
                 + " (select coalesce(sum(l.iks),0) from as_lessons as l join as_calendar as c on c.id=l.icalendar where c.ibranch=a.ibranch"
                 + " and c.iteacher_m=a.iservice and l.isign=1 and year(c.idate)=a.iYear and month(c.idate)=a.iMonth) as d"
-                + " from as_target as a left join as_teacher as b on a.iservice=b.id where a.ibranch=@p0 and a.itype=1 and a.iYear=@p1"
-                + " order by a.iMonth, a.iservice", branch, int.Parse(s)));
+                + " from as_target as a left join as_teacher as b on a.iservice=b.id where a.ibranch=@p0 and a.itype=1 and a.iYear=@p1) as x"
+                + " order by x.a, x.iservice", branch, int.Parse(s)));
         }
 
         public static string act_11(string token, string s, int page)

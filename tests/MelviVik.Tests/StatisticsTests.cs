@@ -373,6 +373,41 @@ namespace MelviVik.Tests
         }
 
         [Fact]
+        public void TeachingTargetsAgainstHoursConsumed()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int t1 = Id("insert into as_teacher (ibranch, title, username, iteacher, iworking) values (@p0, '老师甲', '老师甲', 1, 1)", CStatic.uBranch);
+            Env.LoadBase();
+            int m1 = Member(0, DateTime.Now), m2 = Member(0, DateTime.Now);
+            int c1 = Lesson(new DateTime(2030, 3, 5), 2, t1, 0), c2 = Lesson(new DateTime(2030, 4, 1), 2, t1, 0);
+            Book(c1, m1, 0, 1, 2);
+            Book(c1, m2, 0, 1, 2);
+            Book(c2, m1, 0, 1, 2);
+            Env.Exec("insert into as_target (ibranch, iservice, iYear, iMonth, iTarget) values (@p0, @p1, 2030, 3, 99)", CStatic.uBranch, t1);
+            using (Frm_teacher_tager f = new Frm_teacher_tager())
+            {
+                Ui.Call(f, "Frm_teacher_tager_Load", null, EventArgs.Empty);
+                Ui.Get<NumericUpDown>(f, "s_year").Value = 2030;
+                Ui.Get<NumericUpDown>(f, "s_month").Value = 3;
+                Ui.Get<Control>(f, "ui_iTarget").Text = "10";
+                Assert.Equal(new[] { "请选择老师！" }, Ui.Click(f, "btn_set_Click"));
+                Ui.Get<ComboBox>(f, "s_teacher").SelectedValue = (long)t1;
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "btn_set_Click"));
+                Ui.Get<Control>(f, "ui_iTarget").Text = "8";
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "btn_set_Click"));
+                DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(new[] { "3", "老师甲", "8", "4", "50" }, Row(t.Rows.Cast<DataRow>().Single(), "a", "b", "c", "d", "e"));
+            }
+            using (Frm_saler_tager f = new Frm_saler_tager())
+            {
+                Ui.Call(f, "Frm_saler_tager_Load", null, EventArgs.Empty);
+                Ui.Get<NumericUpDown>(f, "s_year").Value = 2030;
+                DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal("99", Row(t.Rows.Cast<DataRow>().Single(), "c")[0]);
+            }
+        }
+
+        [Fact]
         public void StatisticsPagesNeedRightTen()
         {
             Env.SignedIn("-9,1,4,10");
