@@ -408,6 +408,40 @@ namespace MelviVik.Tests
         }
 
         [Fact]
+        public void ProspectsPerSalesStageAndMovingOne()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int[] p = new[] { 0, 1, 1, 4 }.Select(b =>
+            {
+                int id = Member(0, new DateTime(2024, 3, 10));
+                Env.Exec("update as_member set ibpm=@p1 where id=@p0", id, b);
+                return id;
+            }).ToArray();
+            Env.Exec("update as_member set cardclass=1, ibpm=2 where id=@p0", Member(0, new DateTime(2024, 3, 10)));
+            Env.Exec("update as_member set iold=1, ibpm=2 where id=@p0", Member(0, new DateTime(2024, 3, 10)));
+            Env.Exec("update as_member set ibpm=2 where id=@p0", Member(0, new DateTime(2024, 4, 1)));
+            using (Frm_sale_bpm f = new Frm_sale_bpm())
+            {
+                Ui.Call(f, "Frm_sale_bpm_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                Assert.Equal(new[] { "未开始:1", "调查:2", "需求:0", "方案:0", "洽谈:1" }, t.Rows.Cast<DataRow>().Select(r => r["title"] + ":" + r["icount"]).ToArray());
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV2");
+                Assert.Equal(p.Select(i => i.ToString()).ToArray(), g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["id"].Value)).ToArray());
+                Assert.Equal("调查", g.Rows[1].Cells["sbpm"].Value);
+
+                g.CurrentCell = g.Rows[1].Cells["babyname"];
+                Ui.Get<ComboBox>(f, "s_bpm").SelectedValue = 3;
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "btn_move_Click"));
+                Assert.Equal(3, Convert.ToInt32(Env.Scalar("select ibpm from as_member where id=@p0", p[1])));
+                t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(new[] { "1", "1", "0", "1", "1" }, t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["icount"])).ToArray());
+
+                Grid(f, "btn01_Click", "DGV1", new DateTime(2023, 3, 1), new DateTime(2023, 3, 31));
+                Assert.Equal(new[] { "请选择潜客！" }, Ui.Click(f, "btn_move_Click"));
+            }
+        }
+
+        [Fact]
         public void StatisticsPagesNeedRightTen()
         {
             Env.SignedIn("-9,1,4,10");
