@@ -442,6 +442,41 @@ namespace MelviVik.Tests
         }
 
         [Fact]
+        public void BusLeadsVisitedAndSignedPerMonth()
+        {
+            Env.SignedIn("-9,1,4,10");
+            Func<DateTime, int, int> lead = (added, bus) =>
+            {
+                int id = Member(0, added);
+                Env.Exec("update as_member set ibus=@p1 where id=@p0", id, bus);
+                return id;
+            };
+            Action<int, int> visit = (mid, status) => Env.Exec("insert into as_reception (ibranch, mid, istatus) values (@p0, @p1, @p2)", CStatic.uBranch, mid, status);
+            int l1 = lead(new DateTime(2024, 3, 1), 1), l2 = lead(new DateTime(2024, 3, 31, 20, 0, 0), 1), l4 = lead(new DateTime(2024, 4, 2), 1), other = lead(new DateTime(2024, 3, 2), 0);
+            lead(new DateTime(2024, 3, 15), 1);
+            visit(l1, 1);
+            Contract(l1, 0, new DateTime(2024, 3, 5), 1000, 10);
+            visit(l2, 2);
+            Contract(l2, 0, new DateTime(2024, 3, 5), 1000, 10, 1, 1);
+            visit(l4, 1);
+            visit(other, 1);
+            Contract(other, 0, new DateTime(2024, 3, 5), 1000, 10);
+            using (UCCount_index uc = new UCCount_index())
+            {
+                Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);
+                Ui.Click(uc, "btn_count_bus_Click");
+                UCCount_bus_cont page = (UCCount_bus_cont)Ui.Get<Panel>(uc, "panel_fill").Controls.Cast<Control>().Single();
+                Ui.Call(page, "UCCount_bus_cont_Load", null, EventArgs.Empty);
+                DataTable t = Grid(page, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                string[] cols = { "smonth", "iall", "ivisit", "isign" };
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { "2024-03", "3", "1", "1" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "2024-04", "1", "1", "0" }, Row(t.Rows[1], cols));
+                Assert.Equal("到访", Ui.Get<DataGridView>(page, "DGV1").Columns["ivisit"].HeaderText);
+            }
+        }
+
+        [Fact]
         public void StatisticsPagesNeedRightTen()
         {
             Env.SignedIn("-9,1,4,10");
