@@ -13,23 +13,11 @@ namespace MelviVikServer
 
         private const string Prospect = " from as_member as m where m.ibranch=@p0 and m.cardclass=0 and m.iold=0 and m.iblack=0 and m.addtime>=@p1 and m.addtime<@p2";
 
-        private static bool Range(string token, string s, out int branch, out DateTime ds, out DateTime de)
-        {
-            int uid;
-            string[] f = s.Split('^');
-            ds = de = DateTime.MinValue;
-            if (!Db.Auth(token, out uid, out branch) || f.Length < 2)
-                return false;
-            ds = IFas_countD.Date(f[0]).Date;
-            de = IFas_countD.Date(f[1]).Date.AddDays(1);
-            return true;
-        }
-
         public static string act_21(string token, string s, int page)
         {
             int branch;
             DateTime ds, de;
-            if (!Range(token, s, out branch, out ds, out de))
+            if (!IFas_countD.Range(token, s, 0, out branch, out ds, out de))
                 return "";
             DataTable n = Db.Query("select m.ibpm, count(*) as n" + Prospect + " group by m.ibpm", branch, ds, de);
             DataTable r = new DataTable();
@@ -48,7 +36,7 @@ namespace MelviVikServer
         {
             int branch;
             DateTime ds, de;
-            if (!Range(token, s, out branch, out ds, out de))
+            if (!IFas_countD.Range(token, s, 0, out branch, out ds, out de))
                 return "";
             return Db.Json(Db.Query("select m.id, m.babyname, m.tel, coalesce(t.title,'') as saler, date_format(m.addtime,'%Y-%m-%d') as sdate,"
                 + " m.ibpm, elt(m.ibpm+1,'" + string.Join("','", Stage) + "') as sbpm"
@@ -59,7 +47,7 @@ namespace MelviVikServer
         {
             int branch;
             DateTime ds, de;
-            if (!Range(token, s, out branch, out ds, out de))
+            if (!IFas_countD.Range(token, s, 0, out branch, out ds, out de))
                 return "";
             return Db.Json(Db.Query("select date_format(m.addtime,'%Y-%m') as smonth, count(*) as iall,"
                 + " count(exists(select 1 from as_reception as r where r.mid=m.id and r.istatus=1) or null) as ivisit,"

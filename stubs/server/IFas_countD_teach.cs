@@ -16,7 +16,8 @@ namespace MelviVikServer
 
         private static readonly string LeftHours = asb_cc.Left.Replace("@px", "0");
 
-        private static bool Range(string token, string s, int skip, out int branch, out DateTime ds, out DateTime de)
+        // Signs the token in and reads the date range from fields skip and skip+1 of s, the end day included.
+        internal static bool Range(string token, string s, int skip, out int branch, out DateTime ds, out DateTime de)
         {
             int uid;
             string[] f = s.Split('^');
