@@ -256,6 +256,226 @@ namespace MelviVik.Tests
             }
         }
 
+        static int Lesson(DateTime day, decimal ks, int teacher, int teacherS)
+        {
+            return Id("insert into as_calendar (ibranch, idate, iks, iteacher_m, iteacher_s) values (@p0, @p1, @p2, @p3, @p4)", CStatic.uBranch, day, ks, teacher, teacherS);
+        }
+
+        static DataTable Grid(object screen, string handler, string grid, DateTime ds, DateTime de)
+        {
+            Ui.Get<DateTimePicker>(screen, "s_ds").Value = ds;
+            Ui.Get<DateTimePicker>(screen, "s_de").Value = de;
+            Ui.Click(screen, handler);
+            return (DataTable)Ui.Get<DataGridView>(screen, grid).DataSource;
+        }
+
+        [Fact]
+        public void TeacherKpiPerLessonColumn()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int t1 = Saler("老师甲"), t2 = Saler("老师乙");
+            int m1 = Member(0, DateTime.Now), m2 = Member(0, DateTime.Now);
+            int k1 = Contract(m1, 0, new DateTime(2024, 1, 1), 3000, 30), k2 = Contract(m2, 0, new DateTime(2024, 1, 1), 2000, 10);
+            Env.Exec("update as_contract set itc=40 where id=@p0", k1);
+            int c1 = Lesson(new DateTime(2024, 3, 5), 2, t1, t2), c2 = Lesson(new DateTime(2024, 3, 31), 2, t1, 0), c3 = Lesson(new DateTime(2024, 4, 1), 2, t2, t1);
+            Book(c1, m1, k1, 1, 2);
+            Book(c1, m2, k2, 1, 2);
+            Book(c2, m1, k1, 0, 0);
+            Book(c3, m1, k1, 1, 2);
+            string[] cols = { "title", "ilessons", "isign", "iks", "iprice", "itc" };
+            using (UCCount_index uc = new UCCount_index())
+            {
+                Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);
+                Ui.Click(uc, "btn_count_kpiteacher_Click");
+                UCCount_kpi_teacher page = (UCCount_kpi_teacher)Ui.Get<Panel>(uc, "panel_fill").Controls.Cast<Control>().Single();
+                Ui.Call(page, "UCCount_kpi_teacher_Load", null, EventArgs.Empty);
+                DataTable t = Grid(page, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                Assert.Equal(new[] { "老师甲", "2", "2", "4", "600", "80" }, Row(t.Rows.Cast<DataRow>().Single(), cols));
+                Assert.Equal("提成", Ui.Get<DataGridView>(page, "DGV1").Columns["itc"].HeaderText);
+            }
+            using (Frm_teacher_kpi_A f = new Frm_teacher_kpi_A())
+            {
+                UCCount_kpi_teacher page = f.Controls.OfType<UCCount_kpi_teacher>().Single();
+                Ui.Call(page, "UCCount_kpi_teacher_Load", null, EventArgs.Empty);
+                DataTable t = Grid(page, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                Assert.Equal(new[] { "老师甲", "1", "1", "2", "200", "80" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "老师乙", "1", "2", "4", "600", "80" }, Row(t.Rows[1], cols));
+                Assert.Equal(2, t.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ContractHoursBoughtUsedAndLeft()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int m = Member(0, DateTime.Now);
+            int k1 = Contract(m, 0, new DateTime(2024, 3, 1), 3000, 30), k2 = Contract(m, 0, new DateTime(2024, 3, 31, 18, 0, 0), 1000, 10);
+            Contract(m, 0, new DateTime(2024, 3, 2), 1000, 10, 1, 1);
+            Contract(m, 0, new DateTime(2024, 4, 1), 1000, 10);
+            Env.Exec("update as_contract set iks_old=10 where id=@p0", k1);
+            Env.Exec("update as_contract set tui_ks=4 where id=@p0", k2);
+            Env.Exec("insert into as_reception (ibranch, mid, icontract, ipayclass, iprice, istatus) values (@p0, @p1, @p2, 2, 2, 1)", CStatic.uBranch, m, k1);
+            using (Frm_contract_rate f = new Frm_contract_rate())
+            {
+                Ui.Call(f, "Frm_contract_rate_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                string[] cols = { "id", "sdate", "iks", "iks_used", "iks_left", "irate" };
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { k1.ToString(), "2024-03-01", "30", "12", "18", "40" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { k2.ToString(), "2024-03-31", "10", "0", "6", "0" }, Row(t.Rows[1], cols));
+                Assert.Equal("剩余课时", Ui.Get<DataGridView>(f, "DGV1").Columns["iks_left"].HeaderText);
+            }
+        }
+
+        [Fact]
+        public void RenewalsAndReferralsPerMonthAndConsultant()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int a = Saler("顾问甲"), b = Saler("顾问乙");
+            int m = Member(a, DateTime.Now);
+            Contract(m, a, new DateTime(2024, 3, 2), 1000, 10, 2);
+            Contract(m, a, new DateTime(2024, 3, 9), 500, 10, 2);
+            Contract(m, a, new DateTime(2024, 3, 9), 800, 10, 3);
+            Contract(m, a, new DateTime(2024, 3, 9), 900, 10, 1);
+            Contract(m, a, new DateTime(2024, 3, 9), 900, 10, 2, 1);
+            Contract(m, b, new DateTime(2024, 3, 20), 300, 10, 3);
+            Contract(m, a, new DateTime(2024, 4, 30), 700, 10, 2);
+            Contract(m, a, new DateTime(2024, 5, 1), 700, 10, 2);
+            using (Frm_contract_xu f = new Frm_contract_xu())
+            {
+                Ui.Call(f, "Frm_contract_xu_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                string[] cols = { "smonth", "title", "ixu", "ixu_price", "ijs", "ijs_price" };
+                Assert.Equal(3, t.Rows.Count);
+                Assert.Equal(new[] { "2024-03", "顾问甲", "2", "1500", "1", "800" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "2024-03", "顾问乙", "0", "0", "1", "300" }, Row(t.Rows[1], cols));
+                Assert.Equal(new[] { "2024-04", "顾问甲", "1", "700", "0", "0" }, Row(t.Rows[2], cols));
+            }
+        }
+
+        [Fact]
+        public void ExpiredStudentsPerMonthAndReason()
+        {
+            Env.SignedIn("-9,1,4,10");
+            foreach (object[] x in new[] { new object[] { 1, "2024-03-05" }, new object[] { 2, "2024-03-20" }, new object[] { 1, "2024-04-30 20:00" },
+                new object[] { 1, "2024-05-01" }, new object[] { 0, "2024-03-06" } })
+                Env.Exec("update as_member set iold=@p1, old_time=@p2 where id=@p0", Member(0, DateTime.Now), x[0], DateTime.Parse((string)x[1]));
+            using (Frm_mem_drop f = new Frm_mem_drop())
+            {
+                Ui.Call(f, "Frm_mem_drop_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                string[] cols = { "smonth", "iold1", "iold2", "iall" };
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { "2024-03", "1", "1", "2" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "2024-04", "1", "0", "1" }, Row(t.Rows[1], cols));
+                Assert.Equal("其他原因", Ui.Get<DataGridView>(f, "DGV1").Columns["iold2"].HeaderText);
+            }
+        }
+
+        [Fact]
+        public void TeachingTargetsAgainstHoursConsumed()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int t1 = Id("insert into as_teacher (ibranch, title, username, iteacher, iworking) values (@p0, '老师甲', '老师甲', 1, 1)", CStatic.uBranch);
+            Env.LoadBase();
+            int m1 = Member(0, DateTime.Now), m2 = Member(0, DateTime.Now);
+            int c1 = Lesson(new DateTime(2030, 3, 5), 2, t1, 0), c2 = Lesson(new DateTime(2030, 4, 1), 2, t1, 0);
+            Book(c1, m1, 0, 1, 2);
+            Book(c1, m2, 0, 1, 2);
+            Book(c2, m1, 0, 1, 2);
+            Env.Exec("insert into as_target (ibranch, iservice, iYear, iMonth, iTarget) values (@p0, @p1, 2030, 3, 99)", CStatic.uBranch, t1);
+            using (Frm_teacher_tager f = new Frm_teacher_tager())
+            {
+                Ui.Call(f, "Frm_teacher_tager_Load", null, EventArgs.Empty);
+                Ui.Get<NumericUpDown>(f, "s_year").Value = 2030;
+                Ui.Get<NumericUpDown>(f, "s_month").Value = 3;
+                Ui.Get<Control>(f, "ui_iTarget").Text = "10";
+                Assert.Equal(new[] { "请选择老师！" }, Ui.Click(f, "btn_set_Click"));
+                Ui.Get<ComboBox>(f, "s_teacher").SelectedValue = (long)t1;
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "btn_set_Click"));
+                Ui.Get<Control>(f, "ui_iTarget").Text = "8";
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "btn_set_Click"));
+                DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(new[] { "3", "老师甲", "8", "4", "50" }, Row(t.Rows.Cast<DataRow>().Single(), "a", "b", "c", "d", "e"));
+            }
+            using (Frm_saler_tager f = new Frm_saler_tager())
+            {
+                Ui.Call(f, "Frm_saler_tager_Load", null, EventArgs.Empty);
+                Ui.Get<NumericUpDown>(f, "s_year").Value = 2030;
+                DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal("99", Row(t.Rows.Cast<DataRow>().Single(), "c")[0]);
+            }
+        }
+
+        [Fact]
+        public void ProspectsPerSalesStageAndMovingOne()
+        {
+            Env.SignedIn("-9,1,4,10");
+            int[] p = new[] { 0, 1, 1, 4 }.Select(b =>
+            {
+                int id = Member(0, new DateTime(2024, 3, 10));
+                Env.Exec("update as_member set ibpm=@p1 where id=@p0", id, b);
+                return id;
+            }).ToArray();
+            Env.Exec("update as_member set cardclass=1, ibpm=2 where id=@p0", Member(0, new DateTime(2024, 3, 10)));
+            Env.Exec("update as_member set iold=1, ibpm=2 where id=@p0", Member(0, new DateTime(2024, 3, 10)));
+            Env.Exec("update as_member set ibpm=2 where id=@p0", Member(0, new DateTime(2024, 4, 1)));
+            using (Frm_sale_bpm f = new Frm_sale_bpm())
+            {
+                Ui.Call(f, "Frm_sale_bpm_Load", null, EventArgs.Empty);
+                DataTable t = Grid(f, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+                Assert.Equal(new[] { "未开始:1", "调查:2", "需求:0", "方案:0", "洽谈:1" }, t.Rows.Cast<DataRow>().Select(r => r["title"] + ":" + r["icount"]).ToArray());
+                DataGridView g = Ui.Get<DataGridView>(f, "DGV2");
+                Assert.Equal(p.Select(i => i.ToString()).ToArray(), g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["id"].Value)).ToArray());
+                Assert.Equal("调查", g.Rows[1].Cells["sbpm"].Value);
+
+                g.CurrentCell = g.Rows[1].Cells["babyname"];
+                Ui.Get<ComboBox>(f, "s_bpm").SelectedValue = 3;
+                Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "btn_move_Click"));
+                Assert.Equal(3, Convert.ToInt32(Env.Scalar("select ibpm from as_member where id=@p0", p[1])));
+                t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
+                Assert.Equal(new[] { "1", "1", "0", "1", "1" }, t.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["icount"])).ToArray());
+
+                Grid(f, "btn01_Click", "DGV1", new DateTime(2023, 3, 1), new DateTime(2023, 3, 31));
+                Assert.Equal(new[] { "请选择潜客！" }, Ui.Click(f, "btn_move_Click"));
+            }
+        }
+
+        [Fact]
+        public void BusLeadsVisitedAndSignedPerMonth()
+        {
+            Env.SignedIn("-9,1,4,10");
+            Func<DateTime, int, int> lead = (added, bus) =>
+            {
+                int id = Member(0, added);
+                Env.Exec("update as_member set ibus=@p1 where id=@p0", id, bus);
+                return id;
+            };
+            Action<int, int> visit = (mid, status) => Env.Exec("insert into as_reception (ibranch, mid, istatus) values (@p0, @p1, @p2)", CStatic.uBranch, mid, status);
+            int l1 = lead(new DateTime(2024, 3, 1), 1), l2 = lead(new DateTime(2024, 3, 31, 20, 0, 0), 1), l4 = lead(new DateTime(2024, 4, 2), 1), other = lead(new DateTime(2024, 3, 2), 0);
+            lead(new DateTime(2024, 3, 15), 1);
+            visit(l1, 1);
+            Contract(l1, 0, new DateTime(2024, 3, 5), 1000, 10);
+            visit(l2, 2);
+            Contract(l2, 0, new DateTime(2024, 3, 5), 1000, 10, 1, 1);
+            visit(l4, 1);
+            visit(other, 1);
+            Contract(other, 0, new DateTime(2024, 3, 5), 1000, 10);
+            using (UCCount_index uc = new UCCount_index())
+            {
+                Ui.Call(uc, "UCCount_index_Load", null, EventArgs.Empty);
+                Ui.Click(uc, "btn_count_bus_Click");
+                UCCount_bus_cont page = (UCCount_bus_cont)Ui.Get<Panel>(uc, "panel_fill").Controls.Cast<Control>().Single();
+                Ui.Call(page, "UCCount_bus_cont_Load", null, EventArgs.Empty);
+                DataTable t = Grid(page, "btn01_Click", "DGV1", new DateTime(2024, 3, 1), new DateTime(2024, 4, 30));
+                string[] cols = { "smonth", "iall", "ivisit", "isign" };
+                Assert.Equal(2, t.Rows.Count);
+                Assert.Equal(new[] { "2024-03", "3", "1", "1" }, Row(t.Rows[0], cols));
+                Assert.Equal(new[] { "2024-04", "1", "1", "0" }, Row(t.Rows[1], cols));
+                Assert.Equal("到访", Ui.Get<DataGridView>(page, "DGV1").Columns["ivisit"].HeaderText);
+            }
+        }
+
         [Fact]
         public void StatisticsPagesNeedRightTen()
         {
