@@ -29,7 +29,7 @@ namespace MelviVikServer
                 + " and c.idate>=@p1 and c.idate<@p2) as itest,"
                 + " (select count(*) from as_contract a where a.ibranch=t.ibranch and a.isaler=t.id and a.idel=0 and a.addtime>=@p1 and a.addtime<@p2) as icontract,"
                 + " (select coalesce(sum(a.iprice),0) from as_contract a where a.ibranch=t.ibranch and a.isaler=t.id and a.idel=0 and a.addtime>=@p1 and a.addtime<@p2) as iprice,"
-                + " (select coalesce(max(g.iTarget),0) from as_target g where g.ibranch=t.ibranch and g.iservice=t.id and g.iYear=@p3 and g.iMonth=@p4) as itarget"
+                + " (select coalesce(max(g.iTarget),0) from as_target g where g.ibranch=t.ibranch and g.iservice=t.id and g.iYear=@p3 and g.iMonth=@p4 and g.itype=0) as itarget"
                 + " from as_teacher t where t.ibranch=@p0 and t.isaler=1 and t.iworking=1 order by t.id", branch, ds, de, year, month);
             DataTable r = new DataTable();
             r.Columns.Add("id", typeof(int));
