@@ -129,7 +129,7 @@ namespace MelviVik.d_tools
             // then saved.
             string sql_s = "update as_topic_comment set iend=1 where id=" + x_id.ToString();
             mc.Execute(sql_s); 
-            MelviVik.d_cc.Frm_topic_comment As_ = new MelviVik.d_cc.Frm_topic_comment(x_id);
+            MelviVik.d_cc.Frm_topic_comment As_ = new MelviVik.d_cc.Frm_topic_comment(CStatic.GetInt(btn01.Tag));
             if (As_.ShowDialog() == DialogResult.OK)
             { this.DialogResult = DialogResult.OK; this.Close(); }
         }

@@ -105,6 +105,26 @@ namespace MelviVik.Tests
         }
 
         [Fact]
+        public void AnotherCommentGoesToTheSameCustomer()
+        {
+            Env.SignedIn();
+            int mid = Member("孙续", 1);
+            int id = Comment(mid, "先电话联系", 0);
+            Assert.NotEqual(mid, id);
+            using (Frm_comment_up f = new Frm_comment_up(id))
+            {
+                f.Show();
+                Assert.Equal(new[] { "操作完毕！" }, Dialog<MelviVik.d_cc.Frm_topic_comment>(() => Raise(f, "btn02_Click"), d =>
+                {
+                    Ui.Get<TextBox>(d, "ui_title").Text = "下周再跟进";
+                    Raise(d, "btn_save_Click");
+                }));
+            }
+            Assert.Equal(new object[] { "下周再跟进", 0 }, Env.Query("select title, iend from as_topic_comment where mid=@p0 and id<>@p1", mid, id).Rows[0].ItemArray);
+            Assert.Equal(1, Env.Scalar("select iend from as_topic_comment where id=@p0", id));
+        }
+
+        [Fact]
         public void CommentSearchNeedsEnterpriseEdition()
         {
             Env.SignedIn();
