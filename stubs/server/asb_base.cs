@@ -40,7 +40,9 @@ namespace MelviVikServer
                     + "values (@p0, curdate(), dayofweek(curdate())-1, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, 1)", branch, v[1], v[2], v[3], v[4], v[5], v[6], v[7], hours);
                 cal = Db.Scalar("select max(id) from as_calendar where ibranch=@p0", branch);
             }
-            return asb_cc.Sign(branch, v[0], 0, Convert.ToInt32(cal), v[8], v[11], hours, v[10] == 2 ? 1 : 0);
+            // The member's booking on that lesson is signed; without one a row is added.
+            object lesson = Db.Scalar("select id from as_lessons where ibranch=@p0 and icalendar=@p1 and mid=@p2 and isign<>1 order by id limit 1", branch, cal, v[0]);
+            return asb_cc.Sign(branch, v[0], lesson == null ? 0 : Convert.ToInt32(lesson), Convert.ToInt32(cal), v[8], v[11], hours, v[10] == 2 ? 1 : 0);
         }
     }
 }

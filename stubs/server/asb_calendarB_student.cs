@@ -48,7 +48,7 @@ namespace MelviVikServer
             if (StudentWhere.Int(f[21]) > 0)
                 w += " and a.cardclass=" + StudentWhere.P(p, StudentWhere.Int(f[21]));
             if (StudentWhere.Int(f[22]) == 1)
-                w += " and not exists(select 1 from as_contract c where c.mid=a.id and c.ibranch=a.ibranch and " + asb_cc.Usable + " and " + asb_cc.Left + ">0)";
+                w += " and not exists(select 1 from as_contract c where c.mid=a.id and c.ibranch=a.ibranch and " + asb_cc.Usable + " and " + asb_cc.Left.Replace("@px", "0") + ">0)";
             if (StudentWhere.Int(f[23]) == 1)
                 w += " and a.ibus=1";
             string sql = "select " + StudentCols + ", "

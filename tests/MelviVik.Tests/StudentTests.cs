@@ -312,7 +312,7 @@ namespace MelviVik.Tests
             Env.SignedIn();
             int mid = Student("私" + Guid.NewGuid().ToString("N").Substring(0, 6));
             int contract = Contract(mid, 4);
-            int cal = Lesson(0, 2);
+            int cal = Lesson(mid, 2);
             Env.LoadBase();
             using (Frm_card_sign_base f = new Frm_card_sign_base(mid))
             {
@@ -328,7 +328,7 @@ namespace MelviVik.Tests
                 Ui.Get<ComponentFactory.Krypton.Toolkit.KryptonComboBox>(f, "ui_teacher_m").SelectedValue = CStatic.uId.ToString();
                 Assert.Equal(new[] { "操作成功！" }, Ui.Click(f, "button1_Click"));
             }
-            Assert.Equal(1, Convert.ToInt32(Env.Scalar("select isign from as_lessons where icalendar=@p0 and mid=@p1", cal, mid)));
+            Assert.Equal("1", Env.Scalar("select group_concat(isign) from as_lessons where icalendar=@p0 and mid=@p1", cal, mid));
             Assert.Equal(2.0, Used(contract));
         }
 
