@@ -15,6 +15,7 @@ namespace MelviVik.d_set
         public Frm_teacher_list()
         {
             DGV = new KryptonDataGridView();
+            DGV.Name = "DGV";
             DGV.AllowUserToAddRows = false;
             DGV.AllowUserToDeleteRows = false;
             DGV.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;

@@ -34,6 +34,7 @@ namespace MelviVik.dir_pp
             btn_friend.Click += btn_friend_Click;
             panel_kc.Controls.Add(DGV);
             panel_kc.Controls.Add(btn_friend);
+            pv.Name = "pv";
             pv.Dock = DockStyle.Fill;
             Controls.Add(pv);
             Controls.Add(panel_kc);
@@ -66,7 +67,7 @@ namespace MelviVik.dir_pp
                 // The points panel shows the balance after the redemption.
                 Controls.Remove(pv);
                 pv.Dispose();
-                pv = new UCShop_mypv { Dock = DockStyle.Fill };
+                pv = new UCShop_mypv { Name = "pv", Dock = DockStyle.Fill };
                 Controls.Add(pv);
                 Controls.SetChildIndex(pv, 0);
             }

@@ -159,6 +159,23 @@ namespace MelviVik.Tests
             }
         }
 
+        // As in designer code, each control a window keeps in a field is named like the field.
+        [Fact]
+        public void AddedWindowsNameTheirControls()
+        {
+            Env.SignedIn();
+            foreach (Form f in new Form[] { new Frm_main_ase(), new d_class.Frm_kc_list(), new dir_pp.Frm_kcStore(1), new d_set.Frm_teacher_list() })
+            {
+                using (f)
+                {
+                    foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(x => typeof(Control).IsAssignableFrom(x.FieldType)))
+                    {
+                        Assert.Equal(fi.Name, ((Control)fi.GetValue(f)).Name);
+                    }
+                }
+            }
+        }
+
         // An exception on the finalizer thread (where Mono disposes a dialog shown with ShowDialog and never disposed)
         // does not end a program run with the client's config.
         [Fact]
