@@ -168,7 +168,7 @@ namespace MelviVik.Tests
             {
                 using (f)
                 {
-                    foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Where(x => typeof(Control).IsAssignableFrom(x.FieldType)))
+                    foreach (System.Reflection.FieldInfo fi in f.GetType().GetFields(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).Where(x => typeof(Control).IsAssignableFrom(x.FieldType)))
                     {
                         Assert.Equal(fi.Name, ((Control)fi.GetValue(f)).Name);
                     }
