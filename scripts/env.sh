@@ -17,7 +17,7 @@ if ! lpstat -d 2>/dev/null | grep -q PDF; then
     lpadmin -d PDF
 fi
 if [ -z "${DISPLAY:-}" ]; then
-    Xvfb :99 -screen 0 1920x1080x24 >/dev/null 2>&1 &
+    Xvfb :99 -screen 0 1920x1200x24 >/dev/null 2>&1 &
     export DISPLAY=:99
     sleep 1
 fi

@@ -31,7 +31,7 @@ namespace MelviVik
         {
             Name = "Frm_main_ase";
             Text = "MelviVik 企业版 " + CStatic.vartitle + " " + CStatic.Companytitle + " " + CStatic.uTitle;
-            Size = new Size(1280, 800);
+            Size = new Size(1681, 1059);
             panel_fill.Name = "panel_fill";
             panel_menu.Name = "panel_menu";
             ui_ftclass.Name = "ui_ftclass";

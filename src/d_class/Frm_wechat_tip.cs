@@ -49,7 +49,7 @@ namespace MelviVik.d_class
             string sql = "select l.mid, ifnull(t.title,'') as a, ifnull(s.title,'') as b, ifnull(k.title,'') as c, m.babyname as d, m.tel as e "
                     + "from as_lessons l join as_calendar c on c.id=l.icalendar and c.ibranch=l.ibranch join as_member m on m.id=l.mid "
                     + "left join as_time t on t.id=c.itime left join as_class s on s.id=c.iclass left join as_kc k on k.id=c.ikc "
-                    + "where l.ibranch=@p0 and c.idate=@p1 order by t.orderid, t.title, c.id, l.id";
+                    + "where l.ibranch=@p0 and c.idate=@p1 and l.isign<>2 order by t.orderid, t.title, c.id, l.id";
             DataTable vdt = mc.get_DateTable(sql, MelviVik.abc_class.CStatic.uBranch, s_date.Value.ToString("yyyy-MM-dd"));
             DGV.DataSource = vdt;
             DGV.Columns["mid"].Visible = false;

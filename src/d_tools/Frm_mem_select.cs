@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
@@ -7,8 +6,8 @@ using MelviVik.abc_class;
 
 namespace MelviVik.d_tools
 {
-    // 查找中心和卡绑定 / 补卡: finds a member of the branch by name, phone or card number (as 学员查询 in contract add does),
-    // binds or reissues the card (as_member card_m 卡面号, card_n 卡内号) and opens 刷卡上课 for the member found.
+    // 查找中心和卡绑定 / 补卡: finds a member of the branch by name, phone or card number (as 学员查询 in contract add does)
+    // and binds or reissues the card (as_member card_m 卡面号, card_n 卡内号).
     public class Frm_mem_select : Form
     {
         myClass mc = new myClass();
@@ -72,12 +71,6 @@ namespace MelviVik.d_tools
             btn_sel.Name = "btn_sel";
             btn_sel.UseColumnTextForButtonValue = true;
             DGV.Columns.Add(btn_sel);
-            DataGridViewButtonColumn btn_shua = new DataGridViewButtonColumn();
-            btn_shua.HeaderText = "上课";
-            btn_shua.Text = "刷卡上课";
-            btn_shua.Name = "btn_shua";
-            btn_shua.UseColumnTextForButtonValue = true;
-            DGV.Columns.Add(btn_shua);
         }
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -87,28 +80,13 @@ namespace MelviVik.d_tools
                 return;
             }
             DataGridViewRow r = DGV.Rows[e.RowIndex];
-            int mid = CStatic.GetInt(r.Cells["id"].Value);
             if (DGV.Columns[e.ColumnIndex].Name == "btn_sel")
             {
-                x_mid = mid;
+                x_mid = CStatic.GetInt(r.Cells["id"].Value);
                 lbl_babyname.Text = "客户：" + CStatic.GetStr(r.Cells["a"].Value);
                 ui_card_m.Text = CStatic.GetStr(r.Cells["c"].Value);
                 ui_card_n.Text = CStatic.GetStr(r.Cells["d"].Value);
                 ui_card_m.Focus();
-            }
-            else if (DGV.Columns[e.ColumnIndex].Name == "btn_shua")
-            {
-                // Theme 3 uses a different card check-in form from the other themes, as in the student centre.
-                if (CStatic.iTheme == 3)
-                {
-                    d_cc.Frm_card_sign_base f1 = new d_cc.Frm_card_sign_base(mid);
-                    f1.Show();
-                }
-                else
-                {
-                    d_cc.Frm_card_sign f1 = new d_cc.Frm_card_sign(mid);
-                    f1.Show();
-                }
             }
         }
 
@@ -124,15 +102,6 @@ namespace MelviVik.d_tools
             if (card_m.Length < 1)
             {
                 MessageBox.Show("请确认会员卡号！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                ui_card_m.Focus();
-                return;
-            }
-            // A card number already on another member of the branch would make the card find two members.
-            DataTable dt = mc.get_DateTable("select id from as_member where ibranch=@p0 and id<>@p1 and (card_m in (@p2,@p3) or card_n in (@p2,@p3))",
-                CStatic.uBranch, x_mid, card_m, card_n == "" ? card_m : card_n);
-            if (dt.Rows.Count > 0)
-            {
-                MessageBox.Show("该卡号已被其他客户使用！", "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 ui_card_m.Focus();
                 return;
             }

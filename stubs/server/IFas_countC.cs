@@ -15,11 +15,11 @@ namespace MelviVikServer
             string[] f = s.Split('^');
             DateTime ds = IFas_countD.Date(f[0]).Date;
             DateTime de = IFas_countD.Date(f[1]).Date.AddDays(1);
-            return Db.Json(Db.Query("select coalesce(b.title,'') as title, count(*) as icontract,"
+            return Db.Json(Db.Query("select coalesce(b.username,'') as title, count(*) as icontract,"
                 + " cast(sum((select count(*) from as_topic as t where t.mid=a.mid and t.treat_time<=a.addtime)) as signed) as itopic,"
                 + " round(sum((select count(*) from as_topic as t where t.mid=a.mid and t.treat_time<=a.addtime))/count(*),2) as iavg, count(*) as x_icontract"
                 + " from as_contract as a left join as_teacher as b on a.isaler=b.id"
-                + " where a.ibranch=@p0 and a.idel=0 and a.inature=1 and a.addtime>=@p1 and a.addtime<@p2 group by a.isaler, b.title order by a.isaler",
+                + " where a.ibranch=@p0 and a.idel=0 and a.inature=1 and a.addtime>=@p1 and a.addtime<@p2 group by a.isaler, b.username order by a.isaler",
                 branch, ds, de));
         }
 

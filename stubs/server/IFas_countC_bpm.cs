@@ -38,7 +38,7 @@ namespace MelviVikServer
             DateTime ds, de;
             if (!IFas_countD.Range(token, s, 0, out branch, out ds, out de))
                 return "";
-            return Db.Json(Db.Query("select m.id, m.babyname, m.tel, coalesce(t.title,'') as saler, date_format(m.addtime,'%Y-%m-%d') as sdate,"
+            return Db.Json(Db.Query("select m.id, m.babyname, m.tel, coalesce(t.username,'') as saler, date_format(m.addtime,'%Y-%m-%d') as sdate,"
                 + " m.ibpm, elt(m.ibpm+1,'" + string.Join("','", Stage) + "') as sbpm"
                 + Prospect.Replace(" where ", " left join as_teacher as t on t.id=m.iservice where ") + " order by m.addtime, m.id", branch, ds, de));
         }

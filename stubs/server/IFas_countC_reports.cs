@@ -20,7 +20,7 @@ namespace MelviVikServer
             int year = int.Parse(f[0]), month = int.Parse(f[1]);
             DateTime ds = new DateTime(year, month, 1);
             DateTime de = ds.AddMonths(1);
-            DataTable t = Db.Query("select t.id, t.title,"
+            DataTable t = Db.Query("select t.id, t.username as title,"
                 + " (select count(*) from as_member m where m.ibranch=t.ibranch and m.iservice=t.id and m.dservice>=@p1 and m.dservice<@p2) as ilead,"
                 + " (select count(*) from as_topic o where o.iadmin=t.id and o.addtime>=@p1 and o.addtime<@p2) as itopic,"
                 + " (select count(*) from as_reception r join as_member m on m.id=r.mid where r.ibranch=t.ibranch and m.iservice=t.id and r.iStatus=1"

@@ -34,7 +34,7 @@ namespace MelviVikServer
             int total = Convert.ToInt32(Db.Scalar("select count(distinct l.mid)" + from, branch, ds, de, w));
             DataTable t = Db.Query("select m.babyname as a,"
                 + " if(m.babybirth is null,'',concat(timestampdiff(month,m.babybirth,curdate()) div 12,'岁',timestampdiff(month,m.babybirth,curdate()) mod 12,'月')) as a1,"
-                + " coalesce(t.title,'') as b, count(*) as c, cast(sum(l.isign=1) as signed) as d, sum(c.iks) as f,"
+                + " coalesce(t.username,'') as b, count(*) as c, cast(sum(l.isign=1) as signed) as d, sum(c.iks) as f,"
                 + " sum(if(l.isign=1,l.iks,0)) as h, cast(round(sum(l.isign=1)/count(*),4) as char) as i, m.id as NO"
                 + from
                 + " group by m.id order by m.babyname, m.id limit @p4, @p5", branch, ds, de, w, (Math.Max(page, 1) - 1) * Size, Size);

@@ -38,11 +38,11 @@ namespace MelviVikServer
             int col = int.Parse(s.Split('^')[0]);
             if (col < 0 || col >= TeacherColumn.Length)
                 return "";
-            return Db.Json(Db.Query("select t.title, count(distinct c.id) as ilessons, count(l.id) as isign, coalesce(sum(l.iks),0) as iks,"
+            return Db.Json(Db.Query("select t.username as title, count(distinct c.id) as ilessons, count(l.id) as isign, coalesce(sum(l.iks),0) as iks,"
                 + " round(coalesce(sum(if(k.iks>0,l.iks*k.iprice/k.iks,0)),0),2) as iprice, round(coalesce(sum(l.iks*k.itc),0),2) as itc"
                 + " from as_calendar as c join as_teacher as t on t.id=c." + TeacherColumn[col]
                 + " left join as_lessons as l on l.icalendar=c.id and l.isign=1 left join as_contract as k on k.id=l.icontract"
-                + " where c.ibranch=@p0 and c.idate>=@p1 and c.idate<@p2 group by t.id, t.title order by t.id", branch, ds, de));
+                + " where c.ibranch=@p0 and c.idate>=@p1 and c.idate<@p2 group by t.id, t.username order by t.id", branch, ds, de));
         }
 
         public static string act_10(string token, string s, int page)
@@ -50,7 +50,7 @@ namespace MelviVikServer
             int uid, branch;
             if (!Db.Auth(token, out uid, out branch))
                 return "";
-            return Db.Json(Db.Query("select x.*, if(x.c>0, round(x.d*100/x.c,2), 0) as e from (select a.id, a.iservice, a.iMonth as a, coalesce(b.title,'') as b, a.iTarget as c,"
+            return Db.Json(Db.Query("select x.*, if(x.c>0, round(x.d*100/x.c,2), 0) as e from (select a.id, a.iservice, a.iMonth as a, coalesce(b.username,'') as b, a.iTarget as c,"
                 + " (select coalesce(sum(l.iks),0) from as_lessons as l join as_calendar as c on c.id=l.icalendar where c.ibranch=a.ibranch"
                 + " and c.iteacher_m=a.iservice and l.isign=1 and year(c.idate)=a.iYear and month(c.idate)=a.iMonth) as d"
                 + " from as_target as a left join as_teacher as b on a.iservice=b.id where a.ibranch=@p0 and a.itype=1 and a.iYear=@p1) as x"
@@ -76,12 +76,12 @@ namespace MelviVikServer
             DateTime ds, de;
             if (!Range(token, s, 0, out branch, out ds, out de))
                 return "";
-            return Db.Json(Db.Query("select date_format(a.addtime,'%Y-%m') as smonth, coalesce(b.title,'') as title,"
+            return Db.Json(Db.Query("select date_format(a.addtime,'%Y-%m') as smonth, coalesce(b.username,'') as title,"
                 + " count(a.inature=2 or null) as ixu, sum(if(a.inature=2,a.iprice,0)) as ixu_price,"
                 + " count(a.inature=3 or null) as ijs, sum(if(a.inature=3,a.iprice,0)) as ijs_price"
                 + " from as_contract as a left join as_teacher as b on a.isaler=b.id"
                 + " where a.ibranch=@p0 and a.idel=0 and a.inature in (2,3) and a.addtime>=@p1 and a.addtime<@p2"
-                + " group by smonth, a.isaler, b.title order by smonth, a.isaler", branch, ds, de));
+                + " group by smonth, a.isaler, b.username order by smonth, a.isaler", branch, ds, de));
         }
 
         public static string act_13(string token, string s, int page)

@@ -663,7 +663,7 @@ namespace MelviVik.Tests
         }
 
         [Fact]
-        public void FindCentreBindsACardThatThenFindsTheMemberForCheckIn()
+        public void FindCentreBindsACardThatThenFindsTheMember()
         {
             Env.SignedIn();
             string n = "卡" + Guid.NewGuid().ToString("N").Substring(0, 6);
@@ -685,10 +685,6 @@ namespace MelviVik.Tests
                 Ui.Get<TextBox>(f, "s_key").Text = card + "N";
                 Ui.Click(f, "btn_select_Click");
                 Assert.Equal(new[] { n }, Col(f, "a"));
-                click("btn_shua", 0);
-                Frm_card_sign sign = Application.OpenForms.OfType<Frm_card_sign>().Last();
-                Assert.Equal(m, Ui.Get<int>(sign, "x_mid"));
-                sign.Close();
             }
             Assert.Equal(new object[] { card, card + "N" }, Env.Query("select card_m, card_n from as_member where id=@p0", m).Rows[0].ItemArray);
         }
@@ -714,7 +710,6 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "请选择不同的顾问！" }, Ui.Click(f, "btn_move_Click"));
             }
             int m = Mem("查卡客", CStatic.uId);
-            Mem("有卡客", CStatic.uId, "card_m='K100'");
             using (Frm_mem_moveto_service f = Shown(new Frm_mem_moveto_service(m + ",0")))
             {
                 Assert.Equal(new[] { "请选择顾问！" }, Ui.Click(f, "btn_ok_Click"));
@@ -732,8 +727,6 @@ namespace MelviVik.Tests
                 DataGridView g = Ui.Get<DataGridView>(f, "DGV");
                 Ui.Call(f, "DGV_CellContentClick", g, new DataGridViewCellEventArgs(g.Columns["btn_sel"].Index, 0));
                 Assert.Equal(new[] { "请确认会员卡号！" }, Ui.Click(f, "btn_card_Click"));
-                Ui.Get<TextBox>(f, "ui_card_m").Text = "K100";
-                Assert.Equal(new[] { "该卡号已被其他客户使用！" }, Ui.Click(f, "btn_card_Click"));
             }
             Assert.Equal(0L, Env.Scalar("select count(*) from as_member where ibranch=@p0 and babyname='没电话'", CStatic.uBranch));
             Assert.Equal(0, Env.Scalar("select iold from as_member where id=@p0", m));

@@ -199,7 +199,7 @@ namespace MelviVik.Tests
         public void ConsultantFiguresOfTheMonthAgainstTarget()
         {
             Env.SignedIn("-9,1,4,10");
-            string sql = "insert into as_teacher (ibranch, title, username, isaler, iworking) values (@p0, @p1, @p1, 1, @p2)";
+            string sql = "insert into as_teacher (ibranch, title, username, isaler, iworking) values (@p0, concat('login', @p1), @p1, 1, @p2)";
             int a = Id(sql, CStatic.uBranch, "顾问甲", 1), b = Id(sql, CStatic.uBranch, "顾问乙", 1);
             Id(sql, CStatic.uBranch, "顾问丙", 0);
             int m1 = Member("2024-08-01", 0, a, "2024-09-03"), m2 = Member("2024-08-01", 0, a, "2024-09-30 12:00");

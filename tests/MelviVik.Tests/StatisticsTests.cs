@@ -23,7 +23,7 @@ namespace MelviVik.Tests
 
         static int Saler(string title)
         {
-            return Id("insert into as_teacher (ibranch, title, username, isaler, iworking) values (@p0, @p1, @p1, 1, 1)", CStatic.uBranch, title);
+            return Id("insert into as_teacher (ibranch, title, username, isaler, iworking) values (@p0, concat('login', @p1), @p1, 1, 1)", CStatic.uBranch, title);
         }
 
         static int Member(int saler, DateTime added, int rich = 0, int taidu = 0, int juece = 0, int friend = 0)
@@ -202,7 +202,7 @@ namespace MelviVik.Tests
         public void TargetsAreSetAndListedForTheYear()
         {
             Env.SignedIn("-9,1,4,10");
-            int a = Saler("顾问甲");
+            int a = Id("insert into as_teacher (ibranch, title, username, isaler, iworking) values (@p0, '顾问甲', '顾问甲', 1, 1)", CStatic.uBranch);
             Env.LoadBase();
             using (Frm_saler_tager_set f = new Frm_saler_tager_set(0, 0, 2030, 5))
             {
@@ -376,7 +376,7 @@ namespace MelviVik.Tests
         public void TeachingTargetsAgainstHoursConsumed()
         {
             Env.SignedIn("-9,1,4,10");
-            int t1 = Id("insert into as_teacher (ibranch, title, username, iteacher, iworking) values (@p0, '老师甲', '老师甲', 1, 1)", CStatic.uBranch);
+            int t1 = Id("insert into as_teacher (ibranch, title, username, iteacher, iworking) values (@p0, 'login甲', '老师甲', 1, 1)", CStatic.uBranch);
             Env.LoadBase();
             int m1 = Member(0, DateTime.Now), m2 = Member(0, DateTime.Now);
             int c1 = Lesson(new DateTime(2030, 3, 5), 2, t1, 0), c2 = Lesson(new DateTime(2030, 4, 1), 2, t1, 0);
@@ -411,9 +411,10 @@ namespace MelviVik.Tests
         public void ProspectsPerSalesStageAndMovingOne()
         {
             Env.SignedIn("-9,1,4,10");
+            int a = Saler("顾问甲");
             int[] p = new[] { 0, 1, 1, 4 }.Select(b =>
             {
-                int id = Member(0, new DateTime(2024, 3, 10));
+                int id = Member(a, new DateTime(2024, 3, 10));
                 Env.Exec("update as_member set ibpm=@p1 where id=@p0", id, b);
                 return id;
             }).ToArray();
@@ -427,7 +428,7 @@ namespace MelviVik.Tests
                 Assert.Equal(new[] { "未开始:1", "调查:2", "需求:0", "方案:0", "洽谈:1" }, t.Rows.Cast<DataRow>().Select(r => r["title"] + ":" + r["icount"]).ToArray());
                 DataGridView g = Ui.Get<DataGridView>(f, "DGV2");
                 Assert.Equal(p.Select(i => i.ToString()).ToArray(), g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["id"].Value)).ToArray());
-                Assert.Equal("调查", g.Rows[1].Cells["sbpm"].Value);
+                Assert.Equal("调查 顾问甲", g.Rows[1].Cells["sbpm"].Value + " " + g.Rows[1].Cells["saler"].Value);
 
                 g.CurrentCell = g.Rows[1].Cells["babyname"];
                 Ui.Get<ComboBox>(f, "s_bpm").SelectedValue = 3;

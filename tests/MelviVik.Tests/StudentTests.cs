@@ -437,6 +437,7 @@ namespace MelviVik.Tests
             int mid = Student(n + "甲");
             int cal = Lesson(mid, 1, 1);
             Env.Exec("insert into as_lessons (ibranch, icalendar, mid) values (@p0, @p1, @p2)", CStatic.uBranch, cal, Student(n + "乙"));
+            Env.Exec("insert into as_lessons (ibranch, icalendar, mid, isign) values (@p0, @p1, @p2, 2)", CStatic.uBranch, cal, Student(n + "请假"));
             Lesson(Student(n + "今天"), 1);
             using (Frm_wechat_tip f = new Frm_wechat_tip())
             {
