@@ -69,13 +69,10 @@ namespace MelviVik
 
         private void Login_Click(object sender, EventArgs e)
         {
-            if (this._ivar_web > CStatic.iVar)
+            if ((this._ivar_web > CStatic.iVar) && (DialogResult.Yes == MessageBox.Show("为了保障系统的正常使用，请点击“是”升级到系统最新版本,点击“否”直接用老版本登陆", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Error)))
             {
-                if (DialogResult.Yes == MessageBox.Show("为了保障系统的正常使用，请点击“是”升级到系统最新版本,点击“否”直接用老版本登陆", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Error))
-                {
-                    Application.Exit();
-                    CStatic._pro_run(Environment.CurrentDirectory + @"\AutoWebUp.exe");
-                }
+                Application.Exit();
+                CStatic._pro_run(Environment.CurrentDirectory + @"\AutoWebUp.exe");
             }
             else
             {
