@@ -192,6 +192,8 @@ namespace MelviVik.d_cc
                 {
                     _ks = abc_class.CStatic.GetStr(ui_ks.Text.Trim());
                 }
+                button1.Enabled = false;
+                button3.Enabled = false;
                 Frm_card_sign_print xhh = new Frm_card_sign_print(abc_class.CStatic.Companytitle, sname,_ks, _sid);
                 if (xhh.ShowDialog() == DialogResult.OK)
                 {
