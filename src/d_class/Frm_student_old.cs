@@ -129,7 +129,7 @@ namespace MelviVik.d_class
             catch
             {
             }
-            if (num4 == 0)
+            if (num4 == 0 || this._getnum == 1)
             {
                 num4 = 1;
             }
