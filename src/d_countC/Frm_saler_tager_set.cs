@@ -175,7 +175,7 @@ namespace MelviVik.d_countC
 			}
 			try
 			{
-				remark = CStatic.GetStr(this.ui_sTarget.Text.ToString()).Replace("'", "''");
+				remark = CStatic.GetStr(this.ui_sTarget.Text.ToString()).Replace("\\", "\\\\").Replace("'", "''");
 			}
 			catch
 			{
@@ -194,7 +194,7 @@ namespace MelviVik.d_countC
 			// branch.
 			if (targetId > 0)
 			{
-				// Only apostrophes in the remark are doubled; the target and ids go in as
+				// Backslashes and apostrophes in the remark are doubled; the target and ids go in as
 				// integers, so the remark is the one free-text value in the SQL.
 				sqlStr = "update as_target set iTarget=" + target + ",sTarget='" + remark + "',ibranch="+CStatic.uBranch+"  where id=" + targetId;
 				if (this.mc.Execute(sqlStr) > 0)
