@@ -85,7 +85,7 @@ namespace MelviVik.d_countD
             }
             // The page list is empty before the first query, so the page reads as 0. It is then
             // forced to 1.
-            if (rootpage == 0)
+            if (rootpage == 0 || _getnum == 1)
             {
                 rootpage = 1;
             }
