@@ -88,13 +88,16 @@ namespace MelviVik.d_countE
 
         /// <summary>
         /// The previous report is removed before the new one is docked, so the content area holds
-        /// at most one report at a time. Controls.Clear only detaches the old control and does not
-        /// dispose it.
+        /// at most one report at a time. The old control is detached and then disposed.
         /// </summary>
         private void AddControlsTopanel(Control c)
         {
             c.Dock = DockStyle.Fill;
+            Control[] old = new Control[panel_fill.Controls.Count];
+            panel_fill.Controls.CopyTo(old, 0);
             panel_fill.Controls.Clear();
+            foreach (Control o in old)
+                o.Dispose();
             panel_fill.Controls.Add(c);
         }
         #endregion
