@@ -47,7 +47,8 @@ namespace MelviVik.d_countE
 
             try
             {
-                thispage = CStatic.GetInt(index_page.SelectedValue);
+                if (_getnum != 1)
+                    thispage = CStatic.GetInt(index_page.SelectedValue);
             }
             catch { }
 
@@ -179,7 +180,6 @@ namespace MelviVik.d_countE
             _getnum = 0;
 
             int index = CStatic.GetInt(index_page.SelectedValue);
-            index++;
             try
             {
                 index_page.SelectedValue = index.ToString();
