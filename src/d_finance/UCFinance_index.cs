@@ -66,7 +66,13 @@ namespace MelviVik.d_finance
         private void AddControlsTopanel(Control c)
         {
             c.Dock = System.Windows.Forms.DockStyle.Fill;//设置dock属性 
+            Control[] old = new Control[this.panel_fill.Controls.Count];
+            this.panel_fill.Controls.CopyTo(old, 0);
             this.panel_fill.Controls.Clear();
+            foreach (Control o in old)
+            {
+                if (o != c) o.Dispose();
+            }
             this.panel_fill.Controls.Add(c);
         }
         //财务添加合约
