@@ -143,13 +143,17 @@ namespace MelviVik.d_mkt
                         mya.UploadFile(CStatic.uToken.ToString(), bData, san,CStatic.uBranch.ToString());
                         // The Tag is set only after UploadFile returns without throwing, so the
                         // submit step sends only names of files that went up. If anything fails,
-                        // the catch swallows it, and the preview can show a picture whose name
-                        // never reaches the Tag.
+                        // the catch clears the preview and the stored name and tells the user.
                         btn_pic1.Tag = san;
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                pic_1.Image = null;
+                btn_pic1.Tag = "";
+                MessageBox.Show(ex.Message, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private void btn_pic2_Click(object sender, EventArgs e)
@@ -173,7 +177,12 @@ namespace MelviVik.d_mkt
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                pic_2.Image = null;
+                btn_pic2.Tag = "";
+                MessageBox.Show(ex.Message, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private void btn_pic3_Click(object sender, EventArgs e)
@@ -197,7 +206,12 @@ namespace MelviVik.d_mkt
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                pic_3.Image = null;
+                btn_pic3.Tag = "";
+                MessageBox.Show(ex.Message, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         private void btn_pic1_del_Click(object sender, EventArgs e)
