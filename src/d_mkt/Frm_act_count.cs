@@ -89,8 +89,8 @@ namespace MelviVik.d_mkt
             }
 
             // GetInt gives 0 when nothing is selected yet, as on the first search; page 0 is
-            // mapped to the first page.
-            if (thispage == 0)
+            // mapped to the first page, and a new search always starts there.
+            if (thispage == 0 || _getnum == 1)
             {
                 thispage = 1;
             }
@@ -235,6 +235,12 @@ namespace MelviVik.d_mkt
                 }
                 catch { }
 
+            }
+            else
+            {
+                label10.Text = "共搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
             }
 
 
