@@ -78,7 +78,7 @@ namespace MelviVik.d_mkt
             try { _indexpage = CStatic.GetInt(index_page.SelectedValue); } catch { }
             // A page value of 0 means nothing is selected yet, such as on the first load, so page
             // 1 is requested.
-            if (_indexpage == 0) { _indexpage = 1; }
+            if (_indexpage == 0 || _getnum == 1) { _indexpage = 1; }
 
             //接口返回数据
             string dt1 = wsmkt.act_list(CStatic.uToken, _findstr, _indexpage.ToString());
