@@ -198,6 +198,10 @@ namespace MelviVik.d_mkt
 			catch
 			{
 			}
+			if (dataTable2.Rows.Count == 0)
+			{
+				return;
+			}
 			string url = "";
 			string value = dataTable2.Rows[0]["wx_pic1"].ToString();
 			string value2 = dataTable2.Rows[0]["wx_pic2"].ToString();
@@ -208,16 +212,16 @@ namespace MelviVik.d_mkt
 			{
 				try
 				{
+					// The button's Tag carries the server file name for this slot, and the save
+					// sends it. It is set before the download, so a failed load keeps the stored
+					// name.
+					this.btn_pic1.Tag = value;
 					url = MelviVik.abc_class.CStatic.sURL + "/upimages_abc/" + MelviVik.abc_class.CStatic.uBranch + "/" + value;
 					WebClient webClient = new WebClient();
 					byte[] data = webClient.DownloadData(url);
 					webClient.Dispose();
 					MemoryStream stream = new MemoryStream(data);
 					this.pic_1.Image = Image.FromStream(stream);
-					// The button's Tag carries the server file name for this slot, and the save
-					// sends it. It is set only after the image has downloaded and decoded, so a
-					// failed load saves the slot as empty.
-					this.btn_pic1.Tag = value;
 				}
 				catch
 				{
@@ -227,13 +231,13 @@ namespace MelviVik.d_mkt
 			{
 				try
 				{
+					this.btn_pic2.Tag = value2;
 					url = MelviVik.abc_class.CStatic.sURL + "/upimages_abc/" + MelviVik.abc_class.CStatic.uBranch + "/" + value2;
 					WebClient webClient2 = new WebClient();
 					byte[] data2 = webClient2.DownloadData(url);
 					webClient2.Dispose();
 					MemoryStream stream2 = new MemoryStream(data2);
 					this.pic_2.Image = Image.FromStream(stream2);
-					this.btn_pic2.Tag = value2;
 				}
 				catch
 				{
@@ -246,13 +250,13 @@ namespace MelviVik.d_mkt
 			}
 			try
 			{
+				this.btn_pic3.Tag = value3;
 				url = MelviVik.abc_class.CStatic.sURL + "/upimages_abc/" + MelviVik.abc_class.CStatic.uBranch + "/" + value3;
 				WebClient webClient3 = new WebClient();
 				byte[] data3 = webClient3.DownloadData(url);
 				webClient3.Dispose();
 				MemoryStream stream3 = new MemoryStream(data3);
 				this.pic_3.Image = Image.FromStream(stream3);
-				this.btn_pic3.Tag = value3;
 			}
 			catch
 			{
