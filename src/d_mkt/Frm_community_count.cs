@@ -66,7 +66,7 @@ namespace MelviVik.d_mkt
             catch { }
 
             // GetInt yields 0 before the page list is filled, so the first query asks for page 1.
-            if (page_index == 0)
+            if (page_index == 0 || _getnum == 1)
             {
                 page_index = 1;
             }
