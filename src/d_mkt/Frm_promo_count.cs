@@ -150,12 +150,10 @@ namespace MelviVik.d_mkt
         {
             _getnum = 0;
             int iP = MelviVik.abc_class.CStatic.GetInt(index_page.SelectedValue);
-            iP++;
             try
             {
-                // If the next page is beyond the list, the selection is not set to the missing
-                // value. The check below then restores the previous page, so on the last page this
-                // reloads the same page.
+                // The chosen page is kept as the selection. If it cannot be read, the check below
+                // sets it again and the load falls back to page 1.
                 index_page.SelectedValue = iP.ToString();
             }
             catch { }
@@ -164,7 +162,7 @@ namespace MelviVik.d_mkt
             catch { }
             if (il < 1)
             {
-                index_page.SelectedValue = (iP - 1).ToString();
+                index_page.SelectedValue = iP.ToString();
             }
             _getlist();
         }
