@@ -40,7 +40,7 @@ namespace MelviVik.d_mkt
             catch { }
             // GetInt gives 0 when nothing is selected, such as before the page list exists, so the
             // request falls back to page 1.
-            if (_page == 0)
+            if (_page == 0 || _getnum == 1)
             {
                 _page = 1;
             }
