@@ -147,7 +147,7 @@ namespace MelviVik.d_sale
             {
             }
             //为空，或是无权限，返回是 1#0#0#0#0#0
-            if (index_num == 0) index_num = 1;
+            if (index_num == 0 || this._getnum == 1) index_num = 1;
             // The server takes one caret-joined string of eleven fields in fixed order: worker id,
             // name, phone, status, add-date flag, add start, add end, plan flag, plan start, plan
             // end, rows per page. Reordering or adding a field here changes what the server reads,
