@@ -156,7 +156,7 @@ namespace MelviVik.d_sale
             }
             // Page numbers start at 1. A failed or empty read of the page box falls back to the
             // first page.
-            if (inow == 0)
+            if (inow == 0 || _getnum == 1)
             {
                 inow = 1;
             }
