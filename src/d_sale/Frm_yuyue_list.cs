@@ -196,8 +196,8 @@ namespace MelviVik.d_sale
             {
             }
             // Before the first search the page list is empty, so the value falls to 0 and the
-            // first page is requested.
-            if (page == 0)
+            // first page is requested. A fresh search from the query button also starts at page 1.
+            if (page == 0 || this._getnum == 1)
             {
                 page = 1;
             }
