@@ -78,8 +78,11 @@ namespace MelviVik.d_sale
             // Fill docking makes the hosted view resize with panel_fill as the control is resized.
             c.Dock = DockStyle.Fill;
             // Clearing first keeps exactly one view in the panel; Clear removes the old view from
-            // the panel but does not dispose it.
+            // the panel and it is then disposed.
+            Control[] old = new Control[this.panel_fill.Controls.Count];
+            this.panel_fill.Controls.CopyTo(old, 0);
             this.panel_fill.Controls.Clear();
+            foreach (Control o in old) o.Dispose();
             this.panel_fill.Controls.Add(c);
         }
         #region----------tool-----
