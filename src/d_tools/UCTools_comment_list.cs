@@ -56,7 +56,7 @@ namespace MelviVik.d_tools {
       } catch {
       }
       // With nothing selected GetInt yields 0, so the first page is requested.
-      if (_page == 0) {
+      if (_page == 0 || _getnum == 1) {
         _page = 1;
       }
 
