@@ -88,8 +88,8 @@ namespace MelviVik.dir_FullTime
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Clicks on any other column, including header clicks, fall through both checks and do
-            // nothing.
+            // Header clicks and clicks on any other column do nothing.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (DGV.Columns[e.ColumnIndex].Name == "btn_cc")
             {
 
