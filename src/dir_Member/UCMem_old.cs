@@ -73,7 +73,7 @@ namespace MelviVik.dir_Member
             { }
             // Before any page list exists, the selected value reads as 0, so the first page is
             // requested.
-            if (pagenow == 0)
+            if (pagenow == 0 || _getnum == 1)
             { pagenow = 1; }
 
             string str = myca.student_old(CStatic.uToken, sendstr, pagenow);
