@@ -165,9 +165,8 @@ namespace MelviVik.dir_Member
                 _isbirth = 0;
             }
 
-            // _isupdate stays 0 here and the s_addtime checkbox is never read, so the expiry range
-            // dates are always sent with the flag off.
-            int _isupdate = 0; DateTime _updates = s_de_s.Value; DateTime _update = s_de_e.Value;
+            // The s_addtime checkbox switches the expiry range filter on or off.
+            int _isupdate = s_addtime.Checked ? 1 : 0; DateTime _updates = s_de_s.Value; DateTime _update = s_de_e.Value;
 
             // Defaults to 1 if no card type is selected, whereas the "all" entry is 0.
             int _cardclass = 1;
@@ -211,8 +210,8 @@ namespace MelviVik.dir_Member
             {
 
             }
-            // A page of 0, as when the pager is still empty, is sent as page 1.
-            if (_pageindex == 0)
+            // A page of 0, as when the pager is still empty, or a new search is sent as page 1.
+            if (_pageindex == 0 || _getnum == 1)
             {
                 _pageindex = 1;
             }
