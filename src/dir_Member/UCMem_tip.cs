@@ -109,8 +109,8 @@ namespace MelviVik.dir_Member
 			}
 			catch { }
 			// Before the pager is filled the selected value reads as 0. Page 1 is asked for
-			// instead.
-			if (_nowpage == 0) _nowpage = 1;
+			// instead. A new search also starts at page 1.
+			if (_nowpage == 0 || _getnum == 1) _nowpage = 1;
 			string retstr = mysale.tip_list(CStatic.uToken, msg, _nowpage);
 			// A reply of 10 characters or fewer counts as no result. The grid stays cleared from
 			// the top of this method, and the pager and total label keep their old values.
