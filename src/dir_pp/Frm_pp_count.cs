@@ -134,8 +134,8 @@ namespace MelviVik.dir_pp
 
             }
             // GetInt yields 0 when nothing is selected (first search, empty pager), so page 1 is
-            // asked for instead.
-            if (p == 0) { p = 1; }
+            // asked for instead. A new search (_getnum == 1) also starts from page 1.
+            if (p == 0 || _getnum == 1) { p = 1; }
 
             // Both the data binding and the columns are dropped so the added button column and
             // header names don't pile up over repeated searches.
