@@ -89,7 +89,7 @@ namespace MelviVik.d_class
 				_index_page = CStatic.GetInt(index_page.SelectedValue);
 			}
 			catch{}
-			if(_index_page == 0)
+			if(_index_page == 0 || _getnum == 1)
 			{
 				_index_page = 1;
 			}

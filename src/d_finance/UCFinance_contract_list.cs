@@ -150,7 +150,7 @@ namespace MelviVik.d_finance
             catch { }
             // GetInt gives 0 when no page is selected yet, for example on first load, so the
             // request falls back to page 1.
-            if (index_page == 0) { index_page = 1; }
+            if (index_page == 0 || _getnum == 1) { index_page = 1; }
             string mystr = myfinance.contract_list(abc_class.CStatic.uToken, wherestr, index_page);
             // A reply of 10 characters or fewer counts as no result. The grid was already cleared
             // above, so it stays empty and the page list and count label keep their old values.

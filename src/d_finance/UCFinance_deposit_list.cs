@@ -68,7 +68,7 @@ namespace MelviVik.d_finance
             catch { }
             // An unread or empty page selector yields 0, and the service is asked for page 1
             // instead.
-            if (index == 0) { index = 1; }
+            if (index == 0 || _getnum == 1) { index = 1; }
             string temp1 = myfinance.deposit_list(abc_class.CStatic.uToken, posturl, index);
             // A reply of 10 characters or fewer counts as no result. The grid then stays empty and
             // the page list and count label keep their old values.

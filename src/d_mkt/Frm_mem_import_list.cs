@@ -73,7 +73,7 @@ namespace MelviVik.d_mkt
             catch { }
             // A missing or empty page selection reads as 0; the server is always asked for page 1
             // or higher.
-            if (pageindex==0)
+            if (pageindex==0 || _getnum == 1)
             {
                 pageindex = 1;
             }

@@ -1821,7 +1821,7 @@ namespace MelviVik.d_sale
             catch
             {
             }
-            if (pageIndex == 0)
+            if (pageIndex == 0 || this._getnum == 1)
             {
                 pageIndex = 1;
             }

@@ -140,7 +140,7 @@ namespace MelviVik.d_sale
 
             // A missing or unreadable page selection converts to 0, so page 1 is requested
             // instead.
-            if (n_index == 0) { n_index = 1; }
+            if (n_index == 0 || _getnum == 1) { n_index = 1; }
 
 
             //5、开始从数据库查询：

@@ -480,7 +480,7 @@ namespace MelviVik.d_sale
 
             }
             // An empty or unreadable page selection falls back to page 1.
-            if (pagenum == 0)
+            if (pagenum == 0 || _getnum == 1)
             {
                 pagenum = 1;
             }

@@ -111,7 +111,7 @@ namespace MelviVik.d_sale
             // also mapped to 1.
             try { s_page = CStatic.GetInt(this.index_page.SelectedValue); }
             catch { }
-            if (s_page == 0) s_page = 1;
+            if (s_page == 0 || _getnum == 1) s_page = 1;
 
             string dp = mysale.reception_list(CStatic.uToken, s_key, s_page);
             // A reply of 10 characters or fewer is taken as empty, and the grid stays cleared with

@@ -70,7 +70,7 @@ namespace MelviVik.d_set
                 idex = abc_class.CStatic.GetInt(index_page.SelectedValue);
             }
             catch { }
-            if (idex == 0)
+            if (idex == 0 || _getnum == 1)
                 idex = 1;
             string dt = myca.class_list(abc_class.CStatic.uToken, s_idel.ToString(), idex);
             if (dt.Length > 10)

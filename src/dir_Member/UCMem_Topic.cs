@@ -195,7 +195,7 @@ namespace MelviVik.dir_Member
             {
             }
             // A page value of 0 (nothing selected or an unparsable value) falls back to page 1.
-            if (num6 == 0)
+            if (num6 == 0 || _getnum == 1)
             {
                 num6 = 1;
             }

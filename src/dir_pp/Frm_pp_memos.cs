@@ -70,7 +70,7 @@ namespace MelviVik.dir_pp
             catch
             {
             }
-            if (p == 0) { p = 1; }
+            if (p == 0 || _getnum == 1) { p = 1; }
 
             try
             {
