@@ -75,7 +75,7 @@ namespace MelviVik.d_class
                 ui_title.Focus();
                 return;
             }
-            string sql = "insert into as_kc(title,ibranch,idel)values('" + n_code.Replace("'", "''") + "'," +
+            string sql = "insert into as_kc(title,ibranch,idel)values('" + n_code.Replace("\\", "\\\\").Replace("'", "''") + "'," +
                     MelviVik.abc_class.CStatic.uBranch.ToString() + ",0)";
             if (mc.Execute(sql) > 0)
             {

@@ -59,7 +59,7 @@ namespace MelviVik.d_class
             }
             // Single quotes are doubled so that a title such as O'Neil stays inside the SQL string
             // literal.
-            string sql = "update as_kc set title='" + n_code.Replace("'", "''") + "'";
+            string sql = "update as_kc set title='" + n_code.Replace("\\", "\\\\").Replace("'", "''") + "'";
             // Hiding a course records when and by which admin it was hidden. Showing it again only
             // resets idel and leaves those fields unchanged.
             if (n_idel == 1)

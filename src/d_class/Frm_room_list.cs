@@ -86,7 +86,7 @@ namespace MelviVik.d_class
             }
             // New classrooms are always created as shown (idel=0) in the current branch. Quotes in
             // the name are doubled for the SQL literal.
-            string sql = "insert into as_room(title,ibranch,idel)values('" + n_code.Replace("'", "''") + "'" +
+            string sql = "insert into as_room(title,ibranch,idel)values('" + n_code.Replace("\\", "\\\\").Replace("'", "''") + "'" +
                         "," + MelviVik.abc_class.CStatic.uBranch.ToString() + ",0)";
             if (mc.Execute(sql) > 0)
             {

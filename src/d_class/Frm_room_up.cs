@@ -54,7 +54,7 @@ namespace MelviVik.d_class
                 ui_title.Focus();
                 return;
             }
-            string sql = "update as_room set title='" + n_code.Replace("'", "''") + "'";
+            string sql = "update as_room set title='" + n_code.Replace("\\", "\\\\").Replace("'", "''") + "'";
             // Hiding a room stamps the time and the current admin. Setting it back to shown clears
             // only idel.
             if (n_idel == 1)

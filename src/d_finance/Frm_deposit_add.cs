@@ -41,7 +41,7 @@ namespace MelviVik.d_finance
                 ui_membertitle.Focus();
                 return;
             }
-            skey = skey.Replace("'", "''");
+            skey = skey.Replace("\\", "\\\\").Replace("'", "''");
             mysql = "select a.id,a.babyname,a.tel,b.title as sservice,'' as title   \r\n";
             mysql = mysql + "from as_member as a left join as_teacher as b on a.iservice=b.id\r\n";
             mysql = mysql + " where a.ibranch=" + CStatic.uBranch.ToString() + " and ((a.babyname like '%" + skey + "%') or (a.tel like '%" + skey + "%')) order by a.babyname";
@@ -96,7 +96,7 @@ namespace MelviVik.d_finance
             {
             }
             string mysql = "insert into as_deposit(mid,iprice,title,bUse,iadmin,addtime,ibranch,paytype)\r\n";
-            mysql = mysql + "values(" + imem.ToString() + "," + iprice.ToString() + ",'" + (scont ?? "").Replace("'", "''") + "',0," + CStatic.uId.ToString() + ",now()," + CStatic.uBranch.ToString() + ","+ ipaytype.ToString() +")";
+            mysql = mysql + "values(" + imem.ToString() + "," + iprice.ToString() + ",'" + (scont ?? "").Replace("\\", "\\\\").Replace("'", "''") + "',0," + CStatic.uId.ToString() + ",now()," + CStatic.uBranch.ToString() + ","+ ipaytype.ToString() +")";
             if (mc.Execute(mysql) > 0)
             {
                 if (System.Windows.Forms.MessageBox.Show("操作完毕,是否关闭此窗口？", "程序提示：", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)

@@ -21,7 +21,7 @@ namespace MelviVik.d_set
 
         private static string SqlText(string s)
         {
-            return s == null ? null : s.Replace("'", "''");
+            return s == null ? null : s.Replace("\\", "\\\\").Replace("'", "''");
         }
 
         private void Frm_teacher_up_Load(object sender, EventArgs e)
