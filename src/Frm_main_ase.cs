@@ -70,7 +70,10 @@ namespace MelviVik
             b.Size = new Size(120, 40);
             b.Click += (s, e) =>
             {
+                Control[] old = new Control[panel_fill.Controls.Count];
+                panel_fill.Controls.CopyTo(old, 0);
                 panel_fill.Controls.Clear();
+                foreach (Control o in old) o.Dispose();
                 Control c = page();
                 c.Dock = DockStyle.Fill;
                 panel_fill.Controls.Add(c);
