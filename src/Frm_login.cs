@@ -126,13 +126,10 @@ namespace MelviVik
         private void Login_Click(object sender, EventArgs e)
         {
             abc_class.CStatic.uLogin = false;
-            if (_ivar_web > abc_class.CStatic.iVar)
+            if ((_ivar_web > abc_class.CStatic.iVar) && (MessageBox.Show("为了保障系统的正常使用，请点击“是”升级到系统最新版本,点击“否”直接用老版本登陆", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes))
             {
-                if (MessageBox.Show("为了保障系统的正常使用，请点击“是”升级到系统最新版本,点击“否”直接用老版本登陆", "程序提示：", MessageBoxButtons.YesNo, MessageBoxIcon.Hand) == DialogResult.Yes)
-                {
-                    Application.Exit();
-                    abc_class.CStatic._pro_run(Environment.CurrentDirectory + "\\AutoWebUp.exe");
-                }
+                Application.Exit();
+                abc_class.CStatic._pro_run(Environment.CurrentDirectory + "\\AutoWebUp.exe");
             }
             else
             {
