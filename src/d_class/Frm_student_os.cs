@@ -204,7 +204,7 @@ namespace MelviVik.d_class
                 i_sb = 0;
             }
 
-            int i_t = 0;
+            int i_t = s_addtime.Checked ? 1 : 0;
             DateTime d_s = s_de_s.Value;
             DateTime d_e = s_de_e.Value;
 
