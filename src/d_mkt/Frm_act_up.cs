@@ -361,15 +361,17 @@ namespace MelviVik.d_mkt
 						// get the same name.
 						string text = DateTime.Now.ToString("yyMMddHHmmss") + MelviVik.abc_class.CStatic.uId + ".jpg";
 						this.mya.UploadFile(MelviVik.abc_class.CStatic.uToken.ToString(), array, text, MelviVik.abc_class.CStatic.uBranch.ToString());
-						// The Tag is set only after UploadFile returns. If the upload throws, the
-						// preview shows the new picture but the Tag keeps the previous file name,
-						// and that is what gets saved.
+						// The Tag is set only after UploadFile returns. If anything fails, the catch
+						// clears the preview and the stored name and tells the user.
 						this.btn_pic1.Tag = text;
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				this.pic_1.Image = null;
+				this.btn_pic1.Tag = "";
+				MessageBox.Show(ex.Message, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 		}
 
@@ -394,8 +396,11 @@ namespace MelviVik.d_mkt
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				this.pic_2.Image = null;
+				this.btn_pic2.Tag = "";
+				MessageBox.Show(ex.Message, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 		}
 
@@ -420,8 +425,11 @@ namespace MelviVik.d_mkt
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				this.pic_3.Image = null;
+				this.btn_pic3.Tag = "";
+				MessageBox.Show(ex.Message, "系统提示：", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 		}
 
