@@ -255,6 +255,7 @@ namespace MelviVik.d_class
 
 		private void DGV_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
 			if(DGV.Columns[e.ColumnIndex].Name.ToString() == "btn_tip")  //判断触发事件的列名
 			{	
 

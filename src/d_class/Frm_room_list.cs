@@ -128,6 +128,7 @@ namespace MelviVik.d_class
         //LIST按鈕
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             // Only the button column opens the editor. Clicks in the other cells are ignored.
             if (DGV.Columns[e.ColumnIndex].Name == "btn_cc")
             {

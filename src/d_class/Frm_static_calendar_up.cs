@@ -437,6 +437,7 @@ namespace MelviVik.d_class
 
 		private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
 			// Clicking a button cell makes its row current, so CurrentRow is the clicked student.
 			if (DGV.Columns[e.ColumnIndex].Name == "btn_home")
 			{

@@ -320,6 +320,7 @@ namespace MelviVik.d_class
         }
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int num = 0;
             try
             {

@@ -503,6 +503,7 @@ namespace MelviVik.d_class
         /// </summary>
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int n_id = 0;
             try
             {

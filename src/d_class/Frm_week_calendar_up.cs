@@ -557,6 +557,7 @@ namespace MelviVik.d_class
         }
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int m_id = 0;
             try
             {

@@ -221,6 +221,7 @@ namespace MelviVik.d_countD
 
         private void dgv_list_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int FK_child = 0;
             try
             {

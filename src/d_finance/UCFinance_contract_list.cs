@@ -299,6 +299,7 @@ namespace MelviVik.d_finance
         
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int _id = 0;
             int _mid = 0;
             // The ids come from the current row, not from e.RowIndex. On failure they stay 0 and

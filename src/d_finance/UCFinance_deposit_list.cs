@@ -245,6 +245,7 @@ namespace MelviVik.d_finance
         /// </summary>
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             // Both ids are read from the current row and stay 0 if a cell is missing or empty. The
             // detail and customer forms then receive 0.
             int f_id = 0;

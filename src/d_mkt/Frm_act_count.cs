@@ -310,6 +310,7 @@ namespace MelviVik.d_mkt
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             #region 对象检测
             string n1 = DGV.Columns[e.ColumnIndex].Name;
 

@@ -199,6 +199,7 @@ namespace MelviVik.d_mkt
         //详细
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             //接口信息 - 详细信息
             if (DGV.Columns[e.ColumnIndex].Name == "btn_cc")
             {

@@ -2371,6 +2371,7 @@ namespace MelviVik.d_sale
         /// </summary>
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int mid = 0;
             try
             {

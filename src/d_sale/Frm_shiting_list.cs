@@ -400,6 +400,7 @@ namespace MelviVik.d_sale
         #region 列表操作
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             //试听ID
             int iTopid = 0;
             // Both ids fall back to 0 when the current row or its cell is missing, and the dialogs

@@ -410,6 +410,7 @@ namespace MelviVik.d_sale
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             // The ids come from the current row. If a cell is missing or empty, the id stays 0.
             int s_id = 0;
             int mid = 0;

@@ -297,6 +297,7 @@ namespace MelviVik.d_sale
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int n_work = 0;
 
             try

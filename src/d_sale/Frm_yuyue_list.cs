@@ -486,6 +486,7 @@ namespace MelviVik.d_sale
         /// </summary>
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int id = 0;
             int mid = 0;
             try

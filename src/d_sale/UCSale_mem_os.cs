@@ -1066,6 +1066,7 @@ namespace MelviVik.d_sale
         /// </summary>
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             // The buttons here open a form even when mid is 0, unlike the menu handlers, which
             // check for 0 first.
             int mid = 0;

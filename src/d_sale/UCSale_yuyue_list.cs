@@ -332,6 +332,7 @@ namespace MelviVik.d_sale
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int gid = 0;
             int mid = 0;
             // Read from the current row rather than e.RowIndex; a failed read leaves 0, which is

@@ -212,6 +212,7 @@ namespace MelviVik.d_set
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             if (DGV.Columns[e.ColumnIndex].Name == "btn_tip")
             {
                 int uid = 0;

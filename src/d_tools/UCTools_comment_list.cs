@@ -227,6 +227,7 @@ namespace MelviVik.d_tools {
     }
 
     private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e) {
+      if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
       // "进入" opens the student's page by mid and "查看" opens the comment by id. A zero or
       // unreadable value opens nothing.
       if (DGV.Columns[e.ColumnIndex].Name == "btn_dd") {

@@ -190,6 +190,7 @@ namespace MelviVik.dir_Member
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int hyid = 0;
             try
             {

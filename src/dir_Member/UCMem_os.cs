@@ -471,6 +471,7 @@ namespace MelviVik.dir_Member
         /// </summary>
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             int _uid = 0;
             try
             {

@@ -270,6 +270,7 @@ namespace MelviVik.dir_Member
 		}
 		private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
 		{
+			if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
 			// Both ids are read before the clicked column is known. A row without a value leaves
 			// 0.
 			int xid = 0, xmid = 0;

@@ -440,6 +440,7 @@ namespace MelviVik.dir_pp
         /// </summary>
         private void dgv_list_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             //授权
             if (this.dgv_list.Columns[e.ColumnIndex].Name == "btn_work")
             {
