@@ -153,6 +153,12 @@ namespace MelviVik.d_class
 				}
 				catch{}	
 			}
+			else
+			{
+				label10.Text = "供搜索到 0 条记录";
+				if(_getnum == 1)
+					index_page.DataSource = null;
+			}
 		}
 		#region 页码
 		private void index_jump_Click(object sender, System.EventArgs e)

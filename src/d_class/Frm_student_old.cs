@@ -317,6 +317,12 @@ namespace MelviVik.d_class
                 {
                 }
             }
+            else
+            {
+                this.label10.Text = "共搜索到 0 条记录";
+                if (this._getnum == 1)
+                    this.index_page.DataSource = null;
+            }
         }
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -450,6 +450,12 @@ namespace MelviVik.d_class
                 {
                 }
             }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         /// <summary>

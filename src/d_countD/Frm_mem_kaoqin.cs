@@ -217,6 +217,11 @@ namespace MelviVik.d_countD
 
                 }
             }
+            else
+            {
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         private void dgv_list_CellContentClick(object sender, DataGridViewCellEventArgs e)

@@ -153,7 +153,7 @@ namespace MelviVik.d_finance
             if (index_page == 0 || _getnum == 1) { index_page = 1; }
             string mystr = myfinance.contract_list(abc_class.CStatic.uToken, wherestr, index_page);
             // A reply of 10 characters or fewer counts as no result. The grid was already cleared
-            // above, so it stays empty and the page list and count label keep their old values.
+            // above, so it stays empty, the count shows 0 and a new search clears the page list.
             if (mystr.Length > 10)
             {
                 try
@@ -294,6 +294,12 @@ namespace MelviVik.d_finance
                     label10.Text = cwhere;
                 }
                 catch { }
+            }
+            else
+            {
+                label10.Text = "共搜索到 0 条记录";
+                if (_getnum == 1)
+                    this.index_page.DataSource = null;
             }
         }
         

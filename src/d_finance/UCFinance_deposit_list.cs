@@ -70,8 +70,8 @@ namespace MelviVik.d_finance
             // instead.
             if (index == 0 || _getnum == 1) { index = 1; }
             string temp1 = myfinance.deposit_list(abc_class.CStatic.uToken, posturl, index);
-            // A reply of 10 characters or fewer counts as no result. The grid then stays empty and
-            // the page list and count label keep their old values.
+            // A reply of 10 characters or fewer counts as no result. The grid then stays empty,
+            // the count shows 0 and a new search clears the page list.
             if (temp1.Length > 10)
             {
                 try
@@ -155,6 +155,12 @@ namespace MelviVik.d_finance
                     label10.Text = "供搜索到 " + k3.ToString() + " 条记录";
                 }
                 catch { }
+            }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
             }
         }
         /// <summary>

@@ -69,8 +69,8 @@ namespace MelviVik.d_mkt
                 iP = 1;
 
             string s = wsmkt.promo_count(MelviVik.abc_class.CStatic.uToken, skey, iP.ToString());
-            // A reply of 10 characters or fewer is treated as no data, so the grid stays cleared
-            // and the page list and record count keep their previous values.
+            // A reply of 10 characters or fewer is treated as no data, so the grid stays cleared,
+            // the record count shows 0 and a new search clears the page list.
             if (s.Length > 10)
             {
                 try
@@ -133,6 +133,12 @@ namespace MelviVik.d_mkt
                     label10.Text = "共搜索到 " + iAll.ToString() + " 条记录";
                 }
                 catch { }
+            }
+            else
+            {
+                label10.Text = "共搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
             }
         }
         #endregion

@@ -47,7 +47,7 @@ namespace MelviVik.d_mkt
 
             string s_ables = wsmkt.Import_list(abc_class.CStatic.uToken, s_jsoncontent, _page.ToString());
             // A response of 10 characters or fewer is treated as no data. The grid was already
-            // cleared, so it stays empty and label10 keeps its previous count.
+            // cleared, so it stays empty, label10 shows 0 and a new search clears the page list.
             if (s_ables.Length > 10)
             {
                 try
@@ -163,6 +163,12 @@ namespace MelviVik.d_mkt
                     label10.Text = "共搜索到 " + _listnums.ToString() + " 条记录";
                 }
                 catch { }
+            }
+            else
+            {
+                label10.Text = "共搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
             }
         }
 

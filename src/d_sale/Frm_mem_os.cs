@@ -1827,7 +1827,7 @@ namespace MelviVik.d_sale
             }
             string result = this.mysale.cust_os(CStatic.uToken, query, pageIndex);
             // A reply of 10 characters or fewer is treated as no data, and the grid is left
-            // cleared with the old record count still shown.
+            // cleared, the record count shows 0 and a new search clears the page list.
             if (result.Length > 10)
             {
                 try
@@ -2091,6 +2091,12 @@ namespace MelviVik.d_sale
                 catch
                 {
                 }
+            }
+            else
+            {
+                this.label10.Text = "供搜索到 0 条记录";
+                if (this._getnum == 1)
+                    this.index_page.DataSource = null;
             }
         }
 

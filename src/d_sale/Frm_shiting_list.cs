@@ -392,6 +392,12 @@ namespace MelviVik.d_sale
                 {
                 }
             }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (this._getnum == 1)
+                    this.index_page.DataSource = null;
+            }
         }
         #endregion
 

@@ -336,6 +336,12 @@ namespace MelviVik.d_sale
 
                 }
             }
+            else
+            {
+                label10.Text = "共搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         private void button3_Click(object sender, EventArgs e)

@@ -149,7 +149,7 @@ namespace MelviVik.d_sale
 
 
             // A reply of 10 characters or fewer counts as no result. The grid was already cleared
-            // above, so it stays empty and the count label is left unchanged.
+            // above, so it stays empty, the count shows 0 and a new search clears the page list.
             if (cc.Length > 10)
             {
 
@@ -292,6 +292,12 @@ namespace MelviVik.d_sale
                 catch
                 {
                 }
+            }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
             }
         }
 

@@ -203,8 +203,8 @@ namespace MelviVik.d_sale
             }
             string json = this.mysale.reception_list(CStatic.uToken, cols, page);
             // Replies of 10 characters or fewer are treated as no result. The grid stays empty,
-            // because its columns were already cleared above, and the record count label keeps its
-            // previous text.
+            // because its columns were already cleared above, the record count label shows 0 and
+            // a new search clears the page list.
             if (json.Length > 10)
             {
                 try
@@ -378,6 +378,12 @@ namespace MelviVik.d_sale
                 catch
                 {
                 }
+            }
+            else
+            {
+                this.label10.Text = "共搜索到 0 条记录";
+                if (this._getnum == 1)
+                    this.index_page.DataSource = null;
             }
         }
 

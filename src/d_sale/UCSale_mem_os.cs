@@ -781,6 +781,12 @@ namespace MelviVik.d_sale
                 }
 
             }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         //搜索

@@ -114,8 +114,8 @@ namespace MelviVik.d_sale
             if (s_page == 0 || _getnum == 1) s_page = 1;
 
             string dp = mysale.reception_list(CStatic.uToken, s_key, s_page);
-            // A reply of 10 characters or fewer is taken as empty, and the grid stays cleared with
-            // the old page list and count still showing.
+            // A reply of 10 characters or fewer is taken as empty: the grid stays cleared, the count
+            // shows 0 and a new search clears the page list.
             if (dp.Length > 10)
             {
                 try
@@ -266,6 +266,12 @@ namespace MelviVik.d_sale
                 }
                 catch { }
 
+            }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
             }
         }
 

@@ -128,6 +128,12 @@ namespace MelviVik.d_set
                 }
                 catch { }
             }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         private void index_jump_Click(object sender, EventArgs e)

@@ -63,8 +63,8 @@ namespace MelviVik.d_tools {
 
 
       string strAAA = mytools.comment_list(CStatic.uToken, s_code, _page.ToString());
-      // A reply of 10 characters or fewer leaves the grid cleared and the page list and tip
-      // unchanged.
+      // A reply of 10 characters or fewer leaves the grid cleared; the tip shows 0 and a new
+      // search clears the page list.
       if (strAAA.Length > 10) {
         string s_data = "";
         int _p0 = 1;
@@ -169,6 +169,10 @@ namespace MelviVik.d_tools {
         }
         
         ui_tip.Text = "共查找到 " + _p1.ToString() + " 条工作记录。";
+      } else {
+        ui_tip.Text = "共查找到 0 条工作记录。";
+        if (_getnum == 1)
+          index_page.DataSource = null;
       }
     }
     // 加载

@@ -201,9 +201,12 @@ namespace MelviVik.dir_Member
             }
             string str3 = mysale.topic_list(CStatic.uToken, condition, num6);
             // A reply of ten characters or fewer is treated as no data; the grid was already
-            // cleared above, so it stays empty and the page list and count keep their old values.
+            // cleared above, so it stays empty, the count shows 0 and a new search clears the page list.
             if (str3.Length <= 10)
             {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
                 return;
             }
             try

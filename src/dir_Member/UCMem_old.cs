@@ -186,6 +186,12 @@ namespace MelviVik.dir_Member
                 }
                 catch { }
             }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         private void DGV_CellContentClick(object sender, DataGridViewCellEventArgs e)

@@ -421,6 +421,12 @@ namespace MelviVik.dir_Member
                 {
                 }
             }
+            else
+            {
+                label10.Text = "供搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace MelviVik.dir_Member
 			if (_nowpage == 0 || _getnum == 1) _nowpage = 1;
 			string retstr = mysale.tip_list(CStatic.uToken, msg, _nowpage);
 			// A reply of 10 characters or fewer counts as no result. The grid stays cleared from
-			// the top of this method, and the pager and total label keep their old values.
+			// the top of this method, the total label shows 0 and a new search clears the pager.
 			if (retstr.Length > 10)
 			{
 				try
@@ -202,6 +202,12 @@ namespace MelviVik.dir_Member
 					label10.Text = "供搜索到 " + valallrow.ToString() + " 条记录";
 				}
 				catch { }
+			}
+			else
+			{
+				label10.Text = "供搜索到 0 条记录";
+				if (_getnum == 1)
+					index_page.DataSource = null;
 			}
 		}
 		private void btn_select_Click(object sender, EventArgs e)

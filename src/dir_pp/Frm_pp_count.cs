@@ -161,7 +161,7 @@ namespace MelviVik.dir_pp
 
 
             // Replies of ten characters or fewer are treated as no data; the grid was already
-            // cleared, so it stays empty and the pager and label are left as they were.
+            // cleared, so it stays empty, the label shows 0 and a new search clears the pager.
             if (b.Length > 10)
             {
                 try
@@ -369,6 +369,12 @@ namespace MelviVik.dir_pp
                 {
 
                 }
+            }
+            else
+            {
+                this.kryptonLabel1.Text = "搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
             }
 
 

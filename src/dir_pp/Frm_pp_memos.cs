@@ -155,6 +155,12 @@ namespace MelviVik.dir_pp
                 {
                 }
             }
+            else
+            {
+                this.kryptonLabel1.Text = "搜索到 0 条记录";
+                if (_getnum == 1)
+                    index_page.DataSource = null;
+            }
         }
 
         private void kryptonButton3_Click(object sender, EventArgs e)
