@@ -126,7 +126,7 @@ namespace MelviVik.Tests
         }
 
         [Fact]
-        public void NewerServerVersionStopsSignIn()
+        public void NewerServerVersionAsksAndNoSignsIn()
         {
             string name = Env.NewUser();
             Env.Exec("insert into as_version (var) values (@p0)", CStatic.iVar + 1);
@@ -137,8 +137,8 @@ namespace MelviVik.Tests
                     Ui.Call(f, "Frm_login_Load", null, System.EventArgs.Empty);
                     Ui.Get<TextBox>(f, "ui_username").Text = name;
                     Ui.Get<TextBox>(f, "ui_pwd").Text = "pw123456";
-                    Assert.Single(Ui.Click(f, "Login_Click"));
-                    Assert.False(CStatic.uLogin);
+                    Assert.Single(Ui.Click(f, "Login_Click", DialogResult.No));
+                    Assert.True(CStatic.uLogin);
                 }
             }
             finally

@@ -217,6 +217,7 @@ namespace MelviVik.Tests
                 Ui.Call(f, "Frm_saler_tager_set_Load", null, EventArgs.Empty);
                 Assert.Equal("50000", Ui.Get<TextBox>(f, "ui_iTarget").Text);
                 Ui.Get<TextBox>(f, "ui_iTarget").Text = "60000";
+                Ui.Get<Control>(f, "ui_sTarget").Text = @"五月\";
                 Assert.Equal(new[] { "操作完毕！" }, Ui.Click(f, "kryptonButton1_Click"));
             }
             using (Frm_saler_tager_set f = new Frm_saler_tager_set(a, 0, 2030, 6))
@@ -232,7 +233,7 @@ namespace MelviVik.Tests
                 Ui.Call(f, "Frm_saler_tager_Load", null, EventArgs.Empty);
                 Ui.Get<NumericUpDown>(f, "s_year").Value = 2030;
                 DataTable t = (DataTable)Ui.Get<DataGridView>(f, "DGV1").DataSource;
-                Assert.Equal(new[] { "5", "销售部整体目标", "60000", "五月" }, Row(t.Rows[0], "a", "b", "c", "d"));
+                Assert.Equal(new[] { "5", "销售部整体目标", "60000", @"五月\" }, Row(t.Rows[0], "a", "b", "c", "d"));
                 Assert.Equal(new[] { "6", "顾问甲", "20000", "" }, Row(t.Rows[1], "a", "b", "c", "d"));
                 Assert.Equal(2, t.Rows.Count);
 

@@ -112,8 +112,11 @@ namespace MelviVik.Tests
                 UCMem_os uc = new UCMem_os();
                 host.Controls.Add(uc);
                 Ui.Call(uc, "UCMem_os_Load", null, EventArgs.Empty);
-                Ui.Get<CheckBox>(uc, "s_ibus").Checked = true;
+                Ui.Get<NumericUpDown>(uc, "s_topnum").Value = 1;
                 Ui.Get<TextBox>(uc, "s_name").Text = n;
+                Assert.Empty(Ui.Click(uc, "btn_select_Click"));
+                Ui.Click(uc, "index_pageright_Click");
+                Ui.Get<CheckBox>(uc, "s_ibus").Checked = true;
                 Assert.Empty(Ui.Click(uc, "btn_select_Click"));
                 DataGridView g = Ui.Get<DataGridView>(uc, "DGV");
                 Assert.Equal(new[] { n + "直通" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["a"].Value));
@@ -143,6 +146,11 @@ namespace MelviVik.Tests
                 Ui.Get<CheckBox>(f, "s_Birth").Checked = false;
                 Ui.Get<CheckBox>(f, "s_dorp").Checked = true;
                 Assert.Equal(new[] { n + "夏" }, Search(f, n).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["a"].Value));
+                Ui.Get<CheckBox>(f, "s_dorp").Checked = false;
+                Ui.Get<CheckBox>(f, "s_addtime").Checked = true;
+                Ui.Get<DateTimePicker>(f, "s_de_s").Value = DateTime.Today;
+                Ui.Get<DateTimePicker>(f, "s_de_e").Value = DateTime.Today.AddYears(2);
+                Assert.Equal(new[] { n + "冬" }, Search(f, n).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["a"].Value));
             }
         }
 
@@ -253,6 +261,24 @@ namespace MelviVik.Tests
             Assert.Equal(1, Convert.ToInt32(Env.Scalar("select isign from as_lessons where icalendar=@p0 and mid=@p1", cal, mid)));
             Assert.Equal(1.5, Used(contract));
             Assert.Equal(8.5f, new ws_mem.asb_mem().mem_ks(CStatic.uToken, CStatic.uBranch + "^" + contract + "^0^0"));
+            // With the slip, closing its window leaves the form open with both check-in buttons off.
+            Lesson(mid, 1);
+            CStatic.uClass = 1;
+            try
+            {
+                using (Frm_card_sign f = new Frm_card_sign(mid))
+                {
+                    Ui.Call(f, "Frm_card_sign_Load", null, EventArgs.Empty);
+                    OnDialog<Frm_card_sign_print>(() => Ui.Click(f, "button3_Click"), d => { d.Close(); return new System.Collections.Generic.List<string>(); });
+                    Assert.False(Ui.Get<Control>(f, "button1").Enabled);
+                    Assert.False(Ui.Get<Control>(f, "button3").Enabled);
+                }
+            }
+            finally
+            {
+                CStatic.uClass = 0;
+            }
+            Assert.Equal(2.5, Used(contract));
         }
 
         [Fact]
