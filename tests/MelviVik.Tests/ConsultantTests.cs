@@ -475,7 +475,7 @@ namespace MelviVik.Tests
             }
         }
 
-        // Step 13 customers: the dialogs a consultant adds, moves, surveys, expires and binds customers with.
+        // Customers: the dialogs a consultant adds, moves, surveys, expires and binds customers with.
 
         // Drives the dialog a screen opens with ShowDialog, once it is up, and keeps the texts of its MessageBoxes.
         static List<string> OnDialog<T>(Action open, Action<T> drive) where T : Form

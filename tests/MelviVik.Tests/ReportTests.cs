@@ -14,7 +14,7 @@ using Xunit;
 
 namespace MelviVik.Tests
 {
-    // The statistics reports of Step 16, each opened the way its menu opens it, on rows stored here.
+    // The statistics reports, each opened the way its menu opens it, on rows stored here.
     public class ReportTests
     {
         static int Id(string sql, params object[] args)
