@@ -105,13 +105,11 @@ namespace MelviVik.d_class
 
                 // A separate table is needed here because controls bound to one DataTable share a
                 // CurrencyManager and would follow each other's selection.
-                System.Data.DataTable aaaa= big_t.Copy();
-                ui_teacher_s.DataSource = aaaa;
+                ui_teacher_s.DataSource = big_t.Copy();
                 ui_teacher_s.DisplayMember = "a";   //多列合并
                 ui_teacher_s.ValueMember = "id";
 
-                System.Data.DataTable bbbb = big_t.Copy();
-                ui_teacher_w.DataSource = bbbb;
+                ui_teacher_w.DataSource = big_t.Copy();
                 ui_teacher_w.DisplayMember = "a";   //多列合并
                 ui_teacher_w.ValueMember = "id";
             }
