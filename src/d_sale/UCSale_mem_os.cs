@@ -837,15 +837,15 @@ namespace MelviVik.d_sale
             catch
             {
             }
-            int pggg = 0;
+            int selected = 0;
             try
             {
-                pggg = CStatic.GetInt(index_page.SelectedValue);
+                selected = CStatic.GetInt(index_page.SelectedValue);
             }
             catch
             {
             }
-            if (pggg < 1)
+            if (selected < 1)
             {
                 index_page.SelectedValue = (pg - 1).ToString();
             }
