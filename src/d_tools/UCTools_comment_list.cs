@@ -62,16 +62,16 @@ namespace MelviVik.d_tools {
 
 
 
-      string strAAA = mytools.comment_list(CStatic.uToken, s_code, _page.ToString());
+      string s_reply = mytools.comment_list(CStatic.uToken, s_code, _page.ToString());
       // A reply of 10 characters or fewer leaves the grid cleared; the tip shows 0 and a new
       // search clears the page list.
-      if (strAAA.Length > 10) {
+      if (s_reply.Length > 10) {
         string s_data = "";
         int _p0 = 1;
         int _p1 = 1;
         // The reply is split on '#'. Part 0 is the JSON table, part 1 is read and discarded, part
         // 2 is the page count, and part 3 is the total record count.
-        string[] bc_cc = strAAA.Split('#');
+        string[] bc_cc = s_reply.Split('#');
         
         try {
           s_data = bc_cc[0];
