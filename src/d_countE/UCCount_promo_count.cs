@@ -185,23 +185,6 @@ namespace MelviVik.d_countE
         {
             _getnum = 0;
 
-            int index = CStatic.GetInt(index_page.SelectedValue);
-            try
-            {
-                index_page.SelectedValue = index.ToString();
-            }
-            catch { }
-            int index2 = 0;
-            try
-            {
-                index2 = CStatic.GetInt(index_page.SelectedValue);
-            }
-            catch { }
-
-            if (index2 < 1)
-            {
-                index_page.SelectedValue = (index-1).ToString();
-            }
             _getlist();
         }
 

@@ -155,21 +155,6 @@ namespace MelviVik.d_mkt
         private void btn_go_Click(object sender, EventArgs e)
         {
             _getnum = 0;
-            int iP = MelviVik.abc_class.CStatic.GetInt(index_page.SelectedValue);
-            try
-            {
-                // The chosen page is kept as the selection. If it cannot be read, the check below
-                // sets it again and the load falls back to page 1.
-                index_page.SelectedValue = iP.ToString();
-            }
-            catch { }
-            int il = 0;
-            try { il = MelviVik.abc_class.CStatic.GetInt(index_page.SelectedValue); }
-            catch { }
-            if (il < 1)
-            {
-                index_page.SelectedValue = iP.ToString();
-            }
             _getlist();
         }
 
