@@ -55,7 +55,7 @@ namespace MelviVik.d_set
                 return;
             }
 
-            string mySql = "update as_teacher set pwd='" + pwd1.Replace("\\", "\\\\").Replace("'", "''") + "' where ibranch=" + MelviVik.abc_class.CStatic.uBranch.ToString() + " and id=" + MelviVik.abc_class.CStatic.uId.ToString() + " and pwd='" + pwd.Replace("'", "''") + "'";
+            string mySql = "update as_teacher set pwd='" + pwd1.Replace("\\", "\\\\").Replace("'", "''") + "' where ibranch=" + MelviVik.abc_class.CStatic.uBranch.ToString() + " and id=" + MelviVik.abc_class.CStatic.uId.ToString() + " and pwd='" + pwd.Replace("\\", "\\\\").Replace("'", "''") + "'";
             
             if(mc.Execute(mySql)>0)
             {

@@ -58,10 +58,14 @@ namespace MelviVik.Tests
             using (Frm_pwd f = new Frm_pwd())
             {
                 f.Show();
-                Ui.Get<TextBox>(f, "ui_pwdold").Text = "pw123456";
-                Ui.Get<TextBox>(f, "ui_pwd1").Text = "newpw99";
-                Ui.Get<TextBox>(f, "ui_pwd2").Text = "newpw99";
-                Assert.Equal(new[] { "密码修改成功,下次登陆生效！" }, Ui.Click(f, "kryptonButton1_Click"));
+                // A backslash in the new password is kept, and the same password then serves as the old one.
+                foreach (string[] pw in new[] { new[] { "pw123456", "ab\\c1234" }, new[] { "ab\\c1234", "newpw99" } })
+                {
+                    Ui.Get<TextBox>(f, "ui_pwdold").Text = pw[0];
+                    Ui.Get<TextBox>(f, "ui_pwd1").Text = pw[1];
+                    Ui.Get<TextBox>(f, "ui_pwd2").Text = pw[1];
+                    Assert.Equal(new[] { "密码修改成功,下次登陆生效！" }, Ui.Click(f, "kryptonButton1_Click"));
+                }
             }
             Assert.Equal("newpw99", Env.Scalar("select pwd from as_teacher where id=@p0", CStatic.uId));
         }
