@@ -63,9 +63,9 @@ namespace MelviVik.d_mkt
                 iP = MelviVik.abc_class.CStatic.GetInt(index_page.SelectedValue);
             }
             catch { }
-            // A page value of 0 is sent as page 1, so the service never receives a page number
-            // below 1.
-            if (iP == 0)
+            // A page value of 0, or a new search, is sent as page 1, so the service never receives a
+            // page number below 1 and a new search starts at its first page.
+            if (iP == 0 || _getnum == 1)
                 iP = 1;
 
             string s = wsmkt.promo_count(MelviVik.abc_class.CStatic.uToken, skey, iP.ToString());

@@ -161,6 +161,16 @@ namespace MelviVik.Tests
                 Assert.Equal(2, Grid(f).Rows.Count);
                 Assert.Equal("传单|5|1|2|1|1", Row(Grid(f), 0, "a", "b", "c", "d", "e", "f"));
                 Assert.Equal("地推|1|0|1|0|0", Row(Grid(f), 1, "a", "b", "c", "d", "e", "f"));
+                // A new search after paging asks for its own first page.
+                for (int i = 1; i <= 20; i++)
+                {
+                    Member("渠道" + i.ToString("00"), "", 0, 0, 0);
+                }
+                Ui.Click(f, "btn_select_Click");
+                Ui.Click(f, "index_pageright_Click");
+                Ui.Get<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "s_key").Text = "地";
+                Ui.Click(f, "btn_select_Click");
+                Assert.Equal("地推", Row(Grid(f), 0, "a"));
             }
             using (UCCount_promo_count uc = new UCCount_promo_count())
             {
