@@ -116,6 +116,8 @@ namespace MelviVikServer
                 + " cast(" + Left + " as char) as m, if(c.iallweek=1,'任意','周中') as f, if(c.ivalid_time=1,'强制判断','不判断') as g,"
                 + " cast(c.tui_ks as char) as x, cast(c.tui_iprice as char) as y, ifnull(s.username,'') as n, c.mid",
                 from, I(f[14]) == 2 ? "c.de, c.id" : "c.addtime desc, c.id desc", p, page, I(f[15]), out total, out pages);
+            if (total == 0)
+                return "";
             return Db.Json(dt) + "#" + total + "#" + pages + "#" + I(f[15]) + "#共搜索到 " + total + " 条记录";
         }
 

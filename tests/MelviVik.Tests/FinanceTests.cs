@@ -423,6 +423,10 @@ namespace MelviVik.Tests
                 Ui.Click(uc, "btn_select_Click");
                 Assert.Equal(new[] { "W2" }, Col(g, "e"));
                 Assert.Equal(new[] { "托班" }, Col(g, "b"));
+                C<KryptonTextBox>(uc, "s_name").Text = "无此人";
+                Ui.Click(uc, "btn_select_Click");
+                Assert.Equal("共搜索到 0 条记录", C<Label>(uc, "label10").Text);
+                Assert.Empty(C<KryptonComboBox>(uc, "index_page").Items);
             }
         }
 
