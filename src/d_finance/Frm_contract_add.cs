@@ -767,9 +767,10 @@ namespace MelviVik.d_finance
 			{
 			}
 			float icoupon = CStatic.GetFloat(ui_Coupon.Text.ToString());
+			int ipaytype = 0;
 			try
 			{
-				CStatic.GetInt(ui_paytype.SelectedValue.ToString());
+				ipaytype = CStatic.GetInt(ui_paytype.SelectedValue.ToString());
 			}
 			catch
 			{
@@ -815,9 +816,9 @@ namespace MelviVik.d_finance
 			}
 			string mstitle = CStatic.GetStr(ui_smallcont.Text.ToString());
 			float _itc = CStatic.GetFloat(ui_itc.Text.ToString());
-			// Deposit id, coupon, payment, strict-date flag, dates as yyyy-MM-dd, week mode,
+			// Deposit id, coupon, payment type, payment, strict-date flag, dates as yyyy-MM-dd, week mode,
 			// salesperson, card class and description, in this order.
-			mpstring = mpstring + "^" + deposit_id.ToString() + "^" + icoupon.ToString() + "^" + pay_money.ToString() + "^" + ivalid_time.ToString() + "^" + stime.ToString("yyyy-MM-dd") + "^" + etime.ToString("yyyy-MM-dd") + "^" + iallweek.ToString() + "^" + mi_saler.ToString() + "^" + mxt_cardclass.ToString() + "^" + mstitle;
+			mpstring = mpstring + "^" + deposit_id.ToString() + "^" + icoupon.ToString() + "^" + ipaytype.ToString() + "^" + pay_money.ToString() + "^" + ivalid_time.ToString() + "^" + stime.ToString("yyyy-MM-dd") + "^" + etime.ToString("yyyy-MM-dd") + "^" + iallweek.ToString() + "^" + mi_saler.ToString() + "^" + mxt_cardclass.ToString() + "^" + mstitle;
 			// Trial teacher and per-lesson commission always go last.
 			mpstring = mpstring + "^" + mi_taecher.ToString() + "^" + _itc.ToString();
 			string rstring = myf.contract_add(CStatic.uToken, mpstring);

@@ -926,9 +926,10 @@ namespace MelviVik.d_finance
 					});
 					// ui_Coupon is sent as the deposit used, in the field after the course.
 					float iusedepo = CStatic.GetFloat(this.ui_Coupon.Text.ToString());
+					int ipaytype = 0;
 					try
 					{
-						CStatic.GetInt(this.ui_paytype.SelectedValue.ToString());
+						ipaytype = CStatic.GetInt(this.ui_paytype.SelectedValue.ToString());
 					}
 					catch
 					{
@@ -982,6 +983,8 @@ namespace MelviVik.d_finance
 						contdata,
 						"^",
 						iusedepo.ToString(),
+						"^",
+						ipaytype.ToString(),
 						"^",
 						ipaynum.ToString(),
 						"^",

@@ -149,19 +149,19 @@ namespace MelviVikServer
         {
             int uid, branch;
             string[] f = (data ?? "").Split('^');
-            if (!Db.Auth(token, out uid, out branch) || f.Length < 32)
+            if (!Db.Auth(token, out uid, out branch) || f.Length < 33)
                 return Fail;
             int mid = I(f[0]);
             if (Db.Exec("update as_member set babyname=@p2, card_m=@p3, card_n=@p4, tel=@p5, telb=@p6, mather=@p7, father=@p8, addr=@p9,"
                 + " sCommunity=@p10, spromo=@p11, cardclass=@p12 where ibranch=@p0 and id=@p1",
-                branch, mid, f[1], f[2], f[3], f[4], f[5], f[6], f[7], f[8], f[9], f[10], I(f[28])) == 0)
+                branch, mid, f[1], f[2], f[3], f[4], f[5], f[6], f[7], f[8], f[9], f[10], I(f[29])) == 0)
                 return Fail;
             decimal price = F(f[14]), iks = F(f[15]);
             Db.Exec("insert into as_contract(ibranch, mid, inature, iclass, title, iprice, iks, iks_old, iprice_invoice, iprice_reg, ikc, ideposit,"
-                + " iprice_coupon, iprice_pay, ivalid_time, ds, de, iallweek, isaler, cont, iteacher_test, itc, iavg, addtime)"
-                + " values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,now())",
+                + " iprice_coupon, ipaytype, iprice_pay, ivalid_time, ds, de, iallweek, isaler, cont, iteacher_test, itc, iavg, addtime)"
+                + " values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20,@p21,@p22,@p23,now())",
                 branch, mid, I(f[11]), I(f[12]), f[13], price, iks, F(f[16]), F(f[17]), F(f[18]), I(f[19]), I(f[20]),
-                F(f[21]), F(f[22]), I(f[23]), D(f[24]), D(f[25]), I(f[26]), I(f[27]), string.Join("^", f, 29, f.Length - 31),
+                F(f[21]), I(f[22]), F(f[23]), I(f[24]), D(f[25]), D(f[26]), I(f[27]), I(f[28]), string.Join("^", f, 30, f.Length - 32),
                 I(f[f.Length - 2]), F(f[f.Length - 1]), iks == 0 ? 0 : Math.Round(price / iks, 2));
             if (I(f[20]) > 0)
                 Db.Exec("update as_deposit set bUse=1 where ibranch=@p0 and mid=@p1 and id=@p2", branch, mid, I(f[20]));
@@ -181,14 +181,14 @@ namespace MelviVikServer
         {
             int uid, branch;
             string[] f = (data ?? "").Split('^');
-            if (!Db.Auth(token, out uid, out branch) || f.Length < 20)
+            if (!Db.Auth(token, out uid, out branch) || f.Length < 21)
                 return Fail;
             decimal price = F(f[4]), iks = F(f[5]);
             return Db.Exec("update as_contract set inature=@p2, iclass=@p3, title=@p4, iprice=@p5, iks=@p6, iks_old=@p7, iprice_invoice=@p8,"
-                + " iprice_reg=@p9, ikc=@p10, iprice_coupon=@p11, iprice_pay=@p12, ivalid_time=@p13, ds=@p14, de=@p15, iallweek=@p16, isaler=@p17,"
-                + " cont=@p18, iteacher_test=@p19, itc=@p20, iavg=@p21 where ibranch=@p0 and id=@p1",
-                branch, I(f[0]), I(f[1]), I(f[2]), f[3], price, iks, F(f[6]), F(f[7]), F(f[8]), I(f[9]), F(f[10]), F(f[11]), I(f[12]),
-                D(f[13]), D(f[14]), I(f[15]), I(f[16]), string.Join("^", f, 17, f.Length - 19), I(f[f.Length - 2]), F(f[f.Length - 1]),
+                + " iprice_reg=@p9, ikc=@p10, iprice_coupon=@p11, ipaytype=@p12, iprice_pay=@p13, ivalid_time=@p14, ds=@p15, de=@p16, iallweek=@p17,"
+                + " isaler=@p18, cont=@p19, iteacher_test=@p20, itc=@p21, iavg=@p22 where ibranch=@p0 and id=@p1",
+                branch, I(f[0]), I(f[1]), I(f[2]), f[3], price, iks, F(f[6]), F(f[7]), F(f[8]), I(f[9]), F(f[10]), I(f[11]), F(f[12]),
+                I(f[13]), D(f[14]), D(f[15]), I(f[16]), I(f[17]), string.Join("^", f, 18, f.Length - 20), I(f[f.Length - 2]), F(f[f.Length - 1]),
                 iks == 0 ? 0 : Math.Round(price / iks, 2)) > 0 ? "1" : Fail;
         }
     }

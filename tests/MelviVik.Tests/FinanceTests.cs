@@ -264,6 +264,7 @@ namespace MelviVik.Tests
                 C<TextBox>(f, "ui_Calendar_contract").Text = "48";
                 C<TextBox>(f, "ui_Coupon").Text = "300";
                 C<TextBox>(f, "ui_invoice").Text = "4000";
+                C<KryptonComboBox>(f, "ui_paytype").SelectedValue = paytype;
                 Ui.Call(f, "btn_js_LinkClicked", null, EventArgs.Empty);
                 Assert.Equal("4000", C<TextBox>(f, "ui_Paymentprice").Text);
                 C<KryptonNumericUpDown>(f, "ui_itc_lv").Value = 40;
@@ -279,8 +280,8 @@ namespace MelviVik.Tests
                 Assert.Equal("", C<TextBox>(f, "ui_title").Text);
             }
             DataRow r = Env.Query("select * from as_contract where ibranch=@p0", CStatic.uBranch).Rows[0];
-            Assert.Equal(new object[] { mid, dep, "HT-001", 2, cclass, 4800m, 48m, 300m, 4000m, 4000m, 100m, 40m, 1, 0, new DateTime(2024, 3, 1), new DateTime(2025, 2, 28), "周末^班" },
-                new[] { r["mid"], r["ideposit"], r["title"], r["inature"], r["iclass"], r["iprice"], r["iks"], r["iprice_coupon"], r["iprice_invoice"], r["iprice_pay"], r["iavg"], r["itc"], r["ivalid_time"], r["iallweek"], r["ds"], r["de"], r["cont"] });
+            Assert.Equal(new object[] { mid, dep, "HT-001", 2, cclass, 4800m, 48m, 300m, 4000m, paytype, 4000m, 100m, 40m, 1, 0, new DateTime(2024, 3, 1), new DateTime(2025, 2, 28), "周末^班" },
+                new[] { r["mid"], r["ideposit"], r["title"], r["inature"], r["iclass"], r["iprice"], r["iks"], r["iprice_coupon"], r["iprice_invoice"], r["ipaytype"], r["iprice_pay"], r["iavg"], r["itc"], r["ivalid_time"], r["iallweek"], r["ds"], r["de"], r["cont"] });
             Assert.Equal(1, Env.Scalar("select bUse from as_deposit where id=@p0", dep));
             Assert.Equal("丙妈", Env.Scalar("select mather from as_member where id=@p0", mid));
         }
@@ -496,13 +497,14 @@ namespace MelviVik.Tests
                 C<TextBox>(f, "ui_price").Text = "6000";
                 C<TextBox>(f, "ui_Calendar_contract").Text = "60";
                 C<TextBox>(f, "ui_itc").Text = "30";
+                C<KryptonComboBox>(f, "ui_paytype").SelectedValue = paytype;
                 C<DateTimePicker>(f, "ui_endtime").Value = new DateTime(2030, 1, 31);
                 Assert.Equal(new[] { "操作成功！" }, Ui.Click(f, "button_add_Click"));
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
             DataRow r = Env.Query("select * from as_contract where id=@p0", id).Rows[0];
-            Assert.Equal(new object[] { "E1-改", 6000m, 60m, 8m, 100m, 30m, new DateTime(2030, 1, 31), 0 },
-                new[] { r["title"], r["iprice"], r["iks"], r["iks_old"], r["iavg"], r["itc"], r["de"], r["idel"] });
+            Assert.Equal(new object[] { "E1-改", 6000m, 60m, 8m, 100m, 30m, paytype, new DateTime(2030, 1, 31), 0 },
+                new[] { r["title"], r["iprice"], r["iks"], r["iks_old"], r["iavg"], r["itc"], r["ipaytype"], r["de"], r["idel"] });
             using (Frm_contract_up f = OpenContract(id))
             {
                 Assert.Equal(30m, C<KryptonNumericUpDown>(f, "ui_itc_lv").Value);
