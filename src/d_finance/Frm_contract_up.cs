@@ -420,7 +420,7 @@ namespace MelviVik.d_finance
 			}
 			try
 			{
-				this.ui_invoice.Text = dt.Rows[0]["iprice_coupon"].ToString();
+				this.ui_invoice.Text = dt.Rows[0]["iprice_invoice"].ToString();
 			}
 			catch
 			{

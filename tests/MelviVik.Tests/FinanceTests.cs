@@ -487,6 +487,7 @@ namespace MelviVik.Tests
         {
             Setup();
             int id = Contract(Member("癸宝", "13100000001"), "E1");
+            Set(id, "iprice_invoice", 4000);
             using (Frm_contract_up f = OpenContract(id))
             {
                 Assert.Equal("癸宝", C<Label>(f, "lbl_babyname").Text);
@@ -503,8 +504,8 @@ namespace MelviVik.Tests
                 Assert.Equal(DialogResult.OK, f.DialogResult);
             }
             DataRow r = Env.Query("select * from as_contract where id=@p0", id).Rows[0];
-            Assert.Equal(new object[] { "E1-改", 6000m, 60m, 8m, 100m, 30m, paytype, new DateTime(2030, 1, 31), 0 },
-                new[] { r["title"], r["iprice"], r["iks"], r["iks_old"], r["iavg"], r["itc"], r["ipaytype"], r["de"], r["idel"] });
+            Assert.Equal(new object[] { "E1-改", 6000m, 60m, 8m, 4000m, 100m, 30m, paytype, new DateTime(2030, 1, 31), 0 },
+                new[] { r["title"], r["iprice"], r["iks"], r["iks_old"], r["iprice_invoice"], r["iavg"], r["itc"], r["ipaytype"], r["de"], r["idel"] });
             using (Frm_contract_up f = OpenContract(id))
             {
                 Assert.Equal(30m, C<KryptonNumericUpDown>(f, "ui_itc_lv").Value);
